@@ -1,0 +1,151 @@
+namespace Novacode.Fakes
+{
+    using Novacode;
+    using Novacode.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    
+    
+    /// <summary>Stub type of Novacode.BarChart</summary>
+    [DebuggerNonUserCode()]
+    [DebuggerDisplay("Stub of BarChart")]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(Novacode.BarChart))]
+    public class StubBarChart : Novacode.BarChart, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<Novacode.BarChart>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        
+        /// <summary>Sets the stub of Chart.CreateChartXml()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement> CreateChartXml01;
+        
+        /// <summary>
+        /// Starts false. When true, the getters below return the Chart result instead of asking
+        /// InstanceBehavior, but a delegate that is set still wins.
+        /// </summary>
+        private bool ___callBase;
+        
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubBarChart()
+        {
+            // Runs after the base constructor. If that constructor reads an overridden member, the
+            // read happens before any delegate can be set and goes to InstanceBehavior.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value for the shim wrapper to determine what to do with calls to base members</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Sets the stub of Chart.IsAxisExist</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsAxisExistGet;
+        
+        /// <summary>Sets the stub of Chart.MaxSeriesCount</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> MaxSeriesCountGet;
+        
+        /// <summary>Gets or sets the behavior of the <see cref="IStub" />, controlling its interactions with its observers; or null to use StubBase.StubBehavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the observer that should subscribe to events of this <see cref="IStubObservable" /> instance; or null to use StubObservable.StubObserver.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+        
+        /// <summary>Sets the stub of Chart.get_IsAxisExist()</summary>
+        public override bool IsAxisExist
+        {
+            get
+            {
+                // The observer is told first, so the call is recorded even when a delegate or the
+                // base supplies the value.
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    // The delegate is bound to the Chart getter and reported under Chart, not
+                    // StubBarChart, so observers match on the declaring type.
+                    System.Delegate del = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Novacode.Chart), "IsAxisExist", true, typeof(bool))));
+                    observer.Enter(typeof(Novacode.Chart), del);
+                }
+                // Copied to a local so the null check and the call use the same delegate even if
+                // the field is reassigned in between.
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsAxisExistGet = this.IsAxisExistGet;
+                if ((IsAxisExistGet != null))
+                {
+                    return IsAxisExistGet();
+                }
+                // Checked only after the delegate, so a set IsAxisExistGet takes precedence over
+                // CallBase.
+                if (this.___callBase)
+                {
+                    return base.IsAxisExist;
+                }
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                // Whether a default value or an exception comes back depends on the behavior
+                // attached. The name passed is the getter's metadata name.
+                return behavior.Result<Novacode.Fakes.StubBarChart, bool>(this, "get_IsAxisExist");
+            }
+        }
+        
+        /// <summary>Sets the stub of Chart.get_MaxSeriesCount()</summary>
+        public override short MaxSeriesCount
+        {
+            get
+            {
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
+                {
+                    System.Delegate del = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(Novacode.Chart), "MaxSeriesCount", true, typeof(short))));
+                    observer.Enter(typeof(Novacode.Chart), del);
+                }
+                // Same order as IsAxisExist: observer, then delegate, then base when CallBase is
+                // set, then behavior.
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> MaxSeriesCountGet = this.MaxSeriesCountGet;
+                if ((MaxSeriesCountGet != null))
+                {
+                    return MaxSeriesCountGet();
+                }
+                if (this.___callBase)
+                {
+                    return base.MaxSeriesCount;
+                }
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                // The short result comes from the behavior, so no range is enforced here.
+                return behavior.Result<Novacode.Fakes.StubBarChart, short>(this, "get_MaxSeriesCount");
+            }
+        }
+    }
+}

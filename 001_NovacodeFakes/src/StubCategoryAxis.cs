@@ -1,0 +1,85 @@
+namespace Novacode.Fakes
+{
+    using Novacode;
+    using Novacode.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    
+    
+    /// <summary>Stub type of Novacode.CategoryAxis</summary>
+    [DebuggerNonUserCode()]
+    [DebuggerDisplay("Stub of CategoryAxis")]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(Novacode.CategoryAxis))]
+    public class StubCategoryAxis : Novacode.CategoryAxis, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<Novacode.CategoryAxis>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+        /// Starts false, so any member that consults it falls through to InstanceBehavior instead
+        /// of running the CategoryAxis implementation.
+        /// </summary>
+        private bool ___callBase;
+        
+        /// <summary>
+        /// Null means the global behavior; the getter resolves it on every read, so a later change
+        /// to the global default takes effect.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        /// <summary>
+        /// Kept null until set, so each read falls back to the global observer.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubCategoryAxis(string id) : 
+                base(id)
+        {
+            // Runs only after CategoryAxis(id) has finished, so the base constructor sees no stub
+            // setup.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value for the shim wrapper to determine what to do with calls to base members</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the behavior of the <see cref="IStub" />, controlling its interactions with its observers; or null to use StubBase.StubBehavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the observer that should subscribe to events of this <see cref="IStubObservable" /> instance; or null to use StubObservable.StubObserver.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}
