@@ -13,8 +13,8 @@ namespace REG
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // The application runs only as long as this Form1 instance stays open.
-            Application.Run(new Form1());
+            // The application runs only as long as this formREG instance stays open.
+            Application.Run(new formREG());
         }
     }
 }

@@ -32,9 +32,12 @@ namespace REG
 
         private void pictureBox3_Click(object sender, EventArgs e)
         {
-            // This handler is wired to Bnext in the designer.
-            Close();
+            // This handler is wired to Bnext in the designer. The kiosk form only hides, because
+            // closing the form Application.Run was given would end the program; it closes once
+            // Form2 is closed.
+            Hide();
             Form2 i = new Form2();
+            i.FormClosed += delegate { Close(); };
             i.Show();
         }
 
