@@ -109,7 +109,7 @@ namespace Novacode.Fakes
                 // Uncurrify adapts the delegate, which has no Header parameter, to the shape the
                 // runtime registers. Passing base.Instance limits the detour to this object. An
                 // empty Type array selects the getter with no parameters.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "get_Images", typeof(List<Image>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, List<Image>>(), typeof(Header), base.Instance, "get_Images", typeof(List<Image>), new Type[0]);
             }
         }
         
@@ -121,7 +121,7 @@ namespace Novacode.Fakes
             {
                 // Lookup uses name, return type and parameter types together. This Type array must
                 // list the parameters in the same order as the target overload.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertEquation", typeof(Paragraph), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, string, Paragraph>(), typeof(Header), base.Instance, "InsertEquation", typeof(Paragraph), new Type[] {
                         typeof(string)});
             }
         }
@@ -135,7 +135,7 @@ namespace Novacode.Fakes
                 // All seven InsertParagraph setters register the same name and return type. The
                 // Type array alone decides which overload is replaced, and an empty array means
                 // the overload with no arguments.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[0]);
             }
         }
         
@@ -147,7 +147,7 @@ namespace Novacode.Fakes
             {
                 // Order matters. (int, Paragraph) selects a different overload from (Paragraph)
                 // alone or (int, string, bool).
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, int, Paragraph, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
                         typeof(int),
                         typeof(Paragraph)});
             }
@@ -161,7 +161,7 @@ namespace Novacode.Fakes
             {
                 // The (int, string, bool) overload. It differs from the (string, bool) overload
                 // below only by the leading int.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, int, string, bool, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
                         typeof(int),
                         typeof(string),
                         typeof(bool)});
@@ -176,7 +176,7 @@ namespace Novacode.Fakes
             {
                 // The four-parameter overload ending in Formatting. Stubbing it leaves the
                 // three-parameter (int, string, bool) overload unchanged.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, int, string, bool, Formatting, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
                         typeof(int),
                         typeof(string),
                         typeof(bool),
@@ -192,7 +192,7 @@ namespace Novacode.Fakes
             {
                 // The single-Paragraph overload. It is distinct from InsertParagraphString, which
                 // has the same parameter count.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, Paragraph, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
                         typeof(Paragraph)});
             }
         }
@@ -205,7 +205,7 @@ namespace Novacode.Fakes
             {
                 // Same name and same single parameter count as InsertParagraphParagraph. Only
                 // typeof(string) tells the two registrations apart.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, string, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
                         typeof(string)});
             }
         }
@@ -216,7 +216,7 @@ namespace Novacode.Fakes
             [ShimMethodAttribute("InsertParagraph", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, string, bool, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
                         typeof(string),
                         typeof(bool)});
             }
@@ -228,7 +228,7 @@ namespace Novacode.Fakes
             [ShimMethodAttribute("InsertParagraph", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, string, bool, Formatting, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
                         typeof(string),
                         typeof(bool),
                         typeof(Formatting)});
@@ -243,7 +243,7 @@ namespace Novacode.Fakes
             {
                 // InsertTable overloads are told apart by parameter count and type, as with
                 // InsertParagraph. Two ints selects this one.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertTable", typeof(Table), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, int, int, Table>(), typeof(Header), base.Instance, "InsertTable", typeof(Table), new Type[] {
                         typeof(int),
                         typeof(int)});
             }
@@ -257,7 +257,7 @@ namespace Novacode.Fakes
             {
                 // Three ints. This is a separate registration from the two-int overload, so each
                 // needs its own stub.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertTable", typeof(Table), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, int, int, int, Table>(), typeof(Header), base.Instance, "InsertTable", typeof(Table), new Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int)});
@@ -272,7 +272,7 @@ namespace Novacode.Fakes
             {
                 // The (int, Table) overload. The int comes first, matching the delegate's argument
                 // order.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertTable", typeof(Table), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, int, Table, Table>(), typeof(Header), base.Instance, "InsertTable", typeof(Table), new Type[] {
                         typeof(int),
                         typeof(Table)});
             }
@@ -285,7 +285,7 @@ namespace Novacode.Fakes
             set
             {
                 // Replaces only the single-Table overload.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "InsertTable", typeof(Table), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, Table, Table>(), typeof(Header), base.Instance, "InsertTable", typeof(Table), new Type[] {
                         typeof(Table)});
             }
         }
@@ -298,7 +298,7 @@ namespace Novacode.Fakes
             {
                 // The property getter is shimmed under its accessor name, get_PageNumbers.
                 // Stubbing it does not affect the setter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "get_PageNumbers", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, bool>(), typeof(Header), base.Instance, "get_PageNumbers", typeof(bool), new Type[0]);
             }
         }
         
@@ -311,7 +311,7 @@ namespace Novacode.Fakes
                 // The setter is registered with a void return type and one bool parameter. A stub
                 // here replaces the assignment entirely, so get_PageNumbers still returns whatever
                 // the getter or its own stub yields.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "set_PageNumbers", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, bool>(), typeof(Header), base.Instance, "set_PageNumbers", typeof(void), new Type[] {
                         typeof(bool)});
             }
         }
@@ -324,7 +324,7 @@ namespace Novacode.Fakes
             {
                 // The stub must return a ReadOnlyCollection<Paragraph>, because the runtime
                 // matches that exact return type.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "get_Paragraphs", typeof(ReadOnlyCollection<Paragraph>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, ReadOnlyCollection<Paragraph>>(), typeof(Header), base.Instance, "get_Paragraphs", typeof(ReadOnlyCollection<Paragraph>), new Type[0]);
             }
         }
         
@@ -335,7 +335,7 @@ namespace Novacode.Fakes
             set
             {
                 // The stub's List<Table> is handed directly to callers of Tables.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "get_Tables", typeof(List<Table>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, List<Table>>(), typeof(Header), base.Instance, "get_Tables", typeof(List<Table>), new Type[0]);
             }
         }
         
@@ -350,7 +350,7 @@ namespace Novacode.Fakes
                 // Non-public lookup by exact name, return type Image and a single
                 // PackageRelationship parameter. Like the public setters, it is limited to
                 // base.Instance.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "<get_Images>b__19_0", typeof(Image), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Header, PackageRelationship, Image>(), typeof(Header), base.Instance, "<get_Images>b__19_0", typeof(Image), new Type[] {
                         typeof(PackageRelationship)});
             }
         }
@@ -363,7 +363,7 @@ namespace Novacode.Fakes
             {
                 // Non-public, void return, one Table parameter. It is scoped to this instance
                 // only.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(Header), base.Instance, "<get_Tables>b__17_0", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Header, Table>(), typeof(Header), base.Instance, "<get_Tables>b__17_0", typeof(void), new Type[] {
                         typeof(Table)});
             }
         }

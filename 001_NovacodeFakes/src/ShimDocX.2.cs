@@ -17,7 +17,6 @@ namespace Novacode.Fakes
     using System.Drawing.Text;
     using System.Security.Cryptography;
     using System.Windows;
-    using System.Windows.Media;
     
     
     public partial class ShimDocX : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Novacode.DocX> {

@@ -12,9 +12,6 @@ namespace Novacode.Fakes
     /// <summary>
     /// Shim for Novacode.DocX
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Novacode.DocX))]
-    [global::System.Diagnostics.DebuggerDisplayAttribute("Shim of DocX")]
     public partial class ShimDocX : ShimBase<DocX>
     {
         /// <summary>
