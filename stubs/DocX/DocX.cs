@@ -4,6 +4,8 @@
 namespace Novacode
 {
     using System;
+    using System.IO;
+    using System.IO.Packaging;
     using System.Linq;
     using System.Xml.Linq;
 
@@ -20,6 +22,14 @@ namespace Novacode
 
         /// <summary>A new, empty document, in memory until it is saved.</summary>
         public static DocX Create(string filename, DocumentTypes documentType) => new DocX();
+
+        /// <summary>The document read from the main part of a package that has been opened.</summary>
+        static DocX PostLoad(ref Package package)
+        {
+            PackagePart main = package.GetParts().Single(p => p.ContentType == "application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml");
+            using (Stream stream = main.GetStream())
+                return new DocX { document = XDocument.Load(stream) };
+        }
 
         /// <summary>Adds a paragraph holding the text at the end of the body.</summary>
         public Paragraph InsertParagraph(string text)

@@ -41,7 +41,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             MethodBase member = name == ".ctor"
                 ? type.GetConstructor(flags, null, parameterTypes, null)
                 : type.GetMethods(flags).FirstOrDefault(m => m.Name == name && m.ReturnType == returnType
-                    && m.GetParameters().Select(p => p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType).SequenceEqual(parameterTypes));
+                    && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes));
             if (member == null)
                 throw new MissingMethodException($"{type.FullName} has no {name}({string.Join(", ", parameterTypes.Select(t => t.Name))}) to shim.");
             context.Detour(member, instance, ShimsContext.Invoker(shim, !member.IsStatic));
