@@ -74,8 +74,10 @@ namespace REG
 
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-            // Reapplies a 60-point font on every change so entered text stays large on the kiosk.
-            textBox1.Font = new Font(textBox1.Font.FontFamily, 60.0f);
+            // Applies a 60-point font once, on the first change, so entered text stays large on the
+            // kiosk.
+            if (textBox1.Font.Size != 60.0f)
+                textBox1.Font = new Font(textBox1.Font.FontFamily, 60.0f);
 
         }
 
@@ -84,11 +86,21 @@ namespace REG
 
         }
 
+        /// <summary>
+        /// The touch keyboard started by a click in the name box.
+        /// </summary>
+        Process keyboard;
+
         private void textBox1_MouseClick(object sender, MouseEventArgs e)
         {
-            // Opens the touch keyboard from its fixed install path; every click starts it again.
+            // Opens the touch keyboard from its fixed install path, unless the one opened before is
+            // still running.
             string path = @"C:\Program Files\Common Files\Microsoft Shared\Ink\TabTip.exe";
-            Process.Start(path);
+            if (keyboard == null || keyboard.HasExited)
+            {
+                keyboard?.Dispose();
+                keyboard = Process.Start(path);
+            }
         }
 
         private void scientific_Click(object sender, EventArgs e)
