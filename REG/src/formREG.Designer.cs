@@ -94,7 +94,7 @@ namespace REG
             this.Bnext.Size = new System.Drawing.Size(250, 241);
             this.Bnext.TabIndex = 3;
             this.Bnext.TabStop = false;
-            this.Bnext.Click += new System.EventHandler(this.pictureBox3_Click);
+            this.Bnext.Click += new System.EventHandler(this.Bnext_Click);
             // 
             // benefits
             // 

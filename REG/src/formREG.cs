@@ -16,7 +16,7 @@ namespace REG
         /// Sponsor list toggle state. 1 means the list is hidden and the next click shows it; 0
         /// means it is shown. It starts at 1 to match the designer, where the list is invisible.
         /// </summary>
-        int x = 1;
+        int sponsorListHidden = 1;
         private void formREG_Load(object sender, EventArgs e)
         {
             // Borderless and maximized so the form fills the kiosk screen.
@@ -30,15 +30,14 @@ namespace REG
             Close();
         }
 
-        private void pictureBox3_Click(object sender, EventArgs e)
+        private void Bnext_Click(object sender, EventArgs e)
         {
-            // This handler is wired to Bnext in the designer. The kiosk form only hides, because
-            // closing the form Application.Run was given would end the program; it closes once
-            // Form2 is closed.
+            // The kiosk form only hides, because closing the form Application.Run was given would
+            // end the program; it closes once Form2 is closed.
             Hide();
-            Form2 i = new Form2();
-            i.FormClosed += delegate { Close(); };
-            i.Show();
+            Form2 nextForm = new Form2();
+            nextForm.FormClosed += delegate { Close(); };
+            nextForm.Show();
         }
 
         private void sponsors_Click(object sender, EventArgs e)
@@ -46,7 +45,7 @@ namespace REG
             // Perks are cleared first, because a sponsor's perks only appear once a sponsor is
             // tapped.
             bag.Visible = false; lunch.Visible = false; coffeebreak.Visible = false; certificate.Visible = false; nametage.Visible = false;
-            if (x == 1)
+            if (sponsorListHidden == 1)
             {
                 beohringer.Visible = true;
                 sanofi.Visible = true;
@@ -56,9 +55,9 @@ namespace REG
                 janssen.Visible = true;
                 lilly.Visible = true;
                 menu.Visible = true;
-                x = 0;
+                sponsorListHidden = 0;
             }
-            else if (x == 0)
+            else if (sponsorListHidden == 0)
             {
                 beohringer.Visible = false;
                 sanofi.Visible = false;
@@ -68,7 +67,7 @@ namespace REG
                 janssen.Visible = false;
                 lilly.Visible = false;
                 menu.Visible = false;
-                x = 1;
+                sponsorListHidden = 1;
             }
         }
 
