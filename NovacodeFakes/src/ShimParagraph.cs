@@ -2,537 +2,735 @@ namespace Novacode.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
+    using Novacode;
     using System;
     using System.Collections.Generic;
+    using System.Drawing;
+    using System.Globalization;
+    using System.Linq;
     using System.Reflection;
+    using System.Text.RegularExpressions;
     using System.Xml.Linq;
-
+    
+    
     /// <summary>
-    /// Shim class for Novacode.Paragraph.
+    /// Shim for Novacode.Paragraph in DocX.1.0.0.22
     /// </summary>
+    [System.Diagnostics.DebuggerNonUserCode()]
+    [ShimClass(typeof(Paragraph))]
+    [System.Diagnostics.DebuggerDisplay("Shim of Paragraph")]
     public partial class ShimParagraph : ShimBase<Paragraph>
     {
         /// <summary>
-        /// Sets the shim callback for Paragraph.InsertPicture.
+        /// Initializes a new shim for a new instance of <see cref="Paragraph"/>.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<Novacode.Picture, int, Novacode.Paragraph> InsertPicturePictureInt32
+        public ShimParagraph()
         {
-            [ShimMethod("InsertPicture", BindingFlags.Instance | BindingFlags.Public)]
+        }
+        
+        /// <summary>
+        /// Initializes a new shim for the given instance of <see cref="Paragraph"/>.
+        /// </summary>
+        public ShimParagraph(Paragraph instance)
+            : base(instance)
+        {
+        }
+        
+        /// <summary>
+        /// Sets the current behavior of all shimmed members to fall back to their 
+        /// non-shimmed implementations.
+        /// </summary>
+        public static void BehaveAsCurrent()
+        {
+            // Members without a delegate run the real Paragraph code. This lets a test fake one
+            // member and keep the rest real.
+            Behavior = ShimBehaviors.CurrentProxy;
+        }
+        
+        /// <summary>
+        /// Sets the current behavior of all shimmed members to throw <see cref="ShimNotImplementedException"/>.
+        /// </summary>
+        public static void BehaveAsNotImplemented()
+        {
+            // Any member the test did not fake throws instead of running the real document code.
+            Behavior = ShimBehaviors.NotImplemented;
+        }
+        
+        /// <summary>
+        /// Sets the behavior of the shimmed members associated with the
+        /// <see cref="ShimBase{T}.Instance">shimmed instances</see> of this type.
+        /// </summary>
+        public static IShimBehavior Behavior
+        {
             set
             {
-                // Uncurrify turns the callback into one whose first parameter is the Paragraph,
-                // which is the shape the runtime expects for an instance method. A test lambda
-                // (pic, index) => ... is registered as (self, pic, index) => ..., and only for
-                // calls on Instance, so every other Paragraph keeps the real InsertPicture. After
-                // the method name come the return type, then the parameter types in declaration
-                // order.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Picture, Int32, Paragraph>(), typeof(Paragraph), Instance, "InsertPicture", typeof(Paragraph), typeof(Picture), typeof(int));
+                // The behavior attaches to typeof(Paragraph), not to this.Instance, so it covers
+                // every Paragraph at once. Whichever of BehaveAsCurrent or BehaveAsNotImplemented
+                // runs last is the one in effect. It only governs members with no delegate
+                // assigned.
+                ShimBehaviors.AttachToType(typeof(Paragraph), value);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.InsertTableAfterSelf.
+        /// Gets or sets the fake implementation of the <see cref="P:Novacode.Paragraph.Alignment" /> property.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<int, int, Novacode.Table> InsertTableAfterSelfInt32Int32
+        public FakesDelegates.Func<Novacode.Alignment> AlignmentGet
         {
-            [ShimMethod("InsertTableAfterSelf", BindingFlags.Instance | BindingFlags.Public)]
+            // The ShimMethod attribute records which real member this setter detours. Its name and
+            // flags must stay consistent with the string passed to the runtime below.
+            [ShimMethod("get_Alignment", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // InsertTableAfterSelf has two overloads, and only the parameter types after
-                // typeof(Table) tell them apart. The (int, int) list here and the (Table) list in
-                // the next setter must stay exactly as declared on Paragraph.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Int32, Table>(), typeof(Paragraph), Instance, "InsertTableAfterSelf", typeof(Table), typeof(int), typeof(int));
+                // Passing this.Instance limits the detour to this one Paragraph. Other Paragraph
+                // objects keep their own detours or the type-wide behavior. Uncurrify turns the
+                // receiverless delegate into one that takes the Paragraph as its first argument.
+                // The name, return type and empty parameter array must together match the real
+                // getter.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Alignment>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "get_Alignment",
+                    typeof(Novacode.Alignment),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.InsertTableAfterSelf.
+        /// Sets the fake implementation of the <see cref="P:Novacode.Paragraph.Alignment" /> property.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<Novacode.Table, Novacode.Table> InsertTableAfterSelfTable
+        public FakesDelegates.Action<Novacode.Alignment> AlignmentSetAlignment
         {
-            [ShimMethod("InsertTableAfterSelf", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("set_Alignment", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // This setter uses the same method name as the previous one; the single Table
-                // parameter selects the other overload. Each setter registers its own signature,
-                // so a test can replace one overload and leave the other running the original
-                // code.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Table, Table>(), typeof(Paragraph), Instance, "InsertTableAfterSelf", typeof(Table), typeof(Table));
+                // The setter detour takes the new Alignment as its only argument and returns
+                // nothing. A delegate that ignores it leaves the real value unchanged.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Alignment>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "set_Alignment",
+                    typeof(void),
+                    new Type[] { typeof(Novacode.Alignment) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.InsertTableBeforeSelf.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendLine" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<int, int, Novacode.Table> InsertTableBeforeSelfInt32Int32
+        public FakesDelegates.Func<Novacode.Paragraph> AppendLine
         {
-            [ShimMethod("InsertTableBeforeSelf", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("AppendLine", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // This mirrors InsertTableAfterSelfInt32Int32. The (int, int) list picks the sized
-                // overload of InsertTableBeforeSelf rather than the Table one below.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Int32, Table>(), typeof(Paragraph), Instance, "InsertTableBeforeSelf", typeof(Table), typeof(int), typeof(int));
+                // AppendLine is overloaded. The empty Type array selects the parameterless
+                // overload, so assigning this property never affects AppendLine(string).
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendLine",
+                    typeof(Novacode.Paragraph),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.InsertTableBeforeSelf.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendLine(System.String)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<Novacode.Table, Novacode.Table> InsertTableBeforeSelfTable
+        public FakesDelegates.Func<string, Novacode.Paragraph> AppendLineString
         {
-            [ShimMethod("InsertTableBeforeSelf", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("AppendLine", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Table, Table>(), typeof(Paragraph), Instance, "InsertTableBeforeSelf", typeof(Table), typeof(Table));
+                // Both overloads share the name "AppendLine". The single typeof(string) entry is
+                // the only thing that routes this delegate to the one-argument overload.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, string, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendLine",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(string) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.InsertText.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.Color(System.Drawing.Color)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<int, string, bool, Novacode.Formatting> InsertTextInt32StringBooleanFormatting
+        public FakesDelegates.Func<System.Drawing.Color, Novacode.Paragraph> ColorColor
         {
-            [ShimMethod("InsertText", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("Color", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // Action shims give typeof(void) as the return type. The leading typeof(int) is
-                // what selects the positioned InsertText overload.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, String, Boolean, Formatting>(), typeof(Paragraph), Instance, "InsertText", typeof(void), typeof(int), typeof(string), typeof(bool), typeof(Formatting));
+                // Color is a value type, so the array entry is System.Drawing.Color itself, with
+                // no boxing or nullable form.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, System.Drawing.Color, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "Color",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(System.Drawing.Color) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.InsertText.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.CapsStyle(Novacode.CapsStyle)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<string, bool, Novacode.Formatting> InsertTextStringBooleanFormatting
+        public FakesDelegates.Func<Novacode.CapsStyle, Novacode.Paragraph> CapsStyleCapsStyle
         {
-            [ShimMethod("InsertText", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("CapsStyle", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // This overload has no position argument. It differs from the one above only by
-                // the missing int, so adding or dropping a type here would retarget the other
-                // InsertText.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, String, Boolean, Formatting>(), typeof(Paragraph), Instance, "InsertText", typeof(void), typeof(string), typeof(bool), typeof(Formatting));
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.CapsStyle, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "CapsStyle",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(Novacode.CapsStyle) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_IsKeepWithNext.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.Culture(System.Globalization.CultureInfo)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<bool> IsKeepWithNextGet
+        public FakesDelegates.Func<System.Globalization.CultureInfo, Novacode.Paragraph> CultureCultureInfo
         {
-            [ShimMethod("get_IsKeepWithNext", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("Culture", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // Properties are shimmed through their accessor methods, so the name is
-                // get_IsKeepWithNext rather than IsKeepWithNext.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "get_IsKeepWithNext", typeof(bool));
+                // The CultureInfo argument goes straight to the delegate. The real Culture method
+                // does not run while this is set.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, System.Globalization.CultureInfo, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "Culture",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(System.Globalization.CultureInfo) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_IsListItemBacker.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.CurentCulture" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<bool?> IsListItemBackerGet
+        public FakesDelegates.Func<Novacode.Paragraph> CurentCulture
         {
-            [ShimMethod("get_IsListItemBacker", BindingFlags.Instance | BindingFlags.NonPublic)]
+            [ShimMethod("CurentCulture", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // The return type is bool?, and typeof(bool) would name a different signature.
-                // Both the flag above and this call are NonPublic because the backer is not
-                // public.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean?>(), typeof(Paragraph), Instance, "get_IsListItemBacker", typeof(bool?));
+                // The name string must match the real member's spelling character for character. A
+                // differently spelled name would not resolve.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "CurentCulture",
+                    typeof(Novacode.Paragraph),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.set_IsListItemBacker.
+        /// Gets or sets the fake implementation of the <see cref="P:Novacode.Paragraph.DocumentProperties" /> property.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<bool?> IsListItemBackerSetNullableOfBoolean
+        public FakesDelegates.Func<System.Collections.Generic.List<Novacode.DocProperty>> DocumentPropertiesGet
         {
-            [ShimMethod("set_IsListItemBacker", BindingFlags.Instance | BindingFlags.NonPublic)]
+            [ShimMethod("get_DocumentProperties", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // The generic arguments match the getter's. Only the Action delegate type and the
-                // typeof(void) return make this the setter registration, under the
-                // compiler-emitted accessor name set_IsListItemBacker.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean?>(), typeof(Paragraph), Instance, "set_IsListItemBacker", typeof(void), typeof(bool?));
+                // The return type must be the closed generic List<DocProperty> exactly. A base or
+                // interface type would not match the real getter.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, System.Collections.Generic.List<Novacode.DocProperty>>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "get_DocumentProperties",
+                    typeof(System.Collections.Generic.List<Novacode.DocProperty>),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_IsListItem.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.FindAll(System.String)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<bool> IsListItemGet
+        public FakesDelegates.Func<string, System.Collections.Generic.List<int>> FindAllString
         {
-            [ShimMethod("get_IsListItem", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("FindAll", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "get_IsListItem", typeof(bool));
+                // FindAll is overloaded. This array selects only FindAll(string), leaving
+                // FindAll(string, RegexOptions) untouched.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, string, System.Collections.Generic.List<int>>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "FindAll",
+                    typeof(System.Collections.Generic.List<int>),
+                    new Type[] { typeof(string) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.Italic.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.FindAll(System.String,System.Text.RegularExpressions.RegexOptions)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<Novacode.Paragraph> Italic
+        public FakesDelegates.Func<string, System.Text.RegularExpressions.RegexOptions, System.Collections.Generic.List<int>> FindAllStringRegexOptions
         {
-            [ShimMethod("Italic", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("FindAll", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // Italic returns a Paragraph for chaining. Whatever the callback returns is the
-                // object later chained calls act on, even if it is not Instance.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Paragraph>(), typeof(Paragraph), Instance, "Italic", typeof(Paragraph));
+                // The array must list string then RegexOptions, in the order of the delegate's
+                // type arguments. Otherwise the lookup misses the two-argument FindAll.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, string, System.Text.RegularExpressions.RegexOptions, System.Collections.Generic.List<int>>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "FindAll",
+                    typeof(System.Collections.Generic.List<int>),
+                    new Type[] { typeof(string), typeof(System.Text.RegularExpressions.RegexOptions) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.KeepLinesTogether.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.FindAllByPattern(System.String,System.Text.RegularExpressions.RegexOptions)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<bool, Novacode.Paragraph> KeepLinesTogetherBoolean
+        public FakesDelegates.Func<string, System.Text.RegularExpressions.RegexOptions, System.Collections.Generic.List<string>> FindAllByPatternStringRegexOptions
         {
-            [ShimMethod("KeepLinesTogether", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("FindAllByPattern", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // The bool parameter type must stay typeof(bool) for the lookup to match
-                // KeepLinesTogether.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean, Paragraph>(), typeof(Paragraph), Instance, "KeepLinesTogether", typeof(Paragraph), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, string, System.Text.RegularExpressions.RegexOptions, System.Collections.Generic.List<string>>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "FindAllByPattern",
+                    typeof(System.Collections.Generic.List<string>),
+                    new Type[] { typeof(string), typeof(System.Text.RegularExpressions.RegexOptions) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.KeepWithNext.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.Font(System.Drawing.FontFamily)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<bool, Novacode.Paragraph> KeepWithNextBoolean
+        public FakesDelegates.Func<System.Drawing.FontFamily, Novacode.Paragraph> FontFontFamily
         {
-            [ShimMethod("KeepWithNext", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("Font", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean, Paragraph>(), typeof(Paragraph), Instance, "KeepWithNext", typeof(Paragraph), typeof(bool));
+                // The array holds FontFamily, matching the overload that takes a family object.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, System.Drawing.FontFamily, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "Font",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(System.Drawing.FontFamily) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.Kerning.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.FontSize(System.Double)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<int, Novacode.Paragraph> KerningInt32
+        public FakesDelegates.Func<double, Novacode.Paragraph> FontSizeDouble
         {
-            [ShimMethod("Kerning", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("FontSize", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // Kerning takes an int, while Position below takes a double. Each type list must
-                // match its own method, or the registration finds nothing.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Paragraph>(), typeof(Paragraph), Instance, "Kerning", typeof(Paragraph), typeof(int));
+                // The parameter type must stay double; a float or decimal entry would not match
+                // FontSize.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, double, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "FontSize",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(double) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_LineSpacingAfter.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendBookmark(System.String)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<float> LineSpacingAfterGet
+        public FakesDelegates.Func<string, Novacode.Paragraph> AppendBookmarkString
         {
-            [ShimMethod("get_LineSpacingAfter", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("AppendBookmark", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // The getter and setter of LineSpacingAfter are separate registrations. Stubbing
-                // only this getter leaves writes through the setter running the original code.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacingAfter", typeof(float));
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, string, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendBookmark",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(string) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.set_LineSpacingAfter.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.Append(System.String)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<float> LineSpacingAfterSetSingle
+        public FakesDelegates.Func<string, Novacode.Paragraph> AppendString
         {
-            [ShimMethod("set_LineSpacingAfter", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("Append", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // For a setter the callback receives the assigned float after the Paragraph, and
-                // the return type is typeof(void).
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacingAfter", typeof(void), typeof(float));
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, string, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "Append",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(string) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_LineSpacingBefore.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendEquation(System.String)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<float> LineSpacingBeforeGet
+        public FakesDelegates.Func<string, Novacode.Paragraph> AppendEquationString
         {
-            [ShimMethod("get_LineSpacingBefore", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("AppendEquation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacingBefore", typeof(float));
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, string, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendEquation",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(string) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.set_LineSpacingBefore.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendHyperlink(Novacode.Hyperlink)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<float> LineSpacingBeforeSetSingle
+        public FakesDelegates.Func<Novacode.Hyperlink, Novacode.Paragraph> AppendHyperlinkHyperlink
         {
-            [ShimMethod("set_LineSpacingBefore", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("AppendHyperlink", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacingBefore", typeof(void), typeof(float));
+                // The Hyperlink the test receives is the one the caller passed. Whatever Paragraph
+                // the delegate returns is what the caller gets back.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Hyperlink, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendHyperlink",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(Novacode.Hyperlink) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_LineSpacing.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendPageCount(Novacode.PageNumberFormat)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<float> LineSpacingGet
+        public FakesDelegates.Action<Novacode.PageNumberFormat> AppendPageCountPageNumberFormat
         {
-            [ShimMethod("get_LineSpacing", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("AppendPageCount", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // LineSpacing, LineSpacingBefore and LineSpacingAfter are distinct properties,
-                // each shimmed on its own. Replacing one does not change what the others return.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacing", typeof(float));
+                // AppendPageCount returns void, so the delegate is an Action and the return type
+                // is typeof(void). A test can observe or suppress the call but cannot supply a
+                // result.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.PageNumberFormat>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendPageCount",
+                    typeof(void),
+                    new Type[] { typeof(Novacode.PageNumberFormat) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.set_LineSpacing.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendPageNumber(Novacode.PageNumberFormat)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<float> LineSpacingSetSingle
+        public FakesDelegates.Action<Novacode.PageNumberFormat> AppendPageNumberPageNumberFormat
         {
-            [ShimMethod("set_LineSpacing", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("AppendPageNumber", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacing", typeof(void), typeof(float));
+                // Like AppendPageCount, this is void. The PageNumberFormat argument reaches the
+                // delegate as the caller passed it.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.PageNumberFormat>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendPageNumber",
+                    typeof(void),
+                    new Type[] { typeof(Novacode.PageNumberFormat) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_MagicText.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendPicture(Novacode.Picture)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<List<Novacode.FormattedText>> MagicTextGet
+        public FakesDelegates.Func<Novacode.Picture, Novacode.Paragraph> AppendPicturePicture
         {
-            [ShimMethod("get_MagicText", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("AppendPicture", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // Callers on Instance receive the exact list returned by the callback, so any
-                // changes they make to it affect the test's list.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, List<FormattedText>>(), typeof(Paragraph), Instance, "get_MagicText", typeof(List<FormattedText>));
+                // Same pattern as AppendHyperlink, but with a Picture argument.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Picture, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendPicture",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(Novacode.Picture) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.Misc.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.Bold" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<Novacode.Misc, Novacode.Paragraph> MiscMisc
+        public FakesDelegates.Func<Novacode.Paragraph> Bold
         {
-            [ShimMethod("Misc", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("Bold", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Misc, Paragraph>(), typeof(Paragraph), Instance, "Misc", typeof(Paragraph), typeof(Misc));
+                // The delegate's return value becomes Bold's result. A delegate meant to be
+                // transparent should return the same Paragraph it was called on.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "Bold",
+                    typeof(Novacode.Paragraph),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_ParagraphNumberPropertiesBacker.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.AppendDocProperty(Novacode.CustomProperty,System.Boolean,Novacode.Formatting)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<System.Xml.Linq.XElement> ParagraphNumberPropertiesBackerGet
+        public FakesDelegates.Func<Novacode.CustomProperty, bool, Novacode.Formatting, Novacode.Paragraph> AppendDocPropertyCustomPropertyBooleanFormatting
         {
-            [ShimMethod("get_ParagraphNumberPropertiesBacker", BindingFlags.Instance | BindingFlags.NonPublic)]
+            [ShimMethod("AppendDocProperty", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // This is a non-public backing property, registered with SetShimNonPublicInstance
-                // to match the NonPublic flag above.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "get_ParagraphNumberPropertiesBacker", typeof(XElement));
+                // The array order CustomProperty, bool, Formatting must match both the real
+                // signature and the delegate's type arguments. Swapping any two would fail to
+                // match AppendDocProperty.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.CustomProperty, bool, Novacode.Formatting, Novacode.Paragraph>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "AppendDocProperty",
+                    typeof(Novacode.Paragraph),
+                    new Type[] { typeof(Novacode.CustomProperty), typeof(bool), typeof(Novacode.Formatting) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.set_ParagraphNumberPropertiesBacker.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.GetBookmarks" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<System.Xml.Linq.XElement> ParagraphNumberPropertiesBackerSetXElement
+        public FakesDelegates.Func<System.Collections.Generic.IEnumerable<Novacode.Bookmark>> GetBookmarks
         {
-            [ShimMethod("set_ParagraphNumberPropertiesBacker", BindingFlags.Instance | BindingFlags.NonPublic)]
+            [ShimMethod("GetBookmarks", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "set_ParagraphNumberPropertiesBacker", typeof(void), typeof(XElement));
+                // The declared return type is IEnumerable<Bookmark>, so the delegate may return
+                // any sequence of bookmarks, including an empty one.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, System.Collections.Generic.IEnumerable<Novacode.Bookmark>>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "GetBookmarks",
+                    typeof(System.Collections.Generic.IEnumerable<Novacode.Bookmark>),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_ParagraphNumberProperties.
+        /// Gets or sets the fake implementation of the <see cref="P:Novacode.Paragraph.FollowingTable" /> property.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<System.Xml.Linq.XElement> ParagraphNumberPropertiesGet
+        public FakesDelegates.Func<Novacode.Table> FollowingTableGet
         {
-            [ShimMethod("get_ParagraphNumberProperties", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("get_FollowingTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // This is the public counterpart of the backer above. The two are shimmed
-                // independently, so stubbing one does not change what the other returns.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "get_ParagraphNumberProperties", typeof(XElement));
+                // The getter is public, so this uses the public instance call even though its
+                // matching setter does not.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Table>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "get_FollowingTable",
+                    typeof(Novacode.Table),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.PercentageScale.
+        /// Sets the fake implementation of the <see cref="P:Novacode.Paragraph.FollowingTable" /> property.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<int, Novacode.Paragraph> PercentageScaleInt32
+        public FakesDelegates.Action<Novacode.Table> FollowingTableSetTable
         {
-            [ShimMethod("PercentageScale", BindingFlags.Instance | BindingFlags.Public)]
+            // The NonPublic flag here must agree with the runtime call below, or the two describe
+            // different members.
+            [ShimMethod("set_FollowingTable", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                // PercentageScale's int argument reaches the callback unchanged. A replacement
-                // that ignores it leaves the paragraph unscaled.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Paragraph>(), typeof(Paragraph), Instance, "PercentageScale", typeof(Paragraph), typeof(int));
+                // The FollowingTable setter is non-public while its getter is public. That is why
+                // this goes through SetShimNonPublicInstance; the public variant would not find
+                // the method.
+                ShimRuntime.SetShimNonPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Table>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "set_FollowingTable",
+                    typeof(void),
+                    new Type[] { typeof(Novacode.Table) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.get_Pictures.
+        /// Gets or sets the fake implementation of the <see cref="P:Novacode.Paragraph.Direction" /> property.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<List<Novacode.Picture>> PicturesGet
+        public FakesDelegates.Func<Novacode.Direction> DirectionGet
         {
-            [ShimMethod("get_Pictures", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("get_Direction", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, List<Picture>>(), typeof(Paragraph), Instance, "get_Pictures", typeof(List<Picture>));
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Direction>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "get_Direction",
+                    typeof(Novacode.Direction),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.Position.
+        /// Sets the fake implementation of the <see cref="P:Novacode.Paragraph.Direction" /> property.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Func<double, Novacode.Paragraph> PositionDouble
+        public FakesDelegates.Action<Novacode.Direction> DirectionSetDirection
         {
-            [ShimMethod("Position", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("set_Direction", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // Position is declared with a double parameter. An int or float here would not
-                // match it.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Double, Paragraph>(), typeof(Paragraph), Instance, "Position", typeof(Paragraph), typeof(double));
+                // Same shape as the Alignment setter. Direction values passed by callers go only
+                // to the delegate while it is set.
+                ShimRuntime.SetShimPublicInstance(
+                    value.Uncurrify<Paragraph, Novacode.Direction>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "set_Direction",
+                    typeof(void),
+                    new Type[] { typeof(Novacode.Direction) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.RebuildDocProperties.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.#ctor(Novacode.DocX,System.Xml.Linq.XElement,System.Int32,Novacode.ContainerType)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action RebuildDocProperties
+        public static FakesDelegates.Action<Paragraph, Novacode.DocX, System.Xml.Linq.XElement, int, Novacode.ContainerType> ConstructorDocXXElementInt32ContainerType
         {
-            [ShimMethod("RebuildDocProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
+            // This property is static even though it targets an instance constructor. The name
+            // ".ctor" and the NonPublic flag must match how the constructor is declared, or the
+            // detour will not bind.
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                // RebuildDocProperties has no parameters and no return value, so only typeof(void)
-                // follows the name. Uncurrify with just Paragraph yields a callback taking the
-                // instance alone.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph>(), typeof(Paragraph), Instance, "RebuildDocProperties", typeof(void));
+                // The constructor shim is type-wide. The instance argument is null, and the
+                // delegate is passed without Uncurrify because its first parameter already
+                // receives the Paragraph being built. While it is set, it replaces this
+                // constructor overload for every Paragraph created, not just the one wrapped by
+                // this shim.
+                ShimRuntime.SetShimNonPublicInstance(
+                    value,
+                    typeof(Paragraph),
+                    null,
+                    ".ctor",
+                    typeof(void),
+                    new Type[] { typeof(Novacode.DocX), typeof(System.Xml.Linq.XElement), typeof(int), typeof(Novacode.ContainerType) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.Remove.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.GetOrCreate_pPr" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<bool> RemoveBoolean
+        public FakesDelegates.Func<System.Xml.Linq.XElement> GetOrCreate_pPr
         {
-            [ShimMethod("Remove", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("GetOrCreate_pPr", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                // With Remove replaced on Instance, the real removal never runs for that
-                // paragraph. Other paragraphs are still removed normally.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "Remove", typeof(void), typeof(bool));
+                // GetOrCreate_pPr is non-public, so the non-public instance call is required. The
+                // XElement the delegate returns is what the real caller receives.
+                ShimRuntime.SetShimNonPublicInstance(
+                    value.Uncurrify<Paragraph, System.Xml.Linq.XElement>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "GetOrCreate_pPr",
+                    typeof(System.Xml.Linq.XElement),
+                    new Type[0]);
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.RemoveHyperlink.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.ApplyTextFormattingProperty(System.Xml.Linq.XName,System.String,System.Object)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<int> RemoveHyperlinkInt32
+        public FakesDelegates.Action<System.Xml.Linq.XName, string, object> ApplyTextFormattingPropertyXNameStringObject
         {
-            [ShimMethod("RemoveHyperlink", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("ApplyTextFormattingProperty", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                // The int argument is passed straight to the callback. Nothing here checks its
-                // range.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32>(), typeof(Paragraph), Instance, "RemoveHyperlink", typeof(void), typeof(int));
+                // The parameter types are matched as declared. The third entry has to stay
+                // typeof(object); a narrower type would not resolve to
+                // ApplyTextFormattingProperty.
+                ShimRuntime.SetShimNonPublicInstance(
+                    value.Uncurrify<Paragraph, System.Xml.Linq.XName, string, object>(),
+                    typeof(Paragraph),
+                    this.Instance,
+                    "ApplyTextFormattingProperty",
+                    typeof(void),
+                    new Type[] { typeof(System.Xml.Linq.XName), typeof(string), typeof(object) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.RemoveHyperlinkRecursive.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.CreatePicture(Novacode.DocX,System.String,System.String,System.String)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.RefRefAction<System.Xml.Linq.XElement, Int32, Int32, Boolean> RemoveHyperlinkRecursiveXElementInt32Int32RefBooleanRef
+        public static FakesDelegates.Func<Novacode.DocX, string, string, string, Novacode.Picture> CreatePictureDocXStringStringString
         {
-            // This method is non-public, so the flags here and the SetShimNonPublicInstance call
-            // below must both say NonPublic. A public registration against a private member would
-            // not bind.
-            [ShimMethod("RemoveHyperlinkRecursive", BindingFlags.Instance | BindingFlags.NonPublic)]
+            [ShimMethod("CreatePicture", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                // RemoveHyperlinkRecursive takes its last two parameters by reference, so their
-                // types are given with MakeByRefType. Plain typeof(int) and typeof(bool) would
-                // describe a different signature, and the lookup would not find this method. The
-                // RefRefAction delegate carries the same two ref slots, and Uncurrify puts the
-                // Paragraph in front of the XElement.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, XElement, Int32, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveHyperlinkRecursive", typeof(void), typeof(XElement), typeof(int), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType());
+                // This is a static shim, so no instance is involved. While set, it replaces
+                // CreatePicture for every caller. The delegate goes in unconverted because there
+                // is no receiver to strip.
+                ShimRuntime.SetShimNonPublicStatic(
+                    value,
+                    typeof(Paragraph),
+                    "CreatePicture",
+                    typeof(Novacode.Picture),
+                    new Type[] { typeof(Novacode.DocX), typeof(string), typeof(string), typeof(string) });
             }
         }
-
+        
         /// <summary>
-        /// Sets the shim callback for Paragraph.RemoveText.
+        /// Gets or sets the fake implementation of the <see cref="M:Novacode.Paragraph.GetElementTextLength(System.Xml.Linq.XElement)" /> method.
         /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<int, bool> RemoveTextInt32Boolean
+        public static FakesDelegates.Func<System.Xml.Linq.XElement, int> GetElementTextLengthXElement
         {
-            [ShimMethod("RemoveText", BindingFlags.Instance | BindingFlags.Public)]
+            [ShimMethod("GetElementTextLength", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                // RemoveText has two overloads, (int, bool) here and (int, int, bool) below. The
-                // parameter list alone decides which one this callback replaces.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveText", typeof(void), typeof(int), typeof(bool));
-            }
-        }
-
-        /// <summary>
-        /// Sets the shim callback for Paragraph.RemoveText.
-        /// </summary>
-        /// <value>New callback to use for the shimmed method. The default value is null, which will invoke the original method implementation.</value>
-        public FakesDelegates.Action<int, int, bool> RemoveTextInt32Int32Boolean
-        {
-            [ShimMethod("RemoveText", BindingFlags.Instance | BindingFlags.Public)]
-            set
-            {
-                // Three parameters select the RemoveText overload that takes two ints. Its
-                // callback receives them in the same order as the real call.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveText", typeof(void), typeof(int), typeof(int), typeof(bool));
+                // This is also static and applies to all callers, not just this shim's instance.
+                // The int the delegate returns becomes the method's result everywhere.
+                ShimRuntime.SetShimNonPublicStatic(
+                    value,
+                    typeof(Paragraph),
+                    "GetElementTextLength",
+                    typeof(int),
+                    new Type[] { typeof(System.Xml.Linq.XElement) });
             }
         }
     }
