@@ -1,7 +1,5 @@
 namespace Novacode.Fakes
 {
-    extern alias __System_Xml_Linq;
-
     using System;
     using System.Diagnostics;
     using System.Diagnostics.Contracts;

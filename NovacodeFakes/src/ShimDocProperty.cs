@@ -1,7 +1,5 @@
 namespace Novacode.Fakes
 {
-    extern alias __System_Xml_Linq;
-
     using System;
     using System.Diagnostics;
     using System.Diagnostics.Contracts;
@@ -77,7 +75,7 @@ namespace Novacode.Fakes
         /// A delegate for the shimmed constructor with the signature
         /// <c>void(Novacode.DocX, System.Xml.Linq.XElement)</c>.
         /// </returns>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocProperty, global::Novacode.DocX, __System_Xml_Linq::System.Xml.Linq.XElement> ConstructorDocXXElement
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocProperty, global::Novacode.DocX, global::System.Xml.Linq.XElement> ConstructorDocXXElement
         {
             // The DocX/XElement constructor is non-public, so the attribute flags and the runtime
             // call both use NonPublic.
@@ -87,11 +85,9 @@ namespace Novacode.Fakes
                 var instanceDelegate = value;
                 var constructor = typeof(global::Novacode.DocProperty);
                 var delegateType = typeof(void);
-                // XElement is named through the System.Xml.Linq extern alias, just as in the
-                // delegate's signature, so both refer to the one type the constructor takes.
                 var parameterTypes = new Type[] { 
                         typeof(global::Novacode.DocX), 
-                        typeof(__System_Xml_Linq::System.Xml.Linq.XElement)
+                        typeof(global::System.Xml.Linq.XElement)
                     };
                 // With a null instance, the delegate runs in place of the constructor for every
                 // DocProperty built while shims are active. It receives the new object, then the
