@@ -81,24 +81,18 @@ namespace Novacode.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                var instanceDelegate = value;
-                // This holds the declaring type, not a constructor. The constructor itself is
-                // located by name and parameter types.
-                var constructor = typeof(global::Novacode.CustomProperty);
                 // Constructors return nothing, so void is passed as the return type.
-                var delegateType = typeof(void);
                 // Every two-argument constructor takes string first, so only the second entry
                 // tells the overloads apart. Changing it would point the delegate at a different
                 // constructor or at none.
-                var parameterTypes = new Type[] { 
-                        typeof(global::System.String), 
-                        typeof(global::System.Boolean)
-                    };
                 // A null instance means the delegate replaces this constructor for every
                 // CustomProperty created while shims are active. The overload is found by ".ctor"
-                // plus parameterTypes, so the array must list the real parameter types in
+                // plus the parameter types, so the array must list the real parameter types in
                 // declaration order: string, then bool.
-                ShimRuntime.SetShimPublicInstance(instanceDelegate, constructor, null, ".ctor", delegateType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.CustomProperty), null, ".ctor", typeof(void), new Type[] {
+                        typeof(global::System.String), 
+                        typeof(global::System.Boolean)
+                    });
             }
         }
         
@@ -114,16 +108,12 @@ namespace Novacode.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                var instanceDelegate = value;
-                var constructor = typeof(global::Novacode.CustomProperty);
-                var delegateType = typeof(void);
-                var parameterTypes = new Type[] { 
-                        typeof(global::System.String), 
-                        typeof(global::System.DateTime)
-                    };
                 // The order is string, then DateTime; it must match the constructor being
                 // replaced.
-                ShimRuntime.SetShimPublicInstance(instanceDelegate, constructor, null, ".ctor", delegateType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.CustomProperty), null, ".ctor", typeof(void), new Type[] {
+                        typeof(global::System.String), 
+                        typeof(global::System.DateTime)
+                    });
             }
         }
         
@@ -139,15 +129,11 @@ namespace Novacode.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                var instanceDelegate = value;
-                var constructor = typeof(global::Novacode.CustomProperty);
-                var delegateType = typeof(void);
-                var parameterTypes = new Type[] { 
+                // The order is string, then double; it must match the constructor being replaced.
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.CustomProperty), null, ".ctor", typeof(void), new Type[] {
                         typeof(global::System.String), 
                         typeof(global::System.Double)
-                    };
-                // The order is string, then double; it must match the constructor being replaced.
-                ShimRuntime.SetShimPublicInstance(instanceDelegate, constructor, null, ".ctor", delegateType, parameterTypes);
+                    });
             }
         }
         
@@ -163,15 +149,11 @@ namespace Novacode.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                var instanceDelegate = value;
-                var constructor = typeof(global::Novacode.CustomProperty);
-                var delegateType = typeof(void);
-                var parameterTypes = new Type[] { 
+                // The order is string, then int; it must match the constructor being replaced.
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.CustomProperty), null, ".ctor", typeof(void), new Type[] {
                         typeof(global::System.String), 
                         typeof(global::System.Int32)
-                    };
-                // The order is string, then int; it must match the constructor being replaced.
-                ShimRuntime.SetShimPublicInstance(instanceDelegate, constructor, null, ".ctor", delegateType, parameterTypes);
+                    });
             }
         }
         
@@ -187,16 +169,12 @@ namespace Novacode.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                var instanceDelegate = value;
-                var constructor = typeof(global::Novacode.CustomProperty);
-                var delegateType = typeof(void);
-                var parameterTypes = new Type[] { 
-                        typeof(global::System.String), 
-                        typeof(global::System.String)
-                    };
                 // Both parameters are strings, so this array is what separates this overload from
                 // the three-string one.
-                ShimRuntime.SetShimPublicInstance(instanceDelegate, constructor, null, ".ctor", delegateType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.CustomProperty), null, ".ctor", typeof(void), new Type[] {
+                        typeof(global::System.String), 
+                        typeof(global::System.String)
+                    });
             }
         }
         
@@ -212,18 +190,14 @@ namespace Novacode.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                var instanceDelegate = value;
-                var constructor = typeof(global::Novacode.CustomProperty);
-                var delegateType = typeof(void);
-                var parameterTypes = new Type[] { 
-                        typeof(global::System.String), 
-                        typeof(global::System.String), 
-                        typeof(global::System.Object)
-                    };
                 // These three-argument constructors are non-public, so the ShimMethod flags and
                 // the runtime call both use the NonPublic form. Both must match the constructor's
                 // visibility, or the delegate is bound to nothing.
-                ShimRuntime.SetShimNonPublicInstance(instanceDelegate, constructor, null, ".ctor", delegateType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.CustomProperty), null, ".ctor", typeof(void), new Type[] {
+                        typeof(global::System.String), 
+                        typeof(global::System.String), 
+                        typeof(global::System.Object)
+                    });
             }
         }
         
@@ -239,17 +213,13 @@ namespace Novacode.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                var instanceDelegate = value;
-                var constructor = typeof(global::Novacode.CustomProperty);
-                var delegateType = typeof(void);
-                var parameterTypes = new Type[] { 
+                // This uses the same non-public lookup as the string-string-object constructor.
+                // The count of three strings is what selects this overload.
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.CustomProperty), null, ".ctor", typeof(void), new Type[] {
                         typeof(global::System.String), 
                         typeof(global::System.String), 
                         typeof(global::System.String)
-                    };
-                // This uses the same non-public lookup as the string-string-object constructor.
-                // The count of three strings is what selects this overload.
-                ShimRuntime.SetShimNonPublicInstance(instanceDelegate, constructor, null, ".ctor", delegateType, parameterTypes);
+                    });
             }
         }
         

@@ -82,17 +82,13 @@ namespace Novacode.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                var instanceDelegate = value;
-                var constructor = typeof(global::Novacode.DocProperty);
-                var delegateType = typeof(void);
-                var parameterTypes = new Type[] { 
-                        typeof(global::Novacode.DocX), 
-                        typeof(global::System.Xml.Linq.XElement)
-                    };
                 // With a null instance, the delegate runs in place of the constructor for every
                 // DocProperty built while shims are active. It receives the new object, then the
                 // DocX and the XElement, so a test can create one without a loaded document.
-                ShimRuntime.SetShimNonPublicInstance(instanceDelegate, constructor, null, ".ctor", delegateType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocProperty), null, ".ctor", typeof(void), new Type[] {
+                        typeof(global::Novacode.DocX), 
+                        typeof(global::System.Xml.Linq.XElement)
+                    });
             }
         }
         

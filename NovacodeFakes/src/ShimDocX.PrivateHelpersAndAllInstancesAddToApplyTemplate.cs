@@ -18,12 +18,11 @@ namespace Novacode.Fakes {
                 // PackagePart, XDocument). The first DocX is the shimmed instance and the second
                 // is the method's own DocX argument. Swapping them in a test delegate swaps the
                 // documents.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument>(value);
                 // The method is found by name, return type and the exact ordered parameter list,
                 // with the receiver left out. If this array and the delegate's last three type
                 // arguments drift apart, the shim no longer lines up with
                 // clonePackageRelationship.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "clonePackageRelationship", typeof(void), new Type[3] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument>(value), typeof(global::Novacode.DocX), this.Instance, "clonePackageRelationship", typeof(void), new Type[3] {
                     typeof(global::Novacode.DocX),
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.Xml.Linq.XDocument)});
@@ -38,9 +37,8 @@ namespace Novacode.Fakes {
             set {
                 // The test delegate sees only the two arrays. Uncurrify prepends the DocX receiver
                 // so the runtime can pass the instance it intercepted.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, byte[], byte[], byte[]> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, byte[], byte[], byte[]>(value);
                 // The return type byte[] is part of the match, along with both parameter types.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "concatByteArrays", typeof(byte[]), new Type[2] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, byte[], byte[], byte[]>(value), typeof(global::Novacode.DocX), this.Instance, "concatByteArrays", typeof(byte[]), new Type[2] {
                     typeof(byte[]),
                     typeof(byte[])});
             }
@@ -54,10 +52,9 @@ namespace Novacode.Fakes {
                 // The delegate is (XName) to float, with the receiver added by Uncurrify. The
                 // float returned here is handed back to the caller in place of the real attribute
                 // value.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::System.Xml.Linq.XName, float> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.Xml.Linq.XName, float>(value);
                 // The return type float must match the target exactly for the lookup to find this
                 // method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "getMarginAttribute", typeof(float), new Type[1] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.Xml.Linq.XName, float>(value), typeof(global::Novacode.DocX), this.Instance, "getMarginAttribute", typeof(float), new Type[1] {
                     typeof(global::System.Xml.Linq.XName)});
             }
         }
@@ -70,10 +67,9 @@ namespace Novacode.Fakes {
             set {
                 // Func of bool with no arguments becomes Func of (DocX) to bool after Uncurrify.
                 // That receiver is the only input the replacement gets.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, bool> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, bool>(value);
                 // An empty parameter array selects the parameterless getter. base.Instance and
                 // this.Instance refer to the same bound document.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), base.Instance, "get_isProtected", typeof(bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, bool>(value), typeof(global::Novacode.DocX), base.Instance, "get_isProtected", typeof(bool), new Type[0]);
             }
         }
         
@@ -85,10 +81,9 @@ namespace Novacode.Fakes {
             set {
                 // Uncurrify gives (receiver, PackagePart, PackagePart, XDocument). The two
                 // PackagePart arguments keep the target's order.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument>(value);
                 // The two PackagePart entries are told apart only by position, so their order here
                 // must match the target's signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "merge_customs", typeof(void), new Type[3] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument>(value), typeof(global::Novacode.DocX), this.Instance, "merge_customs", typeof(void), new Type[3] {
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.Xml.Linq.XDocument)});
@@ -103,10 +98,9 @@ namespace Novacode.Fakes {
                 // The stored delegate has six parameters: the receiver, then the five of
                 // merge_endnotes. DocX appears twice, first as the receiver and then as the fourth
                 // real argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument>(value);
                 // Five entries, with the receiver excluded. The DocX listed here is an argument,
                 // not the instance being shimmed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "merge_endnotes", typeof(void), new Type[5] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument>(value), typeof(global::Novacode.DocX), this.Instance, "merge_endnotes", typeof(void), new Type[5] {
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.Xml.Linq.XDocument),
@@ -122,9 +116,8 @@ namespace Novacode.Fakes {
             set {
                 // The receiver is added at the front, so the method's own DocX argument moves to
                 // fifth place in the stored delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX>(value);
                 // Keep the order as it is: both PackageParts, then XDocument, then DocX.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "merge_fonts", typeof(void), new Type[4] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX>(value), typeof(global::Novacode.DocX), this.Instance, "merge_fonts", typeof(void), new Type[4] {
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.Xml.Linq.XDocument),
@@ -140,10 +133,9 @@ namespace Novacode.Fakes {
             set {
                 // Six parameters after Uncurrify, with the receiver first and the argument DocX
                 // fourth among the original five.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument>(value);
                 // This array is identical to the merge_endnotes one, so the method name alone
                 // picks the target.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "merge_footnotes", typeof(void), new Type[5] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument>(value), typeof(global::Novacode.DocX), this.Instance, "merge_footnotes", typeof(void), new Type[5] {
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.Xml.Linq.XDocument),
@@ -160,9 +152,8 @@ namespace Novacode.Fakes {
             set {
                 // The stored delegate is (receiver, PackagePart, DocX, XDocument, string). The
                 // test delegate has to keep DocX in second place, not fourth.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::Novacode.DocX, global::System.Xml.Linq.XDocument, string> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::Novacode.DocX, global::System.Xml.Linq.XDocument, string>(value);
                 // The trailing string is part of the signature match, with no return value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "merge_images", typeof(void), new Type[4] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::Novacode.DocX, global::System.Xml.Linq.XDocument, string>(value), typeof(global::Novacode.DocX), this.Instance, "merge_images", typeof(void), new Type[4] {
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::Novacode.DocX),
                     typeof(global::System.Xml.Linq.XDocument),
@@ -177,9 +168,8 @@ namespace Novacode.Fakes {
             set {
                 // It has the same shape as merge_fonts: the receiver, two PackageParts, XDocument
                 // and an argument DocX.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX>(value);
                 // The order must match the target's parameters exactly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "merge_numbering", typeof(void), new Type[4] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX>(value), typeof(global::Novacode.DocX), this.Instance, "merge_numbering", typeof(void), new Type[4] {
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.Xml.Linq.XDocument),
@@ -196,10 +186,9 @@ namespace Novacode.Fakes {
                 // Uncurrify gives seven delegate parameters: the receiver plus PackagePart,
                 // PackagePart, XDocument, DocX, XDocument, XDocument. The three XDocuments are
                 // told apart only by position.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument, global::System.Xml.Linq.XDocument> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument, global::System.Xml.Linq.XDocument>(value);
                 // Six entries; the argument DocX sits between the first XDocument and the last
                 // two.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "merge_styles", typeof(void), new Type[6] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument, global::System.Xml.Linq.XDocument>(value), typeof(global::Novacode.DocX), this.Instance, "merge_styles", typeof(void), new Type[6] {
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.IO.Packaging.PackagePart),
                     typeof(global::System.Xml.Linq.XDocument),
@@ -216,9 +205,8 @@ namespace Novacode.Fakes {
             set {
                 // The replacement gets the receiver, the attribute name and the new value. Nothing
                 // is written unless the delegate writes it.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.Xml.Linq.XName, float> tmp = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.Xml.Linq.XName, float>(value);
                 // Parameters are (XName, float) in that order, returning void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), this.Instance, "setMarginAttribute", typeof(void), new Type[2] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.Xml.Linq.XName, float>(value), typeof(global::Novacode.DocX), this.Instance, "setMarginAttribute", typeof(void), new Type[2] {
                     typeof(global::System.Xml.Linq.XName),
                     typeof(float)});
             }
@@ -232,11 +220,10 @@ namespace Novacode.Fakes {
                 // needed. Any DocX instance reaching AddCoreProperty is routed here.
                 [ShimMethodAttribute("AddCoreProperty", 20)]
                 set {
-                    // Stored as given. The first parameter is whichever instance made the call.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, string, string> tmp = value;
+                    // The first parameter is whichever instance made the call.
                     // Passing null as the instance applies the shim to every DocX rather than to
                     // one bound object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddCoreProperty", typeof(void), new Type[2] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddCoreProperty", typeof(void), new Type[2] {
                         typeof(string),
                         typeof(string)});
                 }
@@ -248,9 +235,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddCustomProperty", 20)]
                 set {
                     // No conversion is needed, since the delegate already leads with the receiver.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.CustomProperty> tmp = value;
                     // The single parameter type picks the CustomProperty overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddCustomProperty", typeof(void), new Type[1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddCustomProperty", typeof(void), new Type[1] {
                         typeof(global::Novacode.CustomProperty)});
                 }
             }
@@ -261,9 +247,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddFooters", 20)]
                 set {
                     // The delegate receives only the calling instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX> tmp = value;
                     // The empty array selects the overload that takes no arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddFooters", typeof(void), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddFooters", typeof(void), new Type[0]);
                 }
             }
             
@@ -273,9 +258,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddHeaders", 20)]
                 set {
                     // The delegate receives only the calling instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX> tmp = value;
                     // Null as the instance means every DocX uses this replacement.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddHeaders", typeof(void), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddHeaders", typeof(void), new Type[0]);
                 }
             }
             
@@ -286,9 +270,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddHeadersOrFooters", 36)]
                 set {
                     // The delegate receives the calling instance and the bool argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, bool> tmp = value;
                     // Non-public lookup; the bool parameter is required for a match.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddHeadersOrFooters", typeof(void), new Type[1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "AddHeadersOrFooters", typeof(void), new Type[1] {
                         typeof(bool)});
                 }
             }
@@ -300,9 +283,8 @@ namespace Novacode.Fakes {
                 set {
                     // The delegate gets the receiver, the string and the Uri, and whatever it
                     // returns goes to the caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string, System.Uri, global::Novacode.Hyperlink> tmp = value;
                     // The return type Hyperlink and the (string, Uri) pair must both match.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddHyperlink", typeof(global::Novacode.Hyperlink), new Type[2] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddHyperlink", typeof(global::Novacode.Hyperlink), new Type[2] {
                         typeof(string),
                         typeof(System.Uri)});
                 }
@@ -314,9 +296,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddHyperlinkStyleIfNotPresent", 36)]
                 set {
                     // The delegate receives only the calling instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX> tmp = value;
                     // The empty array selects the no-argument form.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddHyperlinkStyleIfNotPresent", typeof(void), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "AddHyperlinkStyleIfNotPresent", typeof(void), new Type[0]);
                 }
             }
             
@@ -328,10 +309,9 @@ namespace Novacode.Fakes {
                 set {
                     // The delegate covers only this overload. The Stream and string overloads need
                     // their own setters.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, object, string, global::Novacode.Image> tmp = value;
                     // The (object, string) array, together with the NonPublic lookup, selects this
                     // overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddImage", typeof(global::Novacode.Image), new Type[2] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "AddImage", typeof(global::Novacode.Image), new Type[2] {
                         typeof(object),
                         typeof(string)});
                 }
@@ -344,9 +324,8 @@ namespace Novacode.Fakes {
                 set {
                     // The delegate receives the calling instance and the Stream, and returns an
                     // Image.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::System.IO.Stream, global::Novacode.Image> tmp = value;
                     // The single Stream entry separates this overload from AddImage(string).
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddImage", typeof(global::Novacode.Image), new Type[1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddImage", typeof(global::Novacode.Image), new Type[1] {
                         typeof(global::System.IO.Stream)});
                 }
             }
@@ -357,9 +336,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddImage", 20)]
                 set {
                     // The delegate receives the calling instance and the string.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string, global::Novacode.Image> tmp = value;
                     // The single string entry selects this overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddImage", typeof(global::Novacode.Image), new Type[1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddImage", typeof(global::Novacode.Image), new Type[1] {
                         typeof(string)});
                 }
             }
@@ -371,10 +349,9 @@ namespace Novacode.Fakes {
                 set {
                     // Nine type arguments: the receiver, the seven parameters, then the List
                     // result.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::Novacode.List, string, int, global::Novacode.ListItemType, System.Nullable<int>, bool, bool, global::Novacode.List> tmp = value;
                     // The fifth entry must be Nullable of int, not int, or the lookup will not
                     // match the target.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddListItem", typeof(global::Novacode.List), new Type[7] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddListItem", typeof(global::Novacode.List), new Type[7] {
                         typeof(global::Novacode.List),
                         typeof(string),
                         typeof(int),
@@ -391,9 +368,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddList", 20)]
                 set {
                     // The delegate receives the receiver, the six arguments and returns a List.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string, int, global::Novacode.ListItemType, System.Nullable<int>, bool, bool, global::Novacode.List> tmp = value;
                     // Six entries; here the nullable int is the fourth.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddList", typeof(global::Novacode.List), new Type[6] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddList", typeof(global::Novacode.List), new Type[6] {
                         typeof(string),
                         typeof(int),
                         typeof(global::Novacode.ListItemType),
@@ -410,9 +386,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddProtection", 20)]
                 set {
                     // The delegate does not cover the overload that also takes a string.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.EditRestrictions> tmp = value;
                     // The single EditRestrictions entry selects this overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddProtection", typeof(void), new Type[1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddProtection", typeof(void), new Type[1] {
                         typeof(global::Novacode.EditRestrictions)});
                 }
             }
@@ -423,9 +398,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddProtection", 20)]
                 set {
                     // The delegate receives the calling instance, the restriction and the string.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.EditRestrictions, string> tmp = value;
                     // The trailing string separates this overload from the single-argument one.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddProtection", typeof(void), new Type[2] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddProtection", typeof(void), new Type[2] {
                         typeof(global::Novacode.EditRestrictions),
                         typeof(string)});
                 }
@@ -438,9 +412,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddStylesForList", 36)]
                 set {
                     // The delegate returns the XDocument handed to the caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::System.Xml.Linq.XDocument> tmp = value;
                     // The return type XDocument is part of the match.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddStylesForList", typeof(global::System.Xml.Linq.XDocument), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "AddStylesForList", typeof(global::System.Xml.Linq.XDocument), new Type[0]);
                 }
             }
             
@@ -450,9 +423,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("AddTable", 20)]
                 set {
                     // The delegate receives the receiver and both ints unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, int, int, global::Novacode.Table> tmp = value;
                     // Both int entries are required to match the target.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "AddTable", typeof(global::Novacode.Table), new Type[2] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "AddTable", typeof(global::Novacode.Table), new Type[2] {
                         typeof(int),
                         typeof(int)});
                 }
@@ -464,9 +436,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("ApplyTemplate", 20)]
                 set {
                     // It does not cover the (Stream, bool) or string overloads.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Stream> tmp = value;
                     // The single Stream entry selects this overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "ApplyTemplate", typeof(void), new Type[1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "ApplyTemplate", typeof(void), new Type[1] {
                         typeof(global::System.IO.Stream)});
                 }
             }
@@ -477,9 +448,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("ApplyTemplate", 20)]
                 set {
                     // The delegate receives the calling instance, the Stream and the bool.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Stream, bool> tmp = value;
                     // The trailing bool separates this overload from the Stream-only one.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "ApplyTemplate", typeof(void), new Type[2] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "ApplyTemplate", typeof(void), new Type[2] {
                         typeof(global::System.IO.Stream),
                         typeof(bool)});
                 }
@@ -491,9 +461,8 @@ namespace Novacode.Fakes {
                 [ShimMethodAttribute("ApplyTemplate", 20)]
                 set {
                     // The delegate receives the calling instance and the string.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, string> tmp = value;
                     // The single string entry selects this overload over the Stream one.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp, typeof(global::Novacode.DocX), null, "ApplyTemplate", typeof(void), new Type[1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "ApplyTemplate", typeof(void), new Type[1] {
                         typeof(string)});
                 }
             }
