@@ -34,7 +34,7 @@ namespace Novacode.Fakes
         public static void BehaveAsCurrent()
         {
             // Members with no detour then run the real BookmarkCollection code.
-            Behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior)(global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy));
+            Behavior = (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
         }
 
         /// <summary>Resets the behavior of all current shims</summary>
@@ -42,7 +42,7 @@ namespace Novacode.Fakes
         {
             // Members with no detour then throw instead of running real code, so a test notices
             // any call it did not stub.
-            Behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior)(global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented));
+            Behavior = (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
         }
 
         /// <summary>Sets the behavior of all shims for the current shimmed context</summary>
@@ -64,7 +64,7 @@ namespace Novacode.Fakes
         {
             // Null is rejected before ShimRuntime.Bind sees it, so the exception names the
             // parameter.
-            if ((target == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -74,7 +74,7 @@ namespace Novacode.Fakes
         
         public global::Novacode.Fakes.ShimBookmarkCollection Bind(global::System.Collections.IEnumerable target)
         {
-            if ((target == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -84,7 +84,7 @@ namespace Novacode.Fakes
         
         public global::Novacode.Fakes.ShimBookmarkCollection Bind(global::System.Collections.IList target)
         {
-            if ((target == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -94,7 +94,7 @@ namespace Novacode.Fakes
         
         public global::Novacode.Fakes.ShimBookmarkCollection Bind(global::System.Collections.Generic.ICollection<global::Novacode.Bookmark> target)
         {
-            if ((target == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -104,7 +104,7 @@ namespace Novacode.Fakes
         
         public global::Novacode.Fakes.ShimBookmarkCollection Bind(global::System.Collections.Generic.IEnumerable<global::Novacode.Bookmark> target)
         {
-            if ((target == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -114,7 +114,7 @@ namespace Novacode.Fakes
         
         public global::Novacode.Fakes.ShimBookmarkCollection Bind(global::System.Collections.Generic.IList<global::Novacode.Bookmark> target)
         {
-            if ((target == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -128,7 +128,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Novacode.Fakes.ShimBookmarkCollection Bind(global::System.Collections.Generic.IReadOnlyCollection<global::Novacode.Bookmark> target)
         {
-            if ((target == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -138,7 +138,7 @@ namespace Novacode.Fakes
         
         public global::Novacode.Fakes.ShimBookmarkCollection Bind(global::System.Collections.Generic.IReadOnlyList<global::Novacode.Bookmark> target)
         {
-            if ((target == null))
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }

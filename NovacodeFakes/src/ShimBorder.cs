@@ -28,14 +28,14 @@ namespace Novacode.Fakes
         public static void BehaveAsCurrent()
         {
             // Members with no detour run the real Border code.
-            Behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior)(global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy));
+            Behavior = (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
         }
 
         /// <summary>Resets the behavior of all current shims</summary>
         public static void BehaveAsNotImplemented()
         {
             // Members with no detour throw, so a test sees any getter or setter it failed to stub.
-            Behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior)(global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented));
+            Behavior = (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
         }
 
         /// <summary>Sets the behavior of all shims for the current shimmed context</summary>

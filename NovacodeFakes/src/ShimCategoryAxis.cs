@@ -27,13 +27,13 @@ namespace Novacode.Fakes
         /// <summary>Sets behavior to current proxy calls only, avoiding any simulation logic or assertion</summary>
         public static void BehaveAsCurrent()
         {
-            Behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior)(global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy));
+            Behavior = (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
         }
 
         /// <summary>Resets the behavior of all current shims</summary>
         public static void BehaveAsNotImplemented()
         {
-            Behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior)(global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented));
+            Behavior = (global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
         }
 
         /// <summary>Sets the behavior of all shims for the current shimmed context</summary>

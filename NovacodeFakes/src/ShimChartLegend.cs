@@ -28,7 +28,7 @@ namespace Novacode.Fakes
         {
             // Members without a shim of their own fall through to the real ChartLegend code, so a
             // test can shim one property and leave the rest live.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((System.Type)typeof (ChartLegend), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof (ChartLegend), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
         }
 
         /// <summary>Sets the behavior of all methods and properties in Fakes to not implemented.</summary>
@@ -36,7 +36,7 @@ namespace Novacode.Fakes
         {
             // Any member left without a shim throws when called, so a test fails loudly if the
             // code under test reaches legend behaviour it did not set up.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((System.Type)typeof (ChartLegend), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof (ChartLegend), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
         }
 
         /// <summary>Specifies a behavior for this type</summary>
@@ -46,7 +46,7 @@ namespace Novacode.Fakes
             {
                 // The behavior is attached to the type, not to one instance, so it governs every
                 // ChartLegend while shims are active.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((System.Type)typeof (ChartLegend), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof (ChartLegend), value);
             }
         }
 
@@ -64,9 +64,8 @@ namespace Novacode.Fakes
                 // first, then the position and the overlay flag. The void return type and the
                 // two-entry type array must match the constructor's signature exactly, or no
                 // member is found to replace.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.ChartLegend, global::Novacode.ChartLegendPosition, System.Boolean>)(
-                value
-                )),
+                ShimRuntime.SetShimNonPublicInstance(
+                value,
                  typeof (global::Novacode.ChartLegend),
                  null,
                  ".ctor",
@@ -86,7 +85,7 @@ namespace Novacode.Fakes
                 // argument is the ChartLegend, the form the runtime stores. Passing base.Instance
                 // limits the replacement to the legend this shim wraps; other legends keep their
                 // own behaviour.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify<ChartLegend, global::System.Boolean, global::System.String>(), typeof(global::Novacode.ChartLegend), base.Instance, "GetOverlayValue", typeof(global::System.String), new global::System.Type[] { 
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ChartLegend, global::System.Boolean, global::System.String>(), typeof(global::Novacode.ChartLegend), base.Instance, "GetOverlayValue", typeof(global::System.String), new global::System.Type[] { 
 
                 typeof(global::System.Boolean)});
             }
@@ -100,7 +99,7 @@ namespace Novacode.Fakes
             {
                 // get_Overlay is public, so it uses the public registration. The empty type array
                 // selects the parameterless getter.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<ChartLegend, global::System.Boolean>(), typeof(global::Novacode.ChartLegend), base.Instance, "get_Overlay", typeof(global::System.Boolean), new global::System.Type[] { 
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ChartLegend, global::System.Boolean>(), typeof(global::Novacode.ChartLegend), base.Instance, "get_Overlay", typeof(global::System.Boolean), new global::System.Type[] { 
 });
             }
         }
@@ -113,7 +112,7 @@ namespace Novacode.Fakes
             {
                 // A setter registers with void as return type and the value's type as its only
                 // parameter. Both must match, or the registration finds no method.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<ChartLegend, global::System.Boolean>(), typeof(global::Novacode.ChartLegend), base.Instance, "set_Overlay", typeof(void), new global::System.Type[] { 
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ChartLegend, global::System.Boolean>(), typeof(global::Novacode.ChartLegend), base.Instance, "set_Overlay", typeof(void), new global::System.Type[] { 
 
                 typeof(global::System.Boolean)});
             }
@@ -125,7 +124,7 @@ namespace Novacode.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Position", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<ChartLegend, global::Novacode.ChartLegendPosition>(), typeof(global::Novacode.ChartLegend), base.Instance, "get_Position", typeof(global::Novacode.ChartLegendPosition), new global::System.Type[] { 
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ChartLegend, global::Novacode.ChartLegendPosition>(), typeof(global::Novacode.ChartLegend), base.Instance, "get_Position", typeof(global::Novacode.ChartLegendPosition), new global::System.Type[] { 
 });
             }
         }
@@ -136,7 +135,7 @@ namespace Novacode.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Position", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<ChartLegend, global::Novacode.ChartLegendPosition>(), typeof(global::Novacode.ChartLegend), base.Instance, "set_Position", typeof(void), new global::System.Type[] { 
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ChartLegend, global::Novacode.ChartLegendPosition>(), typeof(global::Novacode.ChartLegend), base.Instance, "set_Position", typeof(void), new global::System.Type[] { 
 
                 typeof(global::Novacode.ChartLegendPosition)});
             }
@@ -151,7 +150,7 @@ namespace Novacode.Fakes
                 // The Xml accessors are registered as non-public, unlike Overlay and Position.
                 // Switching the call without also changing the attribute above leaves the two out
                 // of step.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify<ChartLegend, global::System.Xml.Linq.XElement>(), typeof(global::Novacode.ChartLegend), base.Instance, "get_Xml", typeof(global::System.Xml.Linq.XElement), new global::System.Type[] { 
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ChartLegend, global::System.Xml.Linq.XElement>(), typeof(global::Novacode.ChartLegend), base.Instance, "get_Xml", typeof(global::System.Xml.Linq.XElement), new global::System.Type[] { 
 });
             }
         }
@@ -162,7 +161,7 @@ namespace Novacode.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Xml", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify<ChartLegend, global::System.Xml.Linq.XElement>(), typeof(global::Novacode.ChartLegend), base.Instance, "set_Xml", typeof(void), new global::System.Type[] { 
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ChartLegend, global::System.Xml.Linq.XElement>(), typeof(global::Novacode.ChartLegend), base.Instance, "set_Xml", typeof(void), new global::System.Type[] { 
 
                 typeof(global::System.Xml.Linq.XElement)});
             }
@@ -180,7 +179,7 @@ namespace Novacode.Fakes
                     // The AllInstances delegate already takes the ChartLegend as its first
                     // argument, so it is passed without Uncurrify. The null instance makes it
                     // apply to every legend rather than to one.
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Novacode.ChartLegend), null, "GetOverlayValue", typeof(global::System.String), new global::System.Type[] { 
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "GetOverlayValue", typeof(global::System.String), new global::System.Type[] { 
 
                     typeof(global::System.Boolean)});
                 }
@@ -192,7 +191,7 @@ namespace Novacode.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Overlay", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Novacode.ChartLegend), null, "get_Overlay", typeof(global::System.Boolean), new global::System.Type[] { 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "get_Overlay", typeof(global::System.Boolean), new global::System.Type[] { 
 });
                 }
             }
@@ -203,7 +202,7 @@ namespace Novacode.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Overlay", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Novacode.ChartLegend), null, "set_Overlay", typeof(void), new global::System.Type[] { 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "set_Overlay", typeof(void), new global::System.Type[] { 
 
                     typeof(global::System.Boolean)});
                 }
@@ -215,7 +214,7 @@ namespace Novacode.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Position", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Novacode.ChartLegend), null, "get_Position", typeof(global::Novacode.ChartLegendPosition), new global::System.Type[] { 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "get_Position", typeof(global::Novacode.ChartLegendPosition), new global::System.Type[] { 
 });
                 }
             }
@@ -226,7 +225,7 @@ namespace Novacode.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Position", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Novacode.ChartLegend), null, "set_Position", typeof(void), new global::System.Type[] { 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "set_Position", typeof(void), new global::System.Type[] { 
 
                     typeof(global::Novacode.ChartLegendPosition)});
                 }
@@ -238,7 +237,7 @@ namespace Novacode.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Xml", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Novacode.ChartLegend), null, "get_Xml", typeof(global::System.Xml.Linq.XElement), new global::System.Type[] { 
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "get_Xml", typeof(global::System.Xml.Linq.XElement), new global::System.Type[] { 
 });
                 }
             }
@@ -249,7 +248,7 @@ namespace Novacode.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Xml", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Novacode.ChartLegend), null, "set_Xml", typeof(void), new global::System.Type[] { 
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "set_Xml", typeof(void), new global::System.Type[] { 
 
                     typeof(global::System.Xml.Linq.XElement)});
                 }

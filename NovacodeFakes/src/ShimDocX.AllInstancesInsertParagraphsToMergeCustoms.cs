@@ -27,7 +27,7 @@ namespace Novacode.Fakes
                     // only while a ShimsContext is open. The delegate gets the instance first,
                     // then the string. Only the string goes in the Type[], and the return type
                     // must stay Paragraph[] for the lookup to match.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "InsertParagraphs", typeof(global::Novacode.Paragraph[]), new System.Type[] { typeof(string) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "InsertParagraphs", typeof(global::Novacode.Paragraph[]), new System.Type[] { typeof(string) });
                 }
             }
             /// <summary>
@@ -40,7 +40,7 @@ namespace Novacode.Fakes
                 {
                     // InsertTable is registered four times under one name, so only the Type[]
                     // tells the overloads apart. This one must list exactly (int, int).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "InsertTable", typeof(global::Novacode.Table), new System.Type[] { typeof(int), typeof(int) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "InsertTable", typeof(global::Novacode.Table), new System.Type[] { typeof(int), typeof(int) });
                 }
             }
             /// <summary>
@@ -53,7 +53,7 @@ namespace Novacode.Fakes
                 {
                     // Three ints select the three-int overload; with two the entry would collide
                     // with the (int, int) registration above.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "InsertTable", typeof(global::Novacode.Table), new System.Type[] { typeof(int), typeof(int), typeof(int) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "InsertTable", typeof(global::Novacode.Table), new System.Type[] { typeof(int), typeof(int), typeof(int) });
                 }
             }
             /// <summary>
@@ -66,7 +66,7 @@ namespace Novacode.Fakes
                 {
                     // The int comes before the Table. Swapping them describes a signature this
                     // registration does not target.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "InsertTable", typeof(global::Novacode.Table), new System.Type[] { typeof(int), typeof(global::Novacode.Table) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "InsertTable", typeof(global::Novacode.Table), new System.Type[] { typeof(int), typeof(global::Novacode.Table) });
                 }
             }
             /// <summary>
@@ -80,7 +80,7 @@ namespace Novacode.Fakes
                     // The last parameter is Nullable<int>, so it must be given as
                     // typeof(System.Nullable<int>); typeof(int) would not match. This overload
                     // differs from the next one only by its leading Paragraph.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "InsertTableOfContents", typeof(global::Novacode.TableOfContents), new System.Type[] { typeof(global::Novacode.Paragraph), typeof(string), typeof(global::Novacode.TableOfContentsSwitches), typeof(string), typeof(int), typeof(System.Nullable<int>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "InsertTableOfContents", typeof(global::Novacode.TableOfContents), new System.Type[] { typeof(global::Novacode.Paragraph), typeof(string), typeof(global::Novacode.TableOfContentsSwitches), typeof(string), typeof(int), typeof(System.Nullable<int>) });
                 }
             }
             /// <summary>
@@ -93,7 +93,7 @@ namespace Novacode.Fakes
                 {
                     // Five parameters, with no leading Paragraph, select the second
                     // InsertTableOfContents overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "InsertTableOfContents", typeof(global::Novacode.TableOfContents), new System.Type[] { typeof(string), typeof(global::Novacode.TableOfContentsSwitches), typeof(string), typeof(int), typeof(System.Nullable<int>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "InsertTableOfContents", typeof(global::Novacode.TableOfContents), new System.Type[] { typeof(string), typeof(global::Novacode.TableOfContentsSwitches), typeof(string), typeof(int), typeof(System.Nullable<int>) });
                 }
             }
             /// <summary>
@@ -106,7 +106,7 @@ namespace Novacode.Fakes
                 {
                     // A single Table parameter. This is the only InsertTable overload here with no
                     // int.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "InsertTable", typeof(global::Novacode.Table), new System.Type[] { typeof(global::Novacode.Table) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "InsertTable", typeof(global::Novacode.Table), new System.Type[] { typeof(global::Novacode.Table) });
                 }
             }
             /// <summary>
@@ -120,7 +120,7 @@ namespace Novacode.Fakes
                     // Properties are replaced through their accessor names. "get_Lists" with an
                     // empty Type[] selects the getter. The return type is a generic List of the
                     // library's own List type, and both must be named exactly.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_Lists", typeof(System.Collections.Generic.List<global::Novacode.List>), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_Lists", typeof(System.Collections.Generic.List<global::Novacode.List>), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -134,7 +134,7 @@ namespace Novacode.Fakes
                     // Getter and setter are separate registrations. Replacing get_MarginBottom
                     // leaves set_MarginBottom running its own code, so a test that sets then reads
                     // a margin needs both.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_MarginBottom", typeof(float), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_MarginBottom", typeof(float), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -147,7 +147,7 @@ namespace Novacode.Fakes
                 {
                     // Setters take one float and return void. The "Single" in the property name is
                     // the float parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "set_MarginBottom", typeof(void), new System.Type[] { typeof(float) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "set_MarginBottom", typeof(void), new System.Type[] { typeof(float) });
                 }
             }
             /// <summary>
@@ -159,7 +159,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Same getter pattern as MarginBottom: no parameters, float return.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_MarginLeft", typeof(float), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_MarginLeft", typeof(float), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -171,7 +171,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Independent of MarginLeftGet above; both are needed for a round trip.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "set_MarginLeft", typeof(void), new System.Type[] { typeof(float) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "set_MarginLeft", typeof(void), new System.Type[] { typeof(float) });
                 }
             }
             /// <summary>
@@ -183,7 +183,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // No parameters, float return, public instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_MarginRight", typeof(float), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_MarginRight", typeof(float), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -195,7 +195,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // One float in, void out.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "set_MarginRight", typeof(void), new System.Type[] { typeof(float) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "set_MarginRight", typeof(void), new System.Type[] { typeof(float) });
                 }
             }
             /// <summary>
@@ -207,7 +207,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // No parameters, float return.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_MarginTop", typeof(float), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_MarginTop", typeof(float), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -220,7 +220,7 @@ namespace Novacode.Fakes
                 {
                     // One float in, void out. Each side of the four margins is registered on its
                     // own.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "set_MarginTop", typeof(void), new System.Type[] { typeof(float) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "set_MarginTop", typeof(void), new System.Type[] { typeof(float) });
                 }
             }
             /// <summary>
@@ -232,7 +232,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Page size getters and setters follow the margin pattern, with float values.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_PageHeight", typeof(float), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_PageHeight", typeof(float), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -245,7 +245,7 @@ namespace Novacode.Fakes
                 {
                     // Replacing only this setter leaves get_PageHeight returning whatever its own
                     // code reads.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "set_PageHeight", typeof(void), new System.Type[] { typeof(float) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "set_PageHeight", typeof(void), new System.Type[] { typeof(float) });
                 }
             }
             /// <summary>
@@ -258,7 +258,7 @@ namespace Novacode.Fakes
                 {
                     // PageLayout has only a getter registered here, so no setter can be replaced
                     // through this class.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_PageLayout", typeof(global::Novacode.PageLayout), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_PageLayout", typeof(global::Novacode.PageLayout), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -270,7 +270,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Width getter: no parameters, float return.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_PageWidth", typeof(float), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_PageWidth", typeof(float), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -282,7 +282,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Width setter: one float in, void out.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "set_PageWidth", typeof(void), new System.Type[] { typeof(float) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "set_PageWidth", typeof(void), new System.Type[] { typeof(float) });
                 }
             }
             /// <summary>
@@ -295,7 +295,7 @@ namespace Novacode.Fakes
                 {
                     // The return type must be given as ReadOnlyCollection<Paragraph>; a
                     // List<Paragraph> here would not match the getter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_Paragraphs", typeof(System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_Paragraphs", typeof(System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -308,7 +308,7 @@ namespace Novacode.Fakes
                 {
                     // A parameterless void method takes an empty Type[] and typeof(void) as its
                     // return type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "RemoveProtection", typeof(void), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "RemoveProtection", typeof(void), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -321,7 +321,7 @@ namespace Novacode.Fakes
                 {
                     // This covers only the parameterless Save(). The two SaveAs overloads are
                     // registered separately below.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "Save", typeof(void), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "Save", typeof(void), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -334,7 +334,7 @@ namespace Novacode.Fakes
                 {
                     // SaveAs(Stream) and SaveAs(string) share a name. The Type[] picks the Stream
                     // one, so replacing it leaves the string overload untouched.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "SaveAs", typeof(void), new System.Type[] { typeof(System.IO.Stream) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "SaveAs", typeof(void), new System.Type[] { typeof(System.IO.Stream) });
                 }
             }
             /// <summary>
@@ -347,7 +347,7 @@ namespace Novacode.Fakes
                 {
                     // The path-taking SaveAs overload. Tests that save by file name need this
                     // entry to avoid the file system.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "SaveAs", typeof(void), new System.Type[] { typeof(string) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "SaveAs", typeof(void), new System.Type[] { typeof(string) });
                 }
             }
             /// <summary>
@@ -360,7 +360,7 @@ namespace Novacode.Fakes
                 {
                     // The getter returns List<Table>. Replacing it does not affect the InsertTable
                     // registrations above.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_Tables", typeof(System.Collections.Generic.List<global::Novacode.Table>), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_Tables", typeof(System.Collections.Generic.List<global::Novacode.Table>), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -372,7 +372,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Text is read-only here: one getter with a string return.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_Text", typeof(string), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_Text", typeof(string), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -391,7 +391,7 @@ namespace Novacode.Fakes
                     // included. The C# property name above is only the handle tests assign to, so
                     // renaming it leaves the target unchanged, while editing this string retargets
                     // it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "<AddImage>b__140_0", typeof(System.IO.Packaging.PackagePart), new System.Type[] { typeof(System.IO.Packaging.PackageRelationship) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<AddImage>b__140_0", typeof(System.IO.Packaging.PackagePart), new System.Type[] { typeof(System.IO.Packaging.PackageRelationship) });
                 }
             }
             /// <summary>
@@ -404,7 +404,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Images>b__83_0", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "<get_Images>b__83_0", typeof(global::Novacode.Image), new System.Type[] { typeof(System.IO.Packaging.PackageRelationship) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<get_Images>b__83_0", typeof(global::Novacode.Image), new System.Type[] { typeof(System.IO.Packaging.PackageRelationship) });
                 }
             }
             /// <summary>
@@ -416,7 +416,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Lists>b__160_0", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "<get_Lists>b__160_0", typeof(void), new System.Type[] { typeof(global::Novacode.List) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<get_Lists>b__160_0", typeof(void), new System.Type[] { typeof(global::Novacode.List) });
                 }
             }
             /// <summary>
@@ -429,7 +429,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Lists>b__160_1", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "<get_Lists>b__160_1", typeof(void), new System.Type[] { typeof(global::Novacode.Paragraph) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<get_Lists>b__160_1", typeof(void), new System.Type[] { typeof(global::Novacode.Paragraph) });
                 }
             }
             /// <summary>
@@ -441,7 +441,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Tables>b__162_0", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "<get_Tables>b__162_0", typeof(void), new System.Type[] { typeof(global::Novacode.Table) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<get_Tables>b__162_0", typeof(void), new System.Type[] { typeof(global::Novacode.Table) });
                 }
             }
             /// <summary>
@@ -453,7 +453,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("clonePackagePart", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "clonePackagePart", typeof(System.IO.Packaging.PackagePart), new System.Type[] { typeof(System.IO.Packaging.PackagePart) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "clonePackagePart", typeof(System.IO.Packaging.PackagePart), new System.Type[] { typeof(System.IO.Packaging.PackagePart) });
                 }
             }
             /// <summary>
@@ -472,7 +472,7 @@ namespace Novacode.Fakes
                     // order. Dropping the leading typeof(DocX) or reordering the entries would
                     // describe a different signature, and the registration would no longer name
                     // this method.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "clonePackageRelationship", typeof(void), new System.Type[] { typeof(global::Novacode.DocX), typeof(System.IO.Packaging.PackagePart), typeof(System.Xml.Linq.XDocument) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "clonePackageRelationship", typeof(void), new System.Type[] { typeof(global::Novacode.DocX), typeof(System.IO.Packaging.PackagePart), typeof(System.Xml.Linq.XDocument) });
                 }
             }
             /// <summary>
@@ -484,7 +484,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("concatByteArrays", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "concatByteArrays", typeof(byte[]), new System.Type[] { typeof(byte[]), typeof(byte[]) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "concatByteArrays", typeof(byte[]), new System.Type[] { typeof(byte[]), typeof(byte[]) });
                 }
             }
             /// <summary>
@@ -497,7 +497,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("getMarginAttribute", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "getMarginAttribute", typeof(float), new System.Type[] { typeof(System.Xml.Linq.XName) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "getMarginAttribute", typeof(float), new System.Type[] { typeof(System.Xml.Linq.XName) });
                 }
             }
             /// <summary>
@@ -510,7 +510,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_isProtected", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "get_isProtected", typeof(bool), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_isProtected", typeof(bool), new System.Type[] {  });
                 }
             }
             /// <summary>
@@ -523,7 +523,7 @@ namespace Novacode.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("merge_customs", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Novacode.DocX), null, "merge_customs", typeof(void), new System.Type[] { typeof(System.IO.Packaging.PackagePart), typeof(System.IO.Packaging.PackagePart), typeof(System.Xml.Linq.XDocument) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "merge_customs", typeof(void), new System.Type[] { typeof(System.IO.Packaging.PackagePart), typeof(System.IO.Packaging.PackagePart), typeof(System.Xml.Linq.XDocument) });
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace Novacode.Fakes
                     // runtime picks the overload to replace by method name, return type and this
                     // parameter-type array, so the array must list the target overload's
                     // parameters in exact order.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertEquation", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertEquation", typeof(Paragraph), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -46,7 +46,7 @@ namespace Novacode.Fakes
                     // The empty type array selects the parameterless InsertParagraph overload
                     // only. The overloads that take arguments keep their own behaviour unless
                     // their own properties are set.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                                 });
                 }
             }
@@ -58,7 +58,7 @@ namespace Novacode.Fakes
                 {
                     // All eight InsertParagraph properties share one method name and differ only
                     // in this array. Setting one overload never changes another.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                                 typeof(int),
                                 typeof(Paragraph)});
                 }
@@ -69,7 +69,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertParagraph", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                                 typeof(int),
                                 typeof(string),
                                 typeof(bool)});
@@ -81,7 +81,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertParagraph", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                                 typeof(int),
                                 typeof(string),
                                 typeof(bool),
@@ -94,7 +94,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertParagraph", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                                 typeof(Paragraph)});
                 }
             }
@@ -104,7 +104,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertParagraph", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -114,7 +114,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertParagraph", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                                 typeof(string),
                                 typeof(bool)});
                 }
@@ -125,7 +125,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertParagraph", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                                 typeof(string),
                                 typeof(bool),
                                 typeof(Formatting)});
@@ -139,7 +139,7 @@ namespace Novacode.Fakes
                 {
                     // The four InsertTable overloads are told apart only by parameter types. This
                     // one is (int, int) and is distinct from the three-int form below.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -150,7 +150,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertTable", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(int)});
@@ -162,7 +162,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertTable", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
                                 typeof(int),
                                 typeof(Table)});
                 }
@@ -173,7 +173,7 @@ namespace Novacode.Fakes
                 [ShimMethod("InsertTable", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
                                 typeof(Table)});
                 }
             }
@@ -185,7 +185,7 @@ namespace Novacode.Fakes
                 {
                     // A property getter is replaced through its accessor name "get_PageNumbers".
                     // Setting this leaves the setter untouched.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "get_PageNumbers", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "get_PageNumbers", typeof(bool), new Type[] {
                                 });
                 }
             }
@@ -197,7 +197,7 @@ namespace Novacode.Fakes
                 {
                     // The setter's accessor returns nothing, so the registration uses
                     // typeof(void), and the delegate is an Action rather than a Func.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "set_PageNumbers", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "set_PageNumbers", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -209,7 +209,7 @@ namespace Novacode.Fakes
                 {
                     // The declared return type is ReadOnlyCollection<Paragraph>, so the
                     // replacement must build one rather than hand back a plain list.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "get_Paragraphs", typeof(ReadOnlyCollection<Paragraph>), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "get_Paragraphs", typeof(ReadOnlyCollection<Paragraph>), new Type[] {
                                 });
                 }
             }
@@ -221,7 +221,7 @@ namespace Novacode.Fakes
                 {
                     // The return type must be List<Table> exactly as declared on Footer, or the
                     // getter is not matched. The delegate's list is what callers receive.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Footer), null, "get_Tables", typeof(List<Table>), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "get_Tables", typeof(List<Table>), new Type[] {
                                 });
                 }
             }
@@ -234,7 +234,7 @@ namespace Novacode.Fakes
                     // This member is not public, so it goes through SetShimNonPublicInstance. The
                     // name string must match the member's name exactly, angle brackets included,
                     // or nothing is replaced.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(Footer), null, "<get_Tables>b__16_0", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Footer), null, "<get_Tables>b__16_0", typeof(void), new Type[] {
                                 typeof(Table)});
                 }
             }
@@ -267,7 +267,7 @@ namespace Novacode.Fakes
                 // keyed by the ".ctor" name and a void return. The property is static because no
                 // instance exists yet. The delegate gets the Footer under construction first, then
                 // the DocX, XElement and PackagePart arguments in that order.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(Footer), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(Footer), null, ".ctor", typeof(void), new Type[] {
                             typeof(DocX),
                             typeof(XElement),
                             typeof(PackagePart)});
@@ -591,7 +591,7 @@ namespace Novacode.Fakes
         {
             // The cast to object makes this a reference comparison, so an overloaded equality
             // operator cannot change the outcome.
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new System.ArgumentNullException("target");
             }

@@ -70,7 +70,7 @@ namespace Novacode.Fakes
             // The cast to object forces a reference comparison, so any == operator defined on the
             // target type is not used. A null target is rejected before the runtime is touched, so
             // no binding is registered for it.
-            if (((object)(target)) == null)
+            if (target == null)
             {
                 throw new ArgumentNullException("target");
             }
@@ -93,7 +93,7 @@ namespace Novacode.Fakes
                 // the (DocX, XElement, PackagePart) overload. The delegate receives the Header
                 // under construction as its first argument. It is passed as is, without Uncurrify,
                 // because it already carries that Header parameter.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(Header), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(Header), null, ".ctor", typeof(void), new Type[] {
                         typeof(DocX),
                         typeof(XElement),
                         typeof(PackagePart)});
@@ -381,7 +381,7 @@ namespace Novacode.Fakes
                     // A null instance makes this a type-wide detour for every Header. The
                     // delegate's first parameter receives the Header being called, so it is cast
                     // directly and not uncurried.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "get_Images", typeof(List<Image>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "get_Images", typeof(List<Image>), new Type[0]);
                 }
             }
             
@@ -393,7 +393,7 @@ namespace Novacode.Fakes
                 {
                     // Applies to all Headers. The Header comes first in the delegate, followed by
                     // the equation string.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertEquation", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertEquation", typeof(Paragraph), new Type[] {
                             typeof(string)});
                 }
             }
@@ -406,7 +406,7 @@ namespace Novacode.Fakes
                 {
                     // Type-wide counterpart of the per-instance InsertParagraph() stub. The empty
                     // Type array again selects the overload with no arguments.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[0]);
                 }
             }
             
@@ -418,7 +418,7 @@ namespace Novacode.Fakes
                 {
                     // After the leading Header, the delegate's parameters must line up with the
                     // Type array: int, then Paragraph.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                             typeof(int),
                             typeof(Paragraph)});
                 }
@@ -431,7 +431,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide. Only the (int, string, bool) overload is replaced.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                             typeof(int),
                             typeof(string),
                             typeof(bool)});
@@ -446,7 +446,7 @@ namespace Novacode.Fakes
                 {
                     // Type-wide. Only the four-parameter overload ending in Formatting is
                     // replaced.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                             typeof(int),
                             typeof(string),
                             typeof(bool),
@@ -461,7 +461,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide. Only the single-Paragraph overload is replaced.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                             typeof(Paragraph)});
                 }
             }
@@ -474,7 +474,7 @@ namespace Novacode.Fakes
                 {
                     // Type-wide. This registration is kept apart from InsertParagraphParagraph
                     // only by typeof(string).
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                             typeof(string)});
                 }
             }
@@ -486,7 +486,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide. Only the (string, bool) overload is replaced.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                             typeof(string),
                             typeof(bool)});
                 }
@@ -499,7 +499,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide. Only the (string, bool, Formatting) overload is replaced.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertParagraph", typeof(Paragraph), new Type[] {
                             typeof(string),
                             typeof(bool),
                             typeof(Formatting)});
@@ -513,7 +513,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide. Two ints selects this InsertTable overload.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertTable", typeof(Table), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertTable", typeof(Table), new Type[] {
                             typeof(int),
                             typeof(int)});
                 }
@@ -526,7 +526,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide. Three ints selects this InsertTable overload.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertTable", typeof(Table), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertTable", typeof(Table), new Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int)});
@@ -540,7 +540,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide. Only the (int, Table) overload is replaced.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertTable", typeof(Table), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertTable", typeof(Table), new Type[] {
                             typeof(int),
                             typeof(Table)});
                 }
@@ -553,7 +553,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide. Only the single-Table overload is replaced.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "InsertTable", typeof(Table), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "InsertTable", typeof(Table), new Type[] {
                             typeof(Table)});
                 }
             }
@@ -565,7 +565,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Type-wide getter stub. It does not affect set_PageNumbers.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "get_PageNumbers", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "get_PageNumbers", typeof(bool), new Type[0]);
                 }
             }
             
@@ -577,7 +577,7 @@ namespace Novacode.Fakes
                 {
                     // Type-wide setter stub. The Header arrives first, followed by the bool being
                     // assigned.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "set_PageNumbers", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "set_PageNumbers", typeof(void), new Type[] {
                             typeof(bool)});
                 }
             }
@@ -590,7 +590,7 @@ namespace Novacode.Fakes
                 {
                     // Type-wide. The return type must stay ReadOnlyCollection<Paragraph> to match
                     // the lookup.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "get_Paragraphs", typeof(ReadOnlyCollection<Paragraph>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "get_Paragraphs", typeof(ReadOnlyCollection<Paragraph>), new Type[0]);
                 }
             }
             
@@ -602,7 +602,7 @@ namespace Novacode.Fakes
                 {
                     // Type-wide. The List<Table> returned by the stub goes straight to callers of
                     // Tables.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Header), null, "get_Tables", typeof(List<Table>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "get_Tables", typeof(List<Table>), new Type[0]);
                 }
             }
             
@@ -613,7 +613,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // Non-public and type-wide. The name string is matched exactly.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(Header), null, "<get_Images>b__19_0", typeof(Image), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Header), null, "<get_Images>b__19_0", typeof(Image), new Type[] {
                             typeof(PackageRelationship)});
                 }
             }
@@ -626,7 +626,7 @@ namespace Novacode.Fakes
                 {
                     // Non-public and type-wide, with a void return and one Table parameter after
                     // the Header.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(Header), null, "<get_Tables>b__17_0", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Header), null, "<get_Tables>b__17_0", typeof(void), new Type[] {
                             typeof(Table)});
                 }
             }

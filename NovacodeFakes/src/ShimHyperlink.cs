@@ -99,7 +99,7 @@ namespace Novacode.Fakes
                 // Uncurrify turns the parameterless delegate into one that takes the Hyperlink as
                 // its first argument. Passing Instance limits the detour to the object this shim
                 // wraps, so other Hyperlink objects keep their behavior.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Hyperlink>)(value.Uncurrify<global::Novacode.Hyperlink>())), typeof(global::Novacode.Hyperlink), Instance, "Remove", typeof(void), new global::System.Type[0]); // Wraps 'this' in a new delegate
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Hyperlink>(), typeof(global::Novacode.Hyperlink), Instance, "Remove", typeof(void), new global::System.Type[0]); // Wraps 'this' in a new delegate
             }
         }
         
@@ -114,7 +114,7 @@ namespace Novacode.Fakes
                 // The property is found by its accessor name "get_Text" as a plain string, so
                 // renaming Text in Hyperlink is not caught when building. The name and the string
                 // return type must both match the real getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Hyperlink, string>)(value.Uncurrify<global::Novacode.Hyperlink, string>())), typeof(global::Novacode.Hyperlink), Instance, "get_Text", typeof(string), new global::System.Type[0]); // Wraps 'this' in a new delegate
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Hyperlink, string>(), typeof(global::Novacode.Hyperlink), Instance, "get_Text", typeof(string), new global::System.Type[0]); // Wraps 'this' in a new delegate
             }
         }
         
@@ -129,7 +129,7 @@ namespace Novacode.Fakes
                 // The setter is matched as "set_Text" with a single string parameter and a void
                 // return. Without typeof(string) in the list it would look for a setter with no
                 // parameters, and none exists.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Hyperlink, string>)(value.Uncurrify<global::Novacode.Hyperlink, string>())), typeof(global::Novacode.Hyperlink), Instance, "set_Text", typeof(void), 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Hyperlink, string>(), typeof(global::Novacode.Hyperlink), Instance, "set_Text", typeof(void), 
                 typeof(string)); // Wraps 'this' in a new delegate
             }
         }
@@ -144,7 +144,7 @@ namespace Novacode.Fakes
             {
                 // Matched by the accessor name "get_Uri" and a Uri return type. A change to either
                 // one leaves the detour without a target.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Hyperlink, global::System.Uri>)(value.Uncurrify<global::Novacode.Hyperlink, global::System.Uri>())), typeof(global::Novacode.Hyperlink), Instance, "get_Uri", typeof(global::System.Uri), new global::System.Type[0]); // Wraps 'this' in a new delegate
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Hyperlink, global::System.Uri>(), typeof(global::Novacode.Hyperlink), Instance, "get_Uri", typeof(global::System.Uri), new global::System.Type[0]); // Wraps 'this' in a new delegate
             }
         }
         
@@ -157,7 +157,7 @@ namespace Novacode.Fakes
             set
             {
                 // The Uri parameter must be listed so that the one-argument setter is matched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Hyperlink, global::System.Uri>)(value.Uncurrify<global::Novacode.Hyperlink, global::System.Uri>())), typeof(global::Novacode.Hyperlink), Instance, "set_Uri", typeof(void), 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Hyperlink, global::System.Uri>(), typeof(global::Novacode.Hyperlink), Instance, "set_Uri", typeof(void), 
                 typeof(global::System.Uri)); // Wraps 'this' in a new delegate
             }
         }

@@ -83,7 +83,7 @@ namespace Novacode.Fakes
             {
                 // Both CreatePicture overloads share one name. The empty type list is what selects
                 // the overload without arguments here.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Image, global::Novacode.Picture>)(value.Uncurrify<global::Novacode.Image, global::Novacode.Picture>())), typeof(global::Novacode.Image), Instance, "CreatePicture", typeof(global::Novacode.Picture), new global::System.Type[0]); // Wraps 'this' in a new delegate
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Image, global::Novacode.Picture>(), typeof(global::Novacode.Image), Instance, "CreatePicture", typeof(global::Novacode.Picture), new global::System.Type[0]); // Wraps 'this' in a new delegate
             }
         }
         
@@ -98,7 +98,7 @@ namespace Novacode.Fakes
                 // The list (int, int) selects the two-argument overload. For example, a call of
                 // CreatePicture(100, 50) on the wrapped Image reaches this delegate with 100 and
                 // 50. With an empty list the detour would name the other overload instead.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Image, int, int, global::Novacode.Picture>)(value.Uncurrify<global::Novacode.Image, int, int, global::Novacode.Picture>())), typeof(global::Novacode.Image), Instance, "CreatePicture", typeof(global::Novacode.Picture), 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Image, int, int, global::Novacode.Picture>(), typeof(global::Novacode.Image), Instance, "CreatePicture", typeof(global::Novacode.Picture), 
                 typeof(int), typeof(int)); // Wraps 'this' in a new delegate
             }
         }
@@ -113,7 +113,7 @@ namespace Novacode.Fakes
             {
                 // FileName is found through its accessor name "get_FileName". A rename of the
                 // property only shows up when the test runs.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Image, string>)(value.Uncurrify<global::Novacode.Image, string>())), typeof(global::Novacode.Image), Instance, "get_FileName", typeof(string), new global::System.Type[0]); // Wraps 'this' in a new delegate
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Image, string>(), typeof(global::Novacode.Image), Instance, "get_FileName", typeof(string), new global::System.Type[0]); // Wraps 'this' in a new delegate
             }
         }
         
@@ -128,7 +128,7 @@ namespace Novacode.Fakes
                 // Both parameters are part of the signature match, FileMode first and FileAccess
                 // second. If they are listed the other way round, no method matches, and the
                 // Stream return type must also agree.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Image, global::System.IO.FileMode, global::System.IO.FileAccess, global::System.IO.Stream>)(value.Uncurrify<global::Novacode.Image, global::System.IO.FileMode, global::System.IO.FileAccess, global::System.IO.Stream>())), typeof(global::Novacode.Image), Instance, "GetStream", typeof(global::System.IO.Stream), 
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Image, global::System.IO.FileMode, global::System.IO.FileAccess, global::System.IO.Stream>(), typeof(global::Novacode.Image), Instance, "GetStream", typeof(global::System.IO.Stream), 
                 typeof(global::System.IO.FileMode), typeof(global::System.IO.FileAccess)); // Wraps 'this' in a new delegate
             }
         }
@@ -143,7 +143,7 @@ namespace Novacode.Fakes
             {
                 // The Id getter is matched by name and by its string return type. Only the wrapped
                 // Image object is affected.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Image, string>)(value.Uncurrify<global::Novacode.Image, string>())), typeof(global::Novacode.Image), Instance, "get_Id", typeof(string), new global::System.Type[0]); // Wraps 'this' in a new delegate
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Image, string>(), typeof(global::Novacode.Image), Instance, "get_Id", typeof(string), new global::System.Type[0]); // Wraps 'this' in a new delegate
             }
         }
         

@@ -358,7 +358,7 @@ namespace Novacode.Fakes
                     // A null instance makes this apply to every List, not one object. The delegate
                     // already receives the List as its first parameter, so it is only cast to
                     // Delegate rather than uncurried as in the per-instance setters.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "set_ListType", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "set_ListType", typeof(void), new Type[] {
                                 typeof(System.Nullable<Novacode.ListItemType>)});
                 }
             }
@@ -369,7 +369,7 @@ namespace Novacode.Fakes
                 [ShimMethod("set_Items", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "set_Items", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "set_Items", typeof(void), new Type[] {
                                 typeof(System.Collections.Generic.List<Novacode.Paragraph>)});
                 }
             }
@@ -380,7 +380,7 @@ namespace Novacode.Fakes
                 [ShimMethod("CreateNewNumberingNumId", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "CreateNewNumberingNumId", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "CreateNewNumberingNumId", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(Novacode.ListItemType),
                                 typeof(System.Nullable<int>),
@@ -394,7 +394,7 @@ namespace Novacode.Fakes
                 [ShimMethod("UpdateNumberingForLevelStartNumber", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "UpdateNumberingForLevelStartNumber", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "UpdateNumberingForLevelStartNumber", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -406,7 +406,7 @@ namespace Novacode.Fakes
                 [ShimMethod("CanAddListItem", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(Novacode.List), null, "CanAddListItem", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.List), null, "CanAddListItem", typeof(bool), new Type[] {
                                 typeof(Novacode.Paragraph)});
                 }
             }
@@ -417,7 +417,7 @@ namespace Novacode.Fakes
                 [ShimMethod("AddItem", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(Novacode.List), null, "AddItem", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.List), null, "AddItem", typeof(void), new Type[] {
                                 typeof(Novacode.Paragraph)});
                 }
             }
@@ -428,7 +428,7 @@ namespace Novacode.Fakes
                 [ShimMethod("AddItemWithStartValue", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(Novacode.List), null, "AddItemWithStartValue", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.List), null, "AddItemWithStartValue", typeof(void), new Type[] {
                                 typeof(Novacode.Paragraph),
                                 typeof(int)});
                 }
@@ -442,7 +442,7 @@ namespace Novacode.Fakes
                 {
                     // Type-wide counterpart of the per-instance GetMaxNumId; the delegate's first
                     // argument is the List on which the call was made.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "GetMaxNumId", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "GetMaxNumId", typeof(int), new Type[0]);
                 }
             }
             
@@ -452,7 +452,7 @@ namespace Novacode.Fakes
                 [ShimMethod("GetMaxAbstractNumId", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "GetMaxAbstractNumId", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "GetMaxAbstractNumId", typeof(int), new Type[0]);
                 }
             }
             
@@ -462,7 +462,7 @@ namespace Novacode.Fakes
                 [ShimMethod("ValidateDocXNumberingPartExists", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "ValidateDocXNumberingPartExists", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "ValidateDocXNumberingPartExists", typeof(void), new Type[0]);
                 }
             }
             
@@ -474,7 +474,7 @@ namespace Novacode.Fakes
                 {
                     // Return type Nullable<ListItemType> is part of the lookup and must match the
                     // getter's declared type.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(Novacode.List), null, "get_ListType", typeof(System.Nullable<Novacode.ListItemType>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.List), null, "get_ListType", typeof(System.Nullable<Novacode.ListItemType>), new Type[0]);
                 }
             }
             
@@ -484,7 +484,7 @@ namespace Novacode.Fakes
                 [ShimMethod("ContainsLevel", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(Novacode.List), null, "ContainsLevel", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.List), null, "ContainsLevel", typeof(bool), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -495,7 +495,7 @@ namespace Novacode.Fakes
                 [ShimMethod("get_NumId", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(Novacode.List), null, "get_NumId", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.List), null, "get_NumId", typeof(int), new Type[0]);
                 }
             }
             
@@ -505,7 +505,7 @@ namespace Novacode.Fakes
                 [ShimMethod("get_Items", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(Novacode.List), null, "get_Items", typeof(System.Collections.Generic.List<Novacode.Paragraph>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.List), null, "get_Items", typeof(System.Collections.Generic.List<Novacode.Paragraph>), new Type[0]);
                 }
             }
             
@@ -517,7 +517,7 @@ namespace Novacode.Fakes
                 {
                     // NonPublic, as in the per-instance version, because only the getter of NumId
                     // is public.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "set_NumId", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "set_NumId", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -528,7 +528,7 @@ namespace Novacode.Fakes
                 [ShimMethod("GetAbstractNumXml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "GetAbstractNumXml", typeof(System.Xml.Linq.XElement), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "GetAbstractNumXml", typeof(System.Xml.Linq.XElement), new Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(System.Nullable<int>),
@@ -542,7 +542,7 @@ namespace Novacode.Fakes
                 [ShimMethod("GetAbstractNum", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(Novacode.List), null, "GetAbstractNum", typeof(System.Xml.Linq.XElement), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "GetAbstractNum", typeof(System.Xml.Linq.XElement), new Type[] {
                                 typeof(int)});
                 }
             }

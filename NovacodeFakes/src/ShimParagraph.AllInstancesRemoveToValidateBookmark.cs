@@ -21,14 +21,14 @@ namespace Novacode.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, Boolean> RemoveBoolean {           
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "Remove", typeof(void), new global::System.Type[] { typeof(global::System.Boolean)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "Remove", typeof(void), new global::System.Type[] { typeof(global::System.Boolean)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, Int32> RemoveHyperlinkInt32 {           
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveHyperlink", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "RemoveHyperlink", typeof(void), new global::System.Type[] { typeof(global::System.Int32)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "RemoveHyperlink", typeof(void), new global::System.Type[] { typeof(global::System.Int32)});
                     
                 }
             }
@@ -46,7 +46,7 @@ namespace Novacode.Fakes
                     // by-ref here. Plain typeof(Int32) and typeof(Boolean) would describe a
                     // different signature, and the shim would not bind to
                     // RemoveHyperlinkRecursive.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "RemoveHyperlinkRecursive", typeof(void), new global::System.Type[] { typeof(global::System.Xml.Linq.XElement), typeof(global::System.Int32), typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Boolean).MakeByRefType()});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.Paragraph), null, "RemoveHyperlinkRecursive", typeof(void), new global::System.Type[] { typeof(global::System.Xml.Linq.XElement), typeof(global::System.Int32), typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Boolean).MakeByRefType()});
                     
                 }
             }
@@ -56,7 +56,7 @@ namespace Novacode.Fakes
                     // RemoveText has two overloads, and only the Type array tells them apart. Its
                     // order must follow the real parameter list: Int32 then Boolean here, and
                     // Int32, Int32, Boolean in the next one.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "RemoveText", typeof(void), new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "RemoveText", typeof(void), new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean)});
                     
                 }
             }
@@ -66,14 +66,14 @@ namespace Novacode.Fakes
                     // A replacement set here never runs for the two-argument RemoveText, and the
                     // reverse also holds; a test that calls both overloads needs both properties
                     // assigned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "RemoveText", typeof(void), new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Boolean)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "RemoveText", typeof(void), new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Boolean)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, String, String> ReplaceAtBookmarkStringString {           
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceAtBookmark", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "ReplaceAtBookmark", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.String)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "ReplaceAtBookmark", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.String)});
                     
                 }
             }
@@ -82,7 +82,7 @@ namespace Novacode.Fakes
                 // unlike the public ReplaceAtBookmark above.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceAtBookmark_Add", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "ReplaceAtBookmark_Add", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Xml.Linq.XElement)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.Paragraph), null, "ReplaceAtBookmark_Add", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Xml.Linq.XElement)});
                     
                 }
             }
@@ -92,7 +92,7 @@ namespace Novacode.Fakes
                     // The second parameter type, a Func from string to string rather than a
                     // String, is what separates this ReplaceText overload from the nine-parameter
                     // one below.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "ReplaceText", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Func<global::System.String, global::System.String>), typeof(global::System.Boolean), typeof(global::System.Text.RegularExpressions.RegexOptions), typeof(global::Novacode.Formatting), typeof(global::Novacode.Formatting), typeof(global::Novacode.MatchFormattingOptions)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "ReplaceText", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Func<global::System.String, global::System.String>), typeof(global::System.Boolean), typeof(global::System.Text.RegularExpressions.RegexOptions), typeof(global::Novacode.Formatting), typeof(global::Novacode.Formatting), typeof(global::Novacode.MatchFormattingOptions)});
                     
                 }
             }
@@ -101,7 +101,7 @@ namespace Novacode.Fakes
                 set {
                     // The two trailing Boolean entries are positional. Dropping or reordering
                     // either one makes the signature match no overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "ReplaceText", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.String), typeof(global::System.Boolean), typeof(global::System.Text.RegularExpressions.RegexOptions), typeof(global::Novacode.Formatting), typeof(global::Novacode.Formatting), typeof(global::Novacode.MatchFormattingOptions), typeof(global::System.Boolean), typeof(global::System.Boolean)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "ReplaceText", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.String), typeof(global::System.Boolean), typeof(global::System.Text.RegularExpressions.RegexOptions), typeof(global::Novacode.Formatting), typeof(global::Novacode.Formatting), typeof(global::Novacode.MatchFormattingOptions), typeof(global::System.Boolean), typeof(global::System.Boolean)});
                     
                 }
             }
@@ -120,14 +120,14 @@ namespace Novacode.Fakes
                 set {
                     // This SetLineSpacing overload takes only a LineSpacingTypeAuto. The one below
                     // takes a LineSpacingType and a Single, so each needs its own replacement.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "SetLineSpacing", typeof(void), new global::System.Type[] { typeof(global::Novacode.LineSpacingTypeAuto)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "SetLineSpacing", typeof(void), new global::System.Type[] { typeof(global::Novacode.LineSpacingTypeAuto)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, LineSpacingType, Single> SetLineSpacingLineSpacingTypeSingle {           
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetLineSpacing", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "SetLineSpacing", typeof(void), new global::System.Type[] { typeof(global::Novacode.LineSpacingType), typeof(global::System.Single)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "SetLineSpacing", typeof(void), new global::System.Type[] { typeof(global::Novacode.LineSpacingType), typeof(global::System.Single)});
                     
                 }
             }
@@ -169,7 +169,7 @@ namespace Novacode.Fakes
                     // A property getter is shimmed through its accessor name and an empty Type
                     // array, because a getter takes no arguments. The String return type is part
                     // of the match.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "get_StyleName", typeof(global::System.String), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "get_StyleName", typeof(global::System.String), new global::System.Type[0]);
                     
                 }
             }
@@ -179,7 +179,7 @@ namespace Novacode.Fakes
                     // The setter accessor takes the new value as its only parameter and returns
                     // void. Replacing it does not affect get_StyleName, which has its own property
                     // above.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "set_StyleName", typeof(void), new global::System.Type[] { typeof(global::System.String)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "set_StyleName", typeof(void), new global::System.Type[] { typeof(global::System.String)});
                     
                 }
             }
@@ -187,7 +187,7 @@ namespace Novacode.Fakes
                        
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)((global::System.Object)value), typeof(global::Novacode.Paragraph), null, "get_Text", typeof(global::System.String), new global::System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "get_Text", typeof(global::System.String), new global::System.Type[0]);
                     
                 }
             }

@@ -26,7 +26,7 @@ namespace Novacode.Fakes {
                 // Uncurrify turns the test's instance-free delegate into one whose first argument
                 // is the Paragraph, matching the first type argument. Passing this.Instance limits
                 // the detour to the one paragraph this shim wraps.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::System.Xml.Linq.XElement>())), typeof(global::Novacode.Paragraph), this.Instance, "GetOrCreate_pPr_ind", typeof(global::System.Xml.Linq.XElement), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::System.Xml.Linq.XElement>(), typeof(global::Novacode.Paragraph), this.Instance, "GetOrCreate_pPr_ind", typeof(global::System.Xml.Linq.XElement), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -41,7 +41,7 @@ namespace Novacode.Fakes {
                 // The target is looked up by its name string, return type and parameter Type
                 // array. If Paragraph renames the method or changes its signature, the compiler
                 // will not catch it here; the mismatch only shows when a test assigns this shim.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Hyperlink, string>())), typeof(global::Novacode.Paragraph), this.Instance, "GetOrGenerateRel", typeof(string), new global::System.Type[] { typeof(global::Novacode.Hyperlink) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Hyperlink, string>(), typeof(global::Novacode.Paragraph), this.Instance, "GetOrGenerateRel", typeof(string), new global::System.Type[] { typeof(global::Novacode.Hyperlink) });
             }
         }
         /// <summary>
@@ -52,7 +52,7 @@ namespace Novacode.Fakes {
             // in the Type array keeps the two shims from landing on the same overload.
             [ShimMethod("GetOrGenerateRel", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Picture, string>())), typeof(global::Novacode.Paragraph), this.Instance, "GetOrGenerateRel", typeof(string), new global::System.Type[] { typeof(global::Novacode.Picture) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Picture, string>(), typeof(global::Novacode.Paragraph), this.Instance, "GetOrGenerateRel", typeof(string), new global::System.Type[] { typeof(global::Novacode.Picture) });
             }
         }
         /// <summary>
@@ -63,7 +63,7 @@ namespace Novacode.Fakes {
             // arguments are Paragraph and the XElement result.
             [ShimMethod("GetParagraphNumberProperties", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::System.Xml.Linq.XElement>())), typeof(global::Novacode.Paragraph), this.Instance, "GetParagraphNumberProperties", typeof(global::System.Xml.Linq.XElement), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::System.Xml.Linq.XElement>(), typeof(global::Novacode.Paragraph), this.Instance, "GetParagraphNumberProperties", typeof(global::System.Xml.Linq.XElement), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -76,7 +76,7 @@ namespace Novacode.Fakes {
             set {
                 // The result type is given twice, as the last Uncurrify type argument and as the
                 // return Type. Both must agree with the Func's result.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "Hide", typeof(global::Novacode.Paragraph), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "Hide", typeof(global::Novacode.Paragraph), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<global::Novacode.Highlight, global::Novacode.Paragraph> HighlightHighlight {
             [ShimMethod("Highlight", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Highlight, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "Highlight", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(global::Novacode.Highlight) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Highlight, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "Highlight", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(global::Novacode.Highlight) });
             }
         }
         /// <summary>
@@ -96,7 +96,7 @@ namespace Novacode.Fakes {
             // "get_Hyperlinks", not "Hyperlinks".
             [ShimMethod("get_Hyperlinks", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::System.Collections.Generic.List<global::Novacode.Hyperlink>>())), typeof(global::Novacode.Paragraph), this.Instance, "get_Hyperlinks", typeof(global::System.Collections.Generic.List<global::Novacode.Hyperlink>), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::System.Collections.Generic.List<global::Novacode.Hyperlink>>(), typeof(global::Novacode.Paragraph), this.Instance, "get_Hyperlinks", typeof(global::System.Collections.Generic.List<global::Novacode.Hyperlink>), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -107,7 +107,7 @@ namespace Novacode.Fakes {
             // of them leaves the other accessor running its own code.
             [ShimMethod("get_IndentLevelBacker", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::System.Nullable<int>>())), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentLevelBacker", typeof(global::System.Nullable<int>), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::System.Nullable<int>>(), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentLevelBacker", typeof(global::System.Nullable<int>), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -119,7 +119,7 @@ namespace Novacode.Fakes {
                 // The setter's parameter is Nullable<int>, so the Type array holds
                 // typeof(Nullable<int>). Writing typeof(int) would name a signature the property
                 // does not have.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::System.Nullable<int>>())), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentLevelBacker", typeof(void), new global::System.Type[] { typeof(global::System.Nullable<int>) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::System.Nullable<int>>(), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentLevelBacker", typeof(void), new global::System.Type[] { typeof(global::System.Nullable<int>) });
             }
         }
         /// <summary>
@@ -130,7 +130,7 @@ namespace Novacode.Fakes {
             // assignment to it.
             [ShimMethod("get_IndentLevel", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::System.Nullable<int>>())), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentLevel", typeof(global::System.Nullable<int>), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::System.Nullable<int>>(), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentLevel", typeof(global::System.Nullable<int>), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace Novacode.Fakes {
             // only the getter still runs the real setter.
             [ShimMethod("get_IndentationAfter", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, float>())), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentationAfter", typeof(float), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, float>(), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentationAfter", typeof(float), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -152,7 +152,7 @@ namespace Novacode.Fakes {
             // is an Action that receives the assigned float.
             [ShimMethod("set_IndentationAfter", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, float>())), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentationAfter", typeof(void), new global::System.Type[] { typeof(float) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, float>(), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentationAfter", typeof(void), new global::System.Type[] { typeof(float) });
             }
         }
         /// <summary>
@@ -161,7 +161,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<float> IndentationBeforeGet {
             [ShimMethod("get_IndentationBefore", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, float>())), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentationBefore", typeof(float), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, float>(), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentationBefore", typeof(float), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -170,7 +170,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Action<float> IndentationBeforeSetSingle {
             [ShimMethod("set_IndentationBefore", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, float>())), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentationBefore", typeof(void), new global::System.Type[] { typeof(float) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, float>(), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentationBefore", typeof(void), new global::System.Type[] { typeof(float) });
             }
         }
         /// <summary>
@@ -181,7 +181,7 @@ namespace Novacode.Fakes {
             // as IndentationAfter and IndentationBefore.
             [ShimMethod("get_IndentationFirstLine", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, float>())), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentationFirstLine", typeof(float), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, float>(), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentationFirstLine", typeof(float), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -190,7 +190,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Action<float> IndentationFirstLineSetSingle {
             [ShimMethod("set_IndentationFirstLine", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, float>())), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentationFirstLine", typeof(void), new global::System.Type[] { typeof(float) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, float>(), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentationFirstLine", typeof(void), new global::System.Type[] { typeof(float) });
             }
         }
         /// <summary>
@@ -199,7 +199,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<float> IndentationHangingGet {
             [ShimMethod("get_IndentationHanging", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, float>())), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentationHanging", typeof(float), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, float>(), typeof(global::Novacode.Paragraph), this.Instance, "get_IndentationHanging", typeof(float), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -208,7 +208,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Action<float> IndentationHangingSetSingle {
             [ShimMethod("set_IndentationHanging", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, float>())), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentationHanging", typeof(void), new global::System.Type[] { typeof(float) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, float>(), typeof(global::Novacode.Paragraph), this.Instance, "set_IndentationHanging", typeof(void), new global::System.Type[] { typeof(float) });
             }
         }
         /// <summary>
@@ -219,7 +219,7 @@ namespace Novacode.Fakes {
             // typeof(string) entries, matching the two string type arguments after Paragraph.
             [ShimMethod("InsertAtBookmark", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, string, string>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertAtBookmark", typeof(void), new global::System.Type[] { typeof(string), typeof(string) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, string, string>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertAtBookmark", typeof(void), new global::System.Type[] { typeof(string), typeof(string) });
             }
         }
         /// <summary>
@@ -231,7 +231,7 @@ namespace Novacode.Fakes {
             // method.
             [ShimMethod("InsertDocProperty", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.CustomProperty, bool, global::Novacode.Formatting, global::Novacode.DocProperty>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertDocProperty", typeof(global::Novacode.DocProperty), new global::System.Type[] { typeof(global::Novacode.CustomProperty), typeof(bool), typeof(global::Novacode.Formatting) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.CustomProperty, bool, global::Novacode.Formatting, global::Novacode.DocProperty>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertDocProperty", typeof(global::Novacode.DocProperty), new global::System.Type[] { typeof(global::Novacode.CustomProperty), typeof(bool), typeof(global::Novacode.Formatting) });
             }
         }
         /// <summary>
@@ -243,7 +243,7 @@ namespace Novacode.Fakes {
             // Hyperlink) in the next entry.
             [ShimMethod("InsertHyperlink", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Hyperlink, int, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertHyperlink", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(global::Novacode.Hyperlink), typeof(int) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Hyperlink, int, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertHyperlink", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(global::Novacode.Hyperlink), typeof(int) });
             }
         }
         /// <summary>
@@ -255,7 +255,7 @@ namespace Novacode.Fakes {
                 // The int comes first here, so both the Func type arguments and the Type array
                 // start with int. If the arrays of the two InsertHyperlink entries were swapped,
                 // each shim would detour the other overload.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, int, global::Novacode.Hyperlink, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertHyperlink", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(int), typeof(global::Novacode.Hyperlink) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, int, global::Novacode.Hyperlink, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertHyperlink", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(int), typeof(global::Novacode.Hyperlink) });
             }
         }
         /// <summary>
@@ -266,7 +266,7 @@ namespace Novacode.Fakes {
             // is empty.
             [ShimMethod("InsertPageBreakAfterSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertPageBreakAfterSelf", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertPageBreakAfterSelf", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -275,7 +275,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Action InsertPageBreakBeforeSelf {
             [ShimMethod("InsertPageBreakBeforeSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertPageBreakBeforeSelf", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertPageBreakBeforeSelf", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -286,7 +286,7 @@ namespace Novacode.Fakes {
             // string tells their shims apart.
             [ShimMethod("InsertPageCount", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.PageNumberFormat, int>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertPageCount", typeof(void), new global::System.Type[] { typeof(global::Novacode.PageNumberFormat), typeof(int) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.PageNumberFormat, int>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertPageCount", typeof(void), new global::System.Type[] { typeof(global::Novacode.PageNumberFormat), typeof(int) });
             }
         }
         /// <summary>
@@ -295,7 +295,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Action<global::Novacode.PageNumberFormat, int> InsertPageNumberPageNumberFormatInt32 {
             [ShimMethod("InsertPageNumber", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.PageNumberFormat, int>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertPageNumber", typeof(void), new global::System.Type[] { typeof(global::Novacode.PageNumberFormat), typeof(int) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.PageNumberFormat, int>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertPageNumber", typeof(void), new global::System.Type[] { typeof(global::Novacode.PageNumberFormat), typeof(int) });
             }
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace Novacode.Fakes {
             // and the property name suffix lists the same types in the same order.
             [ShimMethod("InsertParagraphAfterSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Paragraph, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphAfterSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(global::Novacode.Paragraph) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Paragraph, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphAfterSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(global::Novacode.Paragraph) });
             }
         }
         /// <summary>
@@ -318,7 +318,7 @@ namespace Novacode.Fakes {
             // String/Boolean/Formatting forms, so a test must assign each overload it needs.
             [ShimMethod("InsertParagraphAfterSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, string, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphAfterSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, string, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphAfterSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string) });
             }
         }
         /// <summary>
@@ -327,7 +327,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<string, bool, global::Novacode.Paragraph> InsertParagraphAfterSelfStringBoolean {
             [ShimMethod("InsertParagraphAfterSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, string, bool, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphAfterSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string), typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, string, bool, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphAfterSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string), typeof(bool) });
             }
         }
         /// <summary>
@@ -336,7 +336,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<string, bool, global::Novacode.Formatting, global::Novacode.Paragraph> InsertParagraphAfterSelfStringBooleanFormatting {
             [ShimMethod("InsertParagraphAfterSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphAfterSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string), typeof(bool), typeof(global::Novacode.Formatting) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphAfterSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string), typeof(bool), typeof(global::Novacode.Formatting) });
             }
         }
         /// <summary>
@@ -347,7 +347,7 @@ namespace Novacode.Fakes {
             // selects the one whose parameter types match its Type array.
             [ShimMethod("InsertParagraphBeforeSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Paragraph, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphBeforeSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(global::Novacode.Paragraph) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, global::Novacode.Paragraph, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphBeforeSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(global::Novacode.Paragraph) });
             }
         }
         /// <summary>
@@ -356,7 +356,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<string, global::Novacode.Paragraph> InsertParagraphBeforeSelfString {
             [ShimMethod("InsertParagraphBeforeSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, string, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphBeforeSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, string, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphBeforeSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string) });
             }
         }
         /// <summary>
@@ -365,7 +365,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<string, bool, global::Novacode.Paragraph> InsertParagraphBeforeSelfStringBoolean {
             [ShimMethod("InsertParagraphBeforeSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, string, bool, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphBeforeSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string), typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, string, bool, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphBeforeSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string), typeof(bool) });
             }
         }
         /// <summary>
@@ -374,7 +374,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<string, bool, global::Novacode.Formatting, global::Novacode.Paragraph> InsertParagraphBeforeSelfStringBooleanFormatting {
             [ShimMethod("InsertParagraphBeforeSelf", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Novacode.Paragraph, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph>())), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphBeforeSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string), typeof(bool), typeof(global::Novacode.Formatting) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Paragraph, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph>(), typeof(global::Novacode.Paragraph), this.Instance, "InsertParagraphBeforeSelf", typeof(global::Novacode.Paragraph), new global::System.Type[] { typeof(string), typeof(bool), typeof(global::Novacode.Formatting) });
             }
         }
     }

@@ -27,7 +27,7 @@ namespace Novacode.Fakes
                 // calls on Instance, so every other Paragraph keeps the real InsertPicture. After
                 // the method name come the return type, then the parameter types in declaration
                 // order.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Picture, Int32, Paragraph>(), typeof(Paragraph), Instance, "InsertPicture", typeof(Paragraph), typeof(Picture), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Picture, Int32, Paragraph>(), typeof(Paragraph), Instance, "InsertPicture", typeof(Paragraph), typeof(Picture), typeof(int));
             }
         }
 
@@ -43,7 +43,7 @@ namespace Novacode.Fakes
                 // InsertTableAfterSelf has two overloads, and only the parameter types after
                 // typeof(Table) tell them apart. The (int, int) list here and the (Table) list in
                 // the next setter must stay exactly as declared on Paragraph.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Int32, Table>(), typeof(Paragraph), Instance, "InsertTableAfterSelf", typeof(Table), typeof(int), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Int32, Int32, Table>(), typeof(Paragraph), Instance, "InsertTableAfterSelf", typeof(Table), typeof(int), typeof(int));
             }
         }
 
@@ -60,7 +60,7 @@ namespace Novacode.Fakes
                 // parameter selects the other overload. Each setter registers its own signature,
                 // so a test can replace one overload and leave the other running the original
                 // code.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Table, Table>(), typeof(Paragraph), Instance, "InsertTableAfterSelf", typeof(Table), typeof(Table));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Table, Table>(), typeof(Paragraph), Instance, "InsertTableAfterSelf", typeof(Table), typeof(Table));
             }
         }
 
@@ -75,7 +75,7 @@ namespace Novacode.Fakes
             {
                 // This mirrors InsertTableAfterSelfInt32Int32. The (int, int) list picks the sized
                 // overload of InsertTableBeforeSelf rather than the Table one below.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Int32, Table>(), typeof(Paragraph), Instance, "InsertTableBeforeSelf", typeof(Table), typeof(int), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Int32, Int32, Table>(), typeof(Paragraph), Instance, "InsertTableBeforeSelf", typeof(Table), typeof(int), typeof(int));
             }
         }
 
@@ -88,7 +88,7 @@ namespace Novacode.Fakes
             [ShimMethod("InsertTableBeforeSelf", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Table, Table>(), typeof(Paragraph), Instance, "InsertTableBeforeSelf", typeof(Table), typeof(Table));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Table, Table>(), typeof(Paragraph), Instance, "InsertTableBeforeSelf", typeof(Table), typeof(Table));
             }
         }
 
@@ -103,7 +103,7 @@ namespace Novacode.Fakes
             {
                 // Action shims give typeof(void) as the return type. The leading typeof(int) is
                 // what selects the positioned InsertText overload.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, String, Boolean, Formatting>(), typeof(Paragraph), Instance, "InsertText", typeof(void), typeof(int), typeof(string), typeof(bool), typeof(Formatting));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Int32, String, Boolean, Formatting>(), typeof(Paragraph), Instance, "InsertText", typeof(void), typeof(int), typeof(string), typeof(bool), typeof(Formatting));
             }
         }
 
@@ -119,7 +119,7 @@ namespace Novacode.Fakes
                 // This overload has no position argument. It differs from the one above only by
                 // the missing int, so adding or dropping a type here would retarget the other
                 // InsertText.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, String, Boolean, Formatting>(), typeof(Paragraph), Instance, "InsertText", typeof(void), typeof(string), typeof(bool), typeof(Formatting));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, String, Boolean, Formatting>(), typeof(Paragraph), Instance, "InsertText", typeof(void), typeof(string), typeof(bool), typeof(Formatting));
             }
         }
 
@@ -134,7 +134,7 @@ namespace Novacode.Fakes
             {
                 // Properties are shimmed through their accessor methods, so the name is
                 // get_IsKeepWithNext rather than IsKeepWithNext.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "get_IsKeepWithNext", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "get_IsKeepWithNext", typeof(bool));
             }
         }
 
@@ -150,7 +150,7 @@ namespace Novacode.Fakes
                 // The return type is bool?, and typeof(bool) would name a different signature.
                 // Both the flag above and this call are NonPublic because the backer is not
                 // public.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean?>(), typeof(Paragraph), Instance, "get_IsListItemBacker", typeof(bool?));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Paragraph, Boolean?>(), typeof(Paragraph), Instance, "get_IsListItemBacker", typeof(bool?));
             }
         }
 
@@ -166,7 +166,7 @@ namespace Novacode.Fakes
                 // The generic arguments match the getter's. Only the Action delegate type and the
                 // typeof(void) return make this the setter registration, under the
                 // compiler-emitted accessor name set_IsListItemBacker.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean?>(), typeof(Paragraph), Instance, "set_IsListItemBacker", typeof(void), typeof(bool?));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Paragraph, Boolean?>(), typeof(Paragraph), Instance, "set_IsListItemBacker", typeof(void), typeof(bool?));
             }
         }
 
@@ -179,7 +179,7 @@ namespace Novacode.Fakes
             [ShimMethod("get_IsListItem", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "get_IsListItem", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "get_IsListItem", typeof(bool));
             }
         }
 
@@ -194,7 +194,7 @@ namespace Novacode.Fakes
             {
                 // Italic returns a Paragraph for chaining. Whatever the callback returns is the
                 // object later chained calls act on, even if it is not Instance.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Paragraph>(), typeof(Paragraph), Instance, "Italic", typeof(Paragraph));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Paragraph>(), typeof(Paragraph), Instance, "Italic", typeof(Paragraph));
             }
         }
 
@@ -209,7 +209,7 @@ namespace Novacode.Fakes
             {
                 // The bool parameter type must stay typeof(bool) for the lookup to match
                 // KeepLinesTogether.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean, Paragraph>(), typeof(Paragraph), Instance, "KeepLinesTogether", typeof(Paragraph), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Boolean, Paragraph>(), typeof(Paragraph), Instance, "KeepLinesTogether", typeof(Paragraph), typeof(bool));
             }
         }
 
@@ -222,7 +222,7 @@ namespace Novacode.Fakes
             [ShimMethod("KeepWithNext", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean, Paragraph>(), typeof(Paragraph), Instance, "KeepWithNext", typeof(Paragraph), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Boolean, Paragraph>(), typeof(Paragraph), Instance, "KeepWithNext", typeof(Paragraph), typeof(bool));
             }
         }
 
@@ -237,7 +237,7 @@ namespace Novacode.Fakes
             {
                 // Kerning takes an int, while Position below takes a double. Each type list must
                 // match its own method, or the registration finds nothing.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Paragraph>(), typeof(Paragraph), Instance, "Kerning", typeof(Paragraph), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Int32, Paragraph>(), typeof(Paragraph), Instance, "Kerning", typeof(Paragraph), typeof(int));
             }
         }
 
@@ -252,7 +252,7 @@ namespace Novacode.Fakes
             {
                 // The getter and setter of LineSpacingAfter are separate registrations. Stubbing
                 // only this getter leaves writes through the setter running the original code.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacingAfter", typeof(float));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacingAfter", typeof(float));
             }
         }
 
@@ -267,7 +267,7 @@ namespace Novacode.Fakes
             {
                 // For a setter the callback receives the assigned float after the Paragraph, and
                 // the return type is typeof(void).
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacingAfter", typeof(void), typeof(float));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacingAfter", typeof(void), typeof(float));
             }
         }
 
@@ -280,7 +280,7 @@ namespace Novacode.Fakes
             [ShimMethod("get_LineSpacingBefore", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacingBefore", typeof(float));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacingBefore", typeof(float));
             }
         }
 
@@ -293,7 +293,7 @@ namespace Novacode.Fakes
             [ShimMethod("set_LineSpacingBefore", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacingBefore", typeof(void), typeof(float));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacingBefore", typeof(void), typeof(float));
             }
         }
 
@@ -308,7 +308,7 @@ namespace Novacode.Fakes
             {
                 // LineSpacing, LineSpacingBefore and LineSpacingAfter are distinct properties,
                 // each shimmed on its own. Replacing one does not change what the others return.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacing", typeof(float));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "get_LineSpacing", typeof(float));
             }
         }
 
@@ -321,7 +321,7 @@ namespace Novacode.Fakes
             [ShimMethod("set_LineSpacing", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacing", typeof(void), typeof(float));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Single>(), typeof(Paragraph), Instance, "set_LineSpacing", typeof(void), typeof(float));
             }
         }
 
@@ -336,7 +336,7 @@ namespace Novacode.Fakes
             {
                 // Callers on Instance receive the exact list returned by the callback, so any
                 // changes they make to it affect the test's list.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, List<FormattedText>>(), typeof(Paragraph), Instance, "get_MagicText", typeof(List<FormattedText>));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, List<FormattedText>>(), typeof(Paragraph), Instance, "get_MagicText", typeof(List<FormattedText>));
             }
         }
 
@@ -349,7 +349,7 @@ namespace Novacode.Fakes
             [ShimMethod("Misc", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Misc, Paragraph>(), typeof(Paragraph), Instance, "Misc", typeof(Paragraph), typeof(Misc));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Misc, Paragraph>(), typeof(Paragraph), Instance, "Misc", typeof(Paragraph), typeof(Misc));
             }
         }
 
@@ -364,7 +364,7 @@ namespace Novacode.Fakes
             {
                 // This is a non-public backing property, registered with SetShimNonPublicInstance
                 // to match the NonPublic flag above.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "get_ParagraphNumberPropertiesBacker", typeof(XElement));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "get_ParagraphNumberPropertiesBacker", typeof(XElement));
             }
         }
 
@@ -377,7 +377,7 @@ namespace Novacode.Fakes
             [ShimMethod("set_ParagraphNumberPropertiesBacker", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "set_ParagraphNumberPropertiesBacker", typeof(void), typeof(XElement));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "set_ParagraphNumberPropertiesBacker", typeof(void), typeof(XElement));
             }
         }
 
@@ -392,7 +392,7 @@ namespace Novacode.Fakes
             {
                 // This is the public counterpart of the backer above. The two are shimmed
                 // independently, so stubbing one does not change what the other returns.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "get_ParagraphNumberProperties", typeof(XElement));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, XElement>(), typeof(Paragraph), Instance, "get_ParagraphNumberProperties", typeof(XElement));
             }
         }
 
@@ -407,7 +407,7 @@ namespace Novacode.Fakes
             {
                 // PercentageScale's int argument reaches the callback unchanged. A replacement
                 // that ignores it leaves the paragraph unscaled.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Paragraph>(), typeof(Paragraph), Instance, "PercentageScale", typeof(Paragraph), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Int32, Paragraph>(), typeof(Paragraph), Instance, "PercentageScale", typeof(Paragraph), typeof(int));
             }
         }
 
@@ -420,7 +420,7 @@ namespace Novacode.Fakes
             [ShimMethod("get_Pictures", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, List<Picture>>(), typeof(Paragraph), Instance, "get_Pictures", typeof(List<Picture>));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, List<Picture>>(), typeof(Paragraph), Instance, "get_Pictures", typeof(List<Picture>));
             }
         }
 
@@ -435,7 +435,7 @@ namespace Novacode.Fakes
             {
                 // Position is declared with a double parameter. An int or float here would not
                 // match it.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Double, Paragraph>(), typeof(Paragraph), Instance, "Position", typeof(Paragraph), typeof(double));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Double, Paragraph>(), typeof(Paragraph), Instance, "Position", typeof(Paragraph), typeof(double));
             }
         }
 
@@ -451,7 +451,7 @@ namespace Novacode.Fakes
                 // RebuildDocProperties has no parameters and no return value, so only typeof(void)
                 // follows the name. Uncurrify with just Paragraph yields a callback taking the
                 // instance alone.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph>(), typeof(Paragraph), Instance, "RebuildDocProperties", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Paragraph>(), typeof(Paragraph), Instance, "RebuildDocProperties", typeof(void));
             }
         }
 
@@ -466,7 +466,7 @@ namespace Novacode.Fakes
             {
                 // With Remove replaced on Instance, the real removal never runs for that
                 // paragraph. Other paragraphs are still removed normally.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "Remove", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Boolean>(), typeof(Paragraph), Instance, "Remove", typeof(void), typeof(bool));
             }
         }
 
@@ -481,7 +481,7 @@ namespace Novacode.Fakes
             {
                 // The int argument is passed straight to the callback. Nothing here checks its
                 // range.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32>(), typeof(Paragraph), Instance, "RemoveHyperlink", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Int32>(), typeof(Paragraph), Instance, "RemoveHyperlink", typeof(void), typeof(int));
             }
         }
 
@@ -502,7 +502,7 @@ namespace Novacode.Fakes
                 // describe a different signature, and the lookup would not find this method. The
                 // RefRefAction delegate carries the same two ref slots, and Uncurrify puts the
                 // Paragraph in front of the XElement.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<Paragraph, XElement, Int32, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveHyperlinkRecursive", typeof(void), typeof(XElement), typeof(int), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType());
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Paragraph, XElement, Int32, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveHyperlinkRecursive", typeof(void), typeof(XElement), typeof(int), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType());
             }
         }
 
@@ -517,7 +517,7 @@ namespace Novacode.Fakes
             {
                 // RemoveText has two overloads, (int, bool) here and (int, int, bool) below. The
                 // parameter list alone decides which one this callback replaces.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveText", typeof(void), typeof(int), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveText", typeof(void), typeof(int), typeof(bool));
             }
         }
 
@@ -532,7 +532,7 @@ namespace Novacode.Fakes
             {
                 // Three parameters select the RemoveText overload that takes two ints. Its
                 // callback receives them in the same order as the real call.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<Paragraph, Int32, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveText", typeof(void), typeof(int), typeof(int), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Paragraph, Int32, Int32, Boolean>(), typeof(Paragraph), Instance, "RemoveText", typeof(void), typeof(int), typeof(int), typeof(bool));
             }
         }
     }

@@ -48,7 +48,7 @@ namespace Novacode.Fakes
                 // AllInstances.AlignmentGet passes unchanged. base.Instance confines the detour to
                 // the one Table this shim wraps. The getter is picked by its get_Alignment name,
                 // the Alignment return type and the empty parameter array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Alignment>(value), typeof(Novacode.Table), (object)base.Instance, "get_Alignment", typeof(Alignment),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Alignment>(value), typeof(Novacode.Table), base.Instance, "get_Alignment", typeof(Alignment),
                     new System.Type[] {
                     });
             }
@@ -64,7 +64,7 @@ namespace Novacode.Fakes
                 // The single Alignment entry and the void return type separate set_Alignment from
                 // get_Alignment. Both accessors belong to one property but have different
                 // signatures.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Alignment>(value), typeof(Novacode.Table), (object)base.Instance, "set_Alignment", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Alignment>(value), typeof(Novacode.Table), base.Instance, "set_Alignment", typeof(void),
                     new System.Type[] {
                         typeof(Novacode.Alignment)
                     });
@@ -79,7 +79,7 @@ namespace Novacode.Fakes
                 // This is the same getter pattern as AlignmentGet, but the return type here must
                 // be AutoFit, matching Func<AutoFit>. A mismatched return type names a method
                 // Table does not have.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, AutoFit>(value), typeof(Novacode.Table), (object)base.Instance, "get_AutoFit", typeof(AutoFit),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, AutoFit>(value), typeof(Novacode.Table), base.Instance, "get_AutoFit", typeof(AutoFit),
                     new System.Type[] {
                     });
             }
@@ -92,7 +92,7 @@ namespace Novacode.Fakes
             {
                 // The AutoFit entry in the parameter list is the value being assigned. The return
                 // type stays void because property setters return nothing.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, AutoFit>(value), typeof(Novacode.Table), (object)base.Instance, "set_AutoFit", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, AutoFit>(value), typeof(Novacode.Table), base.Instance, "set_AutoFit", typeof(void),
                     new System.Type[] {
                         typeof(Novacode.AutoFit)
                     });
@@ -136,7 +136,7 @@ namespace Novacode.Fakes
             {
                 // ColumnCount is read-only on Table here: only a getter is shimmed, and no
                 // set_ColumnCount pair exists in this class.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), (object)base.Instance, "get_ColumnCount", typeof(int),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), base.Instance, "get_ColumnCount", typeof(int),
                     new System.Type[] {
                     });
             }
@@ -149,7 +149,7 @@ namespace Novacode.Fakes
             {
                 // The return type is List<double>, the closed generic type. A different element
                 // type would describe a getter Table does not declare.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, List<double>>(value), typeof(Novacode.Table), (object)base.Instance, "get_ColumnWidths", typeof(System.Collections.Generic.List<double>),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, List<double>>(value), typeof(Novacode.Table), base.Instance, "get_ColumnWidths", typeof(System.Collections.Generic.List<double>),
                     new System.Type[] {
                     });
             }
@@ -168,7 +168,7 @@ namespace Novacode.Fakes
                 // null target makes this static shim apply to every construction of Table, not one
                 // object. The void return type and the two-entry parameter list are what identify
                 // the constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, ".ctor", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.Table), null, ".ctor", typeof(void),
                     new System.Type[] {
                         typeof(Novacode.DocX),
                         typeof(System.Xml.Linq.XElement)
@@ -183,7 +183,7 @@ namespace Novacode.Fakes
             {
                 // The getter and setter for CustomTableDesignName are shimmed separately.
                 // Replacing one leaves the other on whatever behavior is attached to the type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), (object)base.Instance, "get_CustomTableDesignName", typeof(string),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), base.Instance, "get_CustomTableDesignName", typeof(string),
                     new System.Type[] {
                     });
             }
@@ -196,7 +196,7 @@ namespace Novacode.Fakes
             {
                 // The string entry here is the assigned name. With the void return, it makes this
                 // the set_ accessor rather than the getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), (object)base.Instance, "set_CustomTableDesignName", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), base.Instance, "set_CustomTableDesignName", typeof(void),
                     new System.Type[] {
                         typeof(string)
                     });
@@ -210,7 +210,7 @@ namespace Novacode.Fakes
             {
                 // TableDesign is both the return type here and the parameter type of set_Design
                 // below. Those two types must stay the same for the pair to describe one property.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, TableDesign>(value), typeof(Novacode.Table), (object)base.Instance, "get_Design", typeof(Novacode.TableDesign),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, TableDesign>(value), typeof(Novacode.Table), base.Instance, "get_Design", typeof(Novacode.TableDesign),
                     new System.Type[] {
                     });
             }
@@ -222,7 +222,7 @@ namespace Novacode.Fakes
             set
             {
                 // The setter takes one TableDesign and returns void.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, TableDesign>(value), typeof(Novacode.Table), (object)base.Instance, "set_Design", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, TableDesign>(value), typeof(Novacode.Table), base.Instance, "set_Design", typeof(void),
                     new System.Type[] {
                         typeof(Novacode.TableDesign)
                     });
@@ -238,7 +238,7 @@ namespace Novacode.Fakes
             {
                 // The two-type Uncurrify gives the delegate (Table, TableBorderType) in and Border
                 // out. That matches the one-entry parameter list and the Border return type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, TableBorderType, Border>(value), typeof(Novacode.Table), (object)base.Instance, "GetBorder", typeof(Novacode.Border),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, TableBorderType, Border>(value), typeof(Novacode.Table), base.Instance, "GetBorder", typeof(Novacode.Border),
                     new System.Type[] {
                         typeof(Novacode.TableBorderType)
                     });
@@ -252,7 +252,7 @@ namespace Novacode.Fakes
             {
                 // The index parameter is int and the result is double. Both must match
                 // Table.GetColumnWidth, or a different signature is named.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int, double>(value), typeof(Novacode.Table), (object)base.Instance, "GetColumnWidth", typeof(double),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int, double>(value), typeof(Novacode.Table), base.Instance, "GetColumnWidth", typeof(double),
                     new System.Type[] {
                         typeof(int)
                     });
@@ -268,7 +268,7 @@ namespace Novacode.Fakes
             {
                 // GetOrCreate_tblPr is non-public, so this instance setter uses NonPublicInstance
                 // in both the attribute and the registration call.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, XElement>(value), typeof(Novacode.Table), (object)base.Instance, "GetOrCreate_tblPr", typeof(System.Xml.Linq.XElement),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Table, XElement>(value), typeof(Novacode.Table), base.Instance, "GetOrCreate_tblPr", typeof(System.Xml.Linq.XElement),
                     new System.Type[] {
                     });
             }
@@ -281,7 +281,7 @@ namespace Novacode.Fakes
             {
                 // The return type is the closed List<Hyperlink>. The delegate decides what every
                 // read of Hyperlinks yields on this Table.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, List<Hyperlink>>(value), typeof(Novacode.Table), (object)base.Instance, "get_Hyperlinks", typeof(System.Collections.Generic.List<Novacode.Hyperlink>),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, List<Hyperlink>>(value), typeof(Novacode.Table), base.Instance, "get_Hyperlinks", typeof(System.Collections.Generic.List<Novacode.Hyperlink>),
                     new System.Type[] {
                     });
             }
@@ -294,7 +294,7 @@ namespace Novacode.Fakes
             {
                 // Index has only a getter in this class. The int return type and the empty
                 // parameter list identify it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), (object)base.Instance, "get_Index", typeof(int), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), base.Instance, "get_Index", typeof(int), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.InsertColumn() for this instance.</summary>
@@ -307,7 +307,7 @@ namespace Novacode.Fakes
             {
                 // This is the parameterless InsertColumn. Its empty parameter array is what keeps
                 // it apart from InsertColumn(int) below, which shares the name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), (object)base.Instance, "InsertColumn", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), base.Instance, "InsertColumn", typeof(void), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.InsertColumn(int index) for this instance.</summary>
@@ -318,7 +318,7 @@ namespace Novacode.Fakes
             {
                 // The single int entry selects InsertColumn(int). Shimming it leaves the
                 // parameterless overload untouched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), (object)base.Instance, "InsertColumn", typeof(void), new System.Type[] { typeof(int) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), base.Instance, "InsertColumn", typeof(void), new System.Type[] { typeof(int) });
             }
         }
         /// <summary>Sets the shim of Table.InsertPageBreakAfterSelf() for this instance.</summary>
@@ -329,7 +329,7 @@ namespace Novacode.Fakes
             {
                 // This takes no parameters, returns void and is bound to this one Table by
                 // base.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), (object)base.Instance, "InsertPageBreakAfterSelf", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), base.Instance, "InsertPageBreakAfterSelf", typeof(void), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.InsertPageBreakBeforeSelf() for this instance.</summary>
@@ -340,7 +340,7 @@ namespace Novacode.Fakes
             {
                 // This is the mirror of InsertPageBreakAfterSelf. It is registered as a separate
                 // member, so each must be shimmed on its own.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), (object)base.Instance, "InsertPageBreakBeforeSelf", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), base.Instance, "InsertPageBreakBeforeSelf", typeof(void), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.InsertParagraphAfterSelf(Paragraph p) for this instance.</summary>
@@ -354,7 +354,7 @@ namespace Novacode.Fakes
             {
                 // This is the first of four InsertParagraphAfterSelf overloads. The single
                 // Paragraph entry selects the overload that takes a paragraph rather than text.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Paragraph, Paragraph>(value), typeof(Novacode.Table), (object)base.Instance, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Paragraph, Paragraph>(value), typeof(Novacode.Table), base.Instance, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
                     new System.Type[] {
                         typeof(Novacode.Paragraph)
                     });
@@ -368,7 +368,7 @@ namespace Novacode.Fakes
             {
                 // The single string entry selects the text overload. A delegate set here is not
                 // used for the Paragraph overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string, Paragraph>(value), typeof(Novacode.Table), (object)base.Instance, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string, Paragraph>(value), typeof(Novacode.Table), base.Instance, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
                     new System.Type[] {
                         typeof(string)
                     });
@@ -382,7 +382,7 @@ namespace Novacode.Fakes
             {
                 // The order string then bool must match both the array and the delegate's generic
                 // arguments after Table.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string, bool, Paragraph>(value), typeof(Novacode.Table), (object)base.Instance, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string, bool, Paragraph>(value), typeof(Novacode.Table), base.Instance, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
                     new System.Type[] {
                         typeof(string),
                         typeof(bool)
@@ -397,7 +397,7 @@ namespace Novacode.Fakes
             {
                 // This is the three-argument overload. string, bool and Formatting appear in the
                 // same order in the array and in Func<string, bool, Formatting, Paragraph>.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string, bool, Formatting, Paragraph>(value), typeof(Novacode.Table), (object)base.Instance, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string, bool, Formatting, Paragraph>(value), typeof(Novacode.Table), base.Instance, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
                     new System.Type[] {
                         typeof(string),
                         typeof(bool),
@@ -413,7 +413,7 @@ namespace Novacode.Fakes
             {
                 // This mirrors InsertParagraphAfterSelfParagraph for the before-self side, using
                 // the same single Paragraph parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Paragraph, Paragraph>(value), typeof(Novacode.Table), (object)base.Instance, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Paragraph, Paragraph>(value), typeof(Novacode.Table), base.Instance, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
                     new System.Type[] {
                         typeof(Novacode.Paragraph)
                     });
@@ -427,7 +427,7 @@ namespace Novacode.Fakes
             {
                 // This is the text-only before-self overload. It is distinct from the Paragraph
                 // overload above, despite the shared name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string, Paragraph>(value), typeof(Novacode.Table), (object)base.Instance, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string, Paragraph>(value), typeof(Novacode.Table), base.Instance, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
                     new System.Type[] {
                         typeof(string)
                     });
@@ -441,7 +441,7 @@ namespace Novacode.Fakes
             {
                 // This is the (string, bool) before-self overload, with the order fixed as string
                 // then bool.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string, bool, Paragraph>(value), typeof(Novacode.Table), (object)base.Instance, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string, bool, Paragraph>(value), typeof(Novacode.Table), base.Instance, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
                     new System.Type[] {
                         typeof(string),
                         typeof(bool)
@@ -456,7 +456,7 @@ namespace Novacode.Fakes
             {
                 // This is the three-argument before-self overload. The array order must match the
                 // delegate order exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string, bool, Formatting, Paragraph>(value), typeof(Novacode.Table), (object)base.Instance, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string, bool, Formatting, Paragraph>(value), typeof(Novacode.Table), base.Instance, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
                     new System.Type[] {
                         typeof(string),
                         typeof(bool),
@@ -473,7 +473,7 @@ namespace Novacode.Fakes
                 // This is the parameterless public InsertRow. It is kept apart from the (int),
                 // (Row), (Row, int) and non-public (List<XElement>, int) overloads only by its
                 // empty array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Row>(value), typeof(Novacode.Table), (object)base.Instance, "InsertRow", typeof(Novacode.Row),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Row>(value), typeof(Novacode.Table), base.Instance, "InsertRow", typeof(Novacode.Row),
                     new System.Type[] {
                     });
             }
@@ -486,7 +486,7 @@ namespace Novacode.Fakes
             {
                 // The single int entry selects InsertRow(int index). The other InsertRow shims
                 // stay as they are.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int, Row>(value), typeof(Novacode.Table), (object)base.Instance, "InsertRow", typeof(Novacode.Row),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int, Row>(value), typeof(Novacode.Table), base.Instance, "InsertRow", typeof(Novacode.Row),
                     new System.Type[] {
                         typeof(int)
                     });
@@ -505,7 +505,7 @@ namespace Novacode.Fakes
                 // public ones by the NonPublicInstance flags together with the (List<XElement>,
                 // int) parameter list, in that order. Swapping the two entries would describe a
                 // signature Table does not have in this shape.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, List<XElement>, int, Row>(value), typeof(Novacode.Table), (object)base.Instance, "InsertRow", typeof(Row),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Table, List<XElement>, int, Row>(value), typeof(Novacode.Table), base.Instance, "InsertRow", typeof(Row),
                     new System.Type[] {
                         typeof(System.Collections.Generic.List<System.Xml.Linq.XElement>),
                         typeof(int)
@@ -520,7 +520,7 @@ namespace Novacode.Fakes
             {
                 // The single Row entry selects InsertRow(Row). The delegate returns the Row the
                 // caller receives.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Row, Row>(value), typeof(Novacode.Table), (object)base.Instance, "InsertRow", typeof(Novacode.Row),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Row, Row>(value), typeof(Novacode.Table), base.Instance, "InsertRow", typeof(Novacode.Row),
                     new System.Type[] {
                         typeof(Novacode.Row)
                     });
@@ -534,7 +534,7 @@ namespace Novacode.Fakes
             {
                 // The Row comes first and the int second. Reversing them would name no overload in
                 // this class.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Row, int, Row>(value), typeof(Novacode.Table), (object)base.Instance, "InsertRow", typeof(Novacode.Row),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Row, int, Row>(value), typeof(Novacode.Table), base.Instance, "InsertRow", typeof(Novacode.Row),
                     new System.Type[] {
                         typeof(Novacode.Row),
                         typeof(int)
@@ -550,7 +550,7 @@ namespace Novacode.Fakes
                 // The two int entries are rowCount then columnCount. This signature and
                 // InsertTableAfterSelf(Table) are the two overloads this class covers for this
                 // name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int, int, Table>(value), typeof(Novacode.Table), (object)base.Instance, "InsertTableAfterSelf", typeof(Novacode.Table),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int, int, Table>(value), typeof(Novacode.Table), base.Instance, "InsertTableAfterSelf", typeof(Novacode.Table),
                     new System.Type[] {
                         typeof(int),
                         typeof(int)
@@ -565,7 +565,7 @@ namespace Novacode.Fakes
             {
                 // The single Table entry selects the overload that inserts an existing table. The
                 // delegate receives the host Table first and the table to insert second.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Table, Table>(value), typeof(Novacode.Table), (object)base.Instance, "InsertTableAfterSelf", typeof(Novacode.Table),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Table, Table>(value), typeof(Novacode.Table), base.Instance, "InsertTableAfterSelf", typeof(Novacode.Table),
                     new System.Type[] {
                         typeof(Novacode.Table)
                     });
@@ -579,7 +579,7 @@ namespace Novacode.Fakes
             {
                 // This is the (int, int) before-self overload, matching the after-self one in
                 // shape.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int, int, Table>(value), typeof(Novacode.Table), (object)base.Instance, "InsertTableBeforeSelf", typeof(Novacode.Table),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int, int, Table>(value), typeof(Novacode.Table), base.Instance, "InsertTableBeforeSelf", typeof(Novacode.Table),
                     new System.Type[] {
                         typeof(int),
                         typeof(int)
@@ -593,7 +593,7 @@ namespace Novacode.Fakes
             set
             {
                 // This is the Table-argument before-self overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Table, Table>(value), typeof(Novacode.Table), (object)base.Instance, "InsertTableBeforeSelf", typeof(Novacode.Table),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Table, Table>(value), typeof(Novacode.Table), base.Instance, "InsertTableBeforeSelf", typeof(Novacode.Table),
                     new System.Type[] {
                         typeof(Novacode.Table)
                     });
@@ -607,7 +607,7 @@ namespace Novacode.Fakes
             {
                 // The three int entries must stay in the order columnIndex, startRow, endRow, the
                 // same order Action<int, int, int> passes them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int, int, int>(value), typeof(Novacode.Table), (object)base.Instance, "MergeCellsInColumn", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int, int, int>(value), typeof(Novacode.Table), base.Instance, "MergeCellsInColumn", typeof(void),
                     new System.Type[] {
                         typeof(int),
                         typeof(int),
@@ -623,7 +623,7 @@ namespace Novacode.Fakes
             {
                 // The return type is List<Paragraph>. The delegate decides what every read of
                 // Paragraphs yields on this Table.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, List<Paragraph>>(value), typeof(Novacode.Table), (object)base.Instance, "get_Paragraphs", typeof(System.Collections.Generic.List<Novacode.Paragraph>),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, List<Paragraph>>(value), typeof(Novacode.Table), base.Instance, "get_Paragraphs", typeof(System.Collections.Generic.List<Novacode.Paragraph>),
                     new System.Type[] {
                     });
             }
@@ -635,7 +635,7 @@ namespace Novacode.Fakes
             set
             {
                 // The return type is List<Picture>, with the same getter pattern as Paragraphs.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, List<Picture>>(value), typeof(Novacode.Table), (object)base.Instance, "get_Pictures", typeof(System.Collections.Generic.List<Novacode.Picture>),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, List<Picture>>(value), typeof(Novacode.Table), base.Instance, "get_Pictures", typeof(System.Collections.Generic.List<Novacode.Picture>),
                     new System.Type[] {
                     });
             }
@@ -647,7 +647,7 @@ namespace Novacode.Fakes
             set
             {
                 // Remove takes no parameters and returns void. It is bound to this one Table.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), (object)base.Instance, "Remove", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), base.Instance, "Remove", typeof(void), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.RemoveColumn() for this instance.</summary>
@@ -658,7 +658,7 @@ namespace Novacode.Fakes
             {
                 // This is the parameterless RemoveColumn. RemoveColumnInt32 covers the int
                 // overload separately.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), (object)base.Instance, "RemoveColumn", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), base.Instance, "RemoveColumn", typeof(void), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.RemoveColumn(int index) for this instance.</summary>
@@ -668,7 +668,7 @@ namespace Novacode.Fakes
             set
             {
                 // The single int entry selects RemoveColumn(int).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), (object)base.Instance, "RemoveColumn", typeof(void), new System.Type[] { typeof(int) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), base.Instance, "RemoveColumn", typeof(void), new System.Type[] { typeof(int) });
             }
         }
         /// <summary>Sets the shim of Table.RemoveRow() for this instance.</summary>
@@ -678,7 +678,7 @@ namespace Novacode.Fakes
             set
             {
                 // This is the parameterless RemoveRow. It is distinct from RemoveRow(int) below.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), (object)base.Instance, "RemoveRow", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table>(value), typeof(Novacode.Table), base.Instance, "RemoveRow", typeof(void), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.RemoveRow(int index) for this instance.</summary>
@@ -688,7 +688,7 @@ namespace Novacode.Fakes
             set
             {
                 // The single int entry selects RemoveRow(int).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), (object)base.Instance, "RemoveRow", typeof(void), new System.Type[] { typeof(int) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), base.Instance, "RemoveRow", typeof(void), new System.Type[] { typeof(int) });
             }
         }
         /// <summary>Sets the shim of Table.get_RowCount() for this instance.</summary>
@@ -698,7 +698,7 @@ namespace Novacode.Fakes
             set
             {
                 // RowCount has only a getter here.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), (object)base.Instance, "get_RowCount", typeof(int), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int>(value), typeof(Novacode.Table), base.Instance, "get_RowCount", typeof(int), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.get_Rows() for this instance.</summary>
@@ -709,7 +709,7 @@ namespace Novacode.Fakes
             {
                 // This replaces the Rows getter itself. A delegate set here answers every Rows
                 // read on this Table, whatever the <get_Rows>b__24_0 shim is set to.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, List<Row>>(value), typeof(Novacode.Table), (object)base.Instance, "get_Rows", typeof(System.Collections.Generic.List<Novacode.Row>), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, List<Row>>(value), typeof(Novacode.Table), base.Instance, "get_Rows", typeof(System.Collections.Generic.List<Novacode.Row>), new System.Type[] { });
             }
         }
         /// <summary>Sets the shim of Table.SetBorder(TableBorderType borderType, Border border) for this instance.</summary>
@@ -720,7 +720,7 @@ namespace Novacode.Fakes
             {
                 // TableBorderType comes first and Border second, matching Action<TableBorderType,
                 // Border>. This is the write side of GetBorder.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, TableBorderType, Border>(value), typeof(Novacode.Table), (object)base.Instance, "SetBorder", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, TableBorderType, Border>(value), typeof(Novacode.Table), base.Instance, "SetBorder", typeof(void),
                     new System.Type[] {
                         typeof(Novacode.TableBorderType),
                         typeof(Novacode.Border)
@@ -735,7 +735,7 @@ namespace Novacode.Fakes
             {
                 // int is the column index and double is the width. A float width would name a
                 // different signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, int, double>(value), typeof(Novacode.Table), (object)base.Instance, "SetColumnWidth", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, int, double>(value), typeof(Novacode.Table), base.Instance, "SetColumnWidth", typeof(void),
                     new System.Type[] {
                         typeof(int),
                         typeof(double)
@@ -749,7 +749,7 @@ namespace Novacode.Fakes
             set
             {
                 // The single Direction entry and the void return type identify SetDirection.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, Direction>(value), typeof(Novacode.Table), (object)base.Instance, "SetDirection", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, Direction>(value), typeof(Novacode.Table), base.Instance, "SetDirection", typeof(void),
                     new System.Type[] {
                         typeof(Novacode.Direction)
                     });
@@ -763,7 +763,7 @@ namespace Novacode.Fakes
             {
                 // TableCellMarginType comes first and the double margin second, matching the
                 // delegate order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, TableCellMarginType, double>(value), typeof(Novacode.Table), (object)base.Instance, "SetTableCellMargin", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, TableCellMarginType, double>(value), typeof(Novacode.Table), base.Instance, "SetTableCellMargin", typeof(void),
                     new System.Type[] {
                         typeof(Novacode.TableCellMarginType),
                         typeof(double)
@@ -780,7 +780,7 @@ namespace Novacode.Fakes
                 // System.Single[]. This single entry is the only thing that distinguishes
                 // SetWidths(float[]). Passing typeof(float) instead would describe a different,
                 // scalar signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, float[]>(value), typeof(Novacode.Table), (object)base.Instance, "SetWidths", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, float[]>(value), typeof(Novacode.Table), base.Instance, "SetWidths", typeof(void),
                     new System.Type[] {
                         typeof(float).MakeArrayType()
                     });
@@ -793,7 +793,7 @@ namespace Novacode.Fakes
             set
             {
                 // TableCaption's getter and setter are shimmed independently of each other.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), (object)base.Instance, "get_TableCaption", typeof(string),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), base.Instance, "get_TableCaption", typeof(string),
                     new System.Type[] {
                     });
             }
@@ -805,7 +805,7 @@ namespace Novacode.Fakes
             set
             {
                 // The string entry is the caption being assigned.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), (object)base.Instance, "set_TableCaption", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), base.Instance, "set_TableCaption", typeof(void),
                     new System.Type[] {
                         typeof(string)
                     });
@@ -818,7 +818,7 @@ namespace Novacode.Fakes
             set
             {
                 // This uses the same getter pattern as TableCaption, for TableDescription.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), (object)base.Instance, "get_TableDescription", typeof(string),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), base.Instance, "get_TableDescription", typeof(string),
                     new System.Type[] {
                     });
             }
@@ -830,7 +830,7 @@ namespace Novacode.Fakes
             set
             {
                 // The string entry is the description being assigned.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), (object)base.Instance, "set_TableDescription", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, string>(value), typeof(Novacode.Table), base.Instance, "set_TableDescription", typeof(void),
                     new System.Type[] {
                         typeof(string)
                     });
@@ -843,7 +843,7 @@ namespace Novacode.Fakes
             set
             {
                 // TableLook is both the getter's return type and the setter's parameter type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, TableLook>(value), typeof(Novacode.Table), (object)base.Instance, "get_TableLook", typeof(Novacode.TableLook),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, TableLook>(value), typeof(Novacode.Table), base.Instance, "get_TableLook", typeof(Novacode.TableLook),
                     new System.Type[] {
                     });
             }
@@ -855,7 +855,7 @@ namespace Novacode.Fakes
             set
             {
                 // The single TableLook entry selects set_TableLook.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, TableLook>(value), typeof(Novacode.Table), (object)base.Instance, "set_TableLook", typeof(void),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Table, TableLook>(value), typeof(Novacode.Table), base.Instance, "set_TableLook", typeof(void),
                     new System.Type[] {
                         typeof(Novacode.TableLook)
                     });
@@ -874,7 +874,7 @@ namespace Novacode.Fakes
                 // above, or the two describe different targets. The return type is written as Row
                 // rather than Novacode.Row, which resolves to the same type through the Novacode
                 // using directive.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)FakesExtensions.Uncurrify<Table, XElement, Row>(value), typeof(Novacode.Table), (object)base.Instance, "<get_Rows>b__24_0", typeof(Row),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Table, XElement, Row>(value), typeof(Novacode.Table), base.Instance, "<get_Rows>b__24_0", typeof(Row),
                     new System.Type[] {
                         typeof(System.Xml.Linq.XElement)
                     });
@@ -893,7 +893,7 @@ namespace Novacode.Fakes
                     // A null target with no Uncurrify is the all-instances pattern used throughout
                     // this class. The delegate already receives the Table as its first argument,
                     // so one delegate serves every object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_Alignment", typeof(Alignment),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_Alignment", typeof(Alignment),
                         new System.Type[] {
                         });
                 }
@@ -906,7 +906,7 @@ namespace Novacode.Fakes
                 {
                     // The Table comes first in the delegate, and the value being assigned comes
                     // second as Alignment, matching the one-entry parameter list.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Novacode.Table), (object)null, "set_Alignment", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "set_Alignment", typeof(void),
                         new System.Type[] {
                         typeof(Novacode.Alignment)
                     });
@@ -920,7 +920,7 @@ namespace Novacode.Fakes
                 {
                     // The delegate receives the Table whose AutoFit is read, so it can answer per
                     // object even though one delegate covers them all.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_AutoFit", typeof(AutoFit),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_AutoFit", typeof(AutoFit),
                         new System.Type[] {
                         });
                 }
@@ -933,7 +933,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances form of set_AutoFit. The parameter list must match
                     // the per-instance AutoFitSetAutoFit exactly.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Novacode.Table), (object)null, "set_AutoFit", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "set_AutoFit", typeof(void),
                         new System.Type[] {
                         typeof(Novacode.AutoFit)
                     });
@@ -948,7 +948,7 @@ namespace Novacode.Fakes
                     // This replaces the column count for every Table. Code under test that derives
                     // indexes from it, such as GetColumnWidth or RemoveColumn(int), then sees the
                     // substituted count.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_ColumnCount", typeof(int),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_ColumnCount", typeof(int),
                         new System.Type[] {
                         });
                 }
@@ -962,7 +962,7 @@ namespace Novacode.Fakes
                     // This is the all-instances ColumnWidths getter. The returned list comes
                     // straight from the delegate, so each call gets whatever object the delegate
                     // returns.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_ColumnWidths", typeof(System.Collections.Generic.List<double>),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_ColumnWidths", typeof(System.Collections.Generic.List<double>),
                         new System.Type[] {
                         });
                 }
@@ -975,7 +975,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances counterpart of CustomTableDesignNameGet, returning
                     // string for each Table passed in.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_CustomTableDesignName", typeof(string),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_CustomTableDesignName", typeof(string),
                         new System.Type[] {
                         });
                 }
@@ -988,7 +988,7 @@ namespace Novacode.Fakes
                 {
                     // The delegate takes the Table and then the string being assigned, in the same
                     // order as the instance form.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Novacode.Table), (object)null, "set_CustomTableDesignName", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "set_CustomTableDesignName", typeof(void),
                         new System.Type[] {
                         typeof(string)
                     });
@@ -1002,7 +1002,7 @@ namespace Novacode.Fakes
                 {
                     // This applies to every Table, because the target is null and the delegate
                     // already carries the Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_Design", typeof(Novacode.TableDesign),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_Design", typeof(Novacode.TableDesign),
                         new System.Type[] {
                         });
                 }
@@ -1015,7 +1015,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances setter for Design, with the same single
                     // TableDesign parameter as the instance form.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Novacode.Table), (object)null, "set_Design", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "set_Design", typeof(void),
                         new System.Type[] {
                         typeof(Novacode.TableDesign)
                     });
@@ -1029,7 +1029,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances GetBorder shim. It is the read side of
                     // SetBorderTableBorderTypeBorder, and the two are shimmed independently.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "GetBorder", typeof(Novacode.Border),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "GetBorder", typeof(Novacode.Border),
                         new System.Type[] {
                         typeof(Novacode.TableBorderType)
                     });
@@ -1044,7 +1044,7 @@ namespace Novacode.Fakes
                     // Each call receives the Table and the requested column index, so a delegate
                     // can return per-column widths, for example 1.5 for index 0 and 2.0 for index
                     // 1.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "GetColumnWidth", typeof(double),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "GetColumnWidth", typeof(double),
                         new System.Type[] {
                         typeof(int)
                     });
@@ -1058,7 +1058,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances form of the non-public GetOrCreate_tblPr. It uses
                     // SetShimNonPublicInstance to match the attribute's flags.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "GetOrCreate_tblPr", typeof(System.Xml.Linq.XElement),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.Table), null, "GetOrCreate_tblPr", typeof(System.Xml.Linq.XElement),
                     new System.Type[] {
                     });
                 }
@@ -1071,7 +1071,7 @@ namespace Novacode.Fakes
                 {
                     // This covers Hyperlinks for every Table. Each call receives the Table being
                     // read.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_Hyperlinks", typeof(System.Collections.Generic.List<Novacode.Hyperlink>),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_Hyperlinks", typeof(System.Collections.Generic.List<Novacode.Hyperlink>),
                         new System.Type[] {
                         });
                 }
@@ -1084,7 +1084,7 @@ namespace Novacode.Fakes
                 {
                     // This replaces Index for all tables, so every Table reports whatever the
                     // delegate computes from the instance it receives.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_Index", typeof(int), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_Index", typeof(int), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.InsertColumn() for all instances.</summary>
@@ -1095,7 +1095,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances parameterless InsertColumn, separate from
                     // InsertColumnInt32. A test replacing both must set both.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertColumn", typeof(void), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertColumn", typeof(void), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.InsertColumn(int index) for all instances.</summary>
@@ -1106,7 +1106,7 @@ namespace Novacode.Fakes
                 {
                     // This is the int overload for every Table. The delegate gets the Table, then
                     // the index.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertColumn", typeof(void), new System.Type[] { typeof(int) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertColumn", typeof(void), new System.Type[] { typeof(int) });
                 }
             }
             /// <summary>Sets the shim of Table.InsertPageBreakAfterSelf() for all instances.</summary>
@@ -1116,7 +1116,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the after-self page break on every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertPageBreakAfterSelf", typeof(void), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertPageBreakAfterSelf", typeof(void), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.InsertPageBreakBeforeSelf() for all instances.</summary>
@@ -1126,7 +1126,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the before-self page break on every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertPageBreakBeforeSelf", typeof(void), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertPageBreakBeforeSelf", typeof(void), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.InsertParagraphAfterSelf(Paragraph p) for all instances.</summary>
@@ -1137,7 +1137,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances Paragraph overload of InsertParagraphAfterSelf. It
                     // returns the Paragraph the delegate produces.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
                         new System.Type[] {
                         typeof(Novacode.Paragraph)
                     });
@@ -1151,7 +1151,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances text overload, separate from the Paragraph one
                     // above.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
                         new System.Type[] {
                         typeof(string)
                     });
@@ -1165,7 +1165,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances (string, bool) overload, keeping the same argument
                     // order as the instance form.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
                         new System.Type[] {
                         typeof(string),
                         typeof(bool)
@@ -1179,7 +1179,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances three-argument overload, with Formatting last.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertParagraphAfterSelf", typeof(Novacode.Paragraph),
                         new System.Type[] {
                         typeof(string),
                         typeof(bool),
@@ -1194,7 +1194,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances Paragraph overload of InsertParagraphBeforeSelf.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
                         new System.Type[] {
                         typeof(Novacode.Paragraph)
                     });
@@ -1207,7 +1207,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances text overload of InsertParagraphBeforeSelf.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
                         new System.Type[] {
                         typeof(string)
                     });
@@ -1221,7 +1221,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances (string, bool) overload of
                     // InsertParagraphBeforeSelf.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
                         new System.Type[] {
                         typeof(string),
                         typeof(bool)
@@ -1236,7 +1236,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances (string, bool, Formatting) overload of
                     // InsertParagraphBeforeSelf.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertParagraphBeforeSelf", typeof(Novacode.Paragraph),
                         new System.Type[] {
                         typeof(string),
                         typeof(bool),
@@ -1251,7 +1251,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances parameterless InsertRow.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertRow", typeof(Novacode.Row),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertRow", typeof(Novacode.Row),
                         new System.Type[] {
                         });
                 }
@@ -1263,7 +1263,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances InsertRow(int).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertRow", typeof(Novacode.Row),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertRow", typeof(Novacode.Row),
                         new System.Type[] {
                         typeof(int)
                     });
@@ -1279,7 +1279,7 @@ namespace Novacode.Fakes
                     // same name, same non-public flags, same ordered parameter types. The
                     // delegate's generic arguments follow the Table with List<XElement>, then int,
                     // then the returned Row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertRow", typeof(Novacode.Row),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.Table), null, "InsertRow", typeof(Novacode.Row),
                         new System.Type[] {
                             typeof(System.Collections.Generic.List<System.Xml.Linq.XElement>),
                             typeof(int)
@@ -1293,7 +1293,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances InsertRow(Row).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertRow", typeof(Novacode.Row),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertRow", typeof(Novacode.Row),
                         new System.Type[] {
                         typeof(Novacode.Row)
                     });
@@ -1307,7 +1307,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances InsertRow(Row, int), with Row before int in both
                     // the array and the delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertRow", typeof(Novacode.Row),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertRow", typeof(Novacode.Row),
                         new System.Type[] {
                         typeof(Novacode.Row),
                         typeof(int)
@@ -1321,7 +1321,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances InsertTableAfterSelf(int, int).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertTableAfterSelf", typeof(Novacode.Table),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertTableAfterSelf", typeof(Novacode.Table),
                         new System.Type[] {
                         typeof(int),
                         typeof(int)
@@ -1336,7 +1336,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances InsertTableAfterSelf(Table). The delegate's first
                     // Table is the host, and its second Table is the one being inserted.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertTableAfterSelf", typeof(Novacode.Table),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertTableAfterSelf", typeof(Novacode.Table),
                         new System.Type[] {
                         typeof(Novacode.Table)
                     });
@@ -1349,7 +1349,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances InsertTableBeforeSelf(int, int).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertTableBeforeSelf", typeof(Novacode.Table),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertTableBeforeSelf", typeof(Novacode.Table),
                         new System.Type[] {
                         typeof(int),
                         typeof(int)
@@ -1363,7 +1363,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances InsertTableBeforeSelf(Table).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "InsertTableBeforeSelf", typeof(Novacode.Table),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "InsertTableBeforeSelf", typeof(Novacode.Table),
                         new System.Type[] {
                         typeof(Novacode.Table)
                     });
@@ -1377,7 +1377,7 @@ namespace Novacode.Fakes
                 {
                     // This is the all-instances MergeCellsInColumn. The delegate receives the
                     // Table and then the three ints in the same order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "MergeCellsInColumn", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "MergeCellsInColumn", typeof(void),
                         new System.Type[] {
                         typeof(int),
                         typeof(int),
@@ -1392,7 +1392,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers Paragraphs for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_Paragraphs", typeof(System.Collections.Generic.List<Novacode.Paragraph>),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_Paragraphs", typeof(System.Collections.Generic.List<Novacode.Paragraph>),
                         new System.Type[] {
                         });
                 }
@@ -1404,7 +1404,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers Pictures for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_Pictures", typeof(System.Collections.Generic.List<Novacode.Picture>),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_Pictures", typeof(System.Collections.Generic.List<Novacode.Picture>),
                         new System.Type[] {
                         });
                 }
@@ -1416,7 +1416,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers Remove on every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "Remove", typeof(void), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "Remove", typeof(void), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.RemoveColumn() for all instances.</summary>
@@ -1426,7 +1426,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances parameterless RemoveColumn.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "RemoveColumn", typeof(void), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "RemoveColumn", typeof(void), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.RemoveColumn(int index) for all instances.</summary>
@@ -1436,7 +1436,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances RemoveColumn(int).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "RemoveColumn", typeof(void), new System.Type[] { typeof(int) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "RemoveColumn", typeof(void), new System.Type[] { typeof(int) });
                 }
             }
             /// <summary>Sets the shim of Table.RemoveRow() for all instances.</summary>
@@ -1446,7 +1446,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances parameterless RemoveRow.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "RemoveRow", typeof(void), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "RemoveRow", typeof(void), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.RemoveRow(int index) for all instances.</summary>
@@ -1456,7 +1456,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances RemoveRow(int).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "RemoveRow", typeof(void), new System.Type[] { typeof(int) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "RemoveRow", typeof(void), new System.Type[] { typeof(int) });
                 }
             }
             /// <summary>Sets the shim of Table.get_RowCount() for all instances.</summary>
@@ -1466,7 +1466,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers RowCount for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_RowCount", typeof(int), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_RowCount", typeof(int), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.get_Rows() for all instances.</summary>
@@ -1476,7 +1476,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the Rows getter for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_Rows", typeof(System.Collections.Generic.List<Novacode.Row>), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_Rows", typeof(System.Collections.Generic.List<Novacode.Row>), new System.Type[] { });
                 }
             }
             /// <summary>Sets the shim of Table.SetBorder(TableBorderType borderType, Border border) for all instances.</summary>
@@ -1486,7 +1486,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances SetBorder, with the same parameter order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "SetBorder", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "SetBorder", typeof(void),
                         new System.Type[] {
                         typeof(Novacode.TableBorderType),
                         typeof(Novacode.Border)
@@ -1500,7 +1500,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances SetColumnWidth, with int and double in that order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "SetColumnWidth", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "SetColumnWidth", typeof(void),
                         new System.Type[] {
                         typeof(int),
                         typeof(double)
@@ -1514,7 +1514,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers SetDirection on every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "SetDirection", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "SetDirection", typeof(void),
                         new System.Type[] {
                         typeof(Novacode.Direction)
                     });
@@ -1527,7 +1527,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This is the all-instances SetTableCellMargin, with the same parameter order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "SetTableCellMargin", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "SetTableCellMargin", typeof(void),
                         new System.Type[] {
                         typeof(Novacode.TableCellMarginType),
                         typeof(double)
@@ -1543,7 +1543,7 @@ namespace Novacode.Fakes
                     // The parameter list must be the array type, matching
                     // FakesDelegates.Action<Table, float[]>. An element type here would disagree
                     // with the delegate's second argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "SetWidths", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "SetWidths", typeof(void),
                         new System.Type[] {
                         typeof(float).MakeArrayType()
                     });
@@ -1556,7 +1556,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the TableCaption getter for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_TableCaption", typeof(string),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_TableCaption", typeof(string),
                         new System.Type[] {
                         });
                 }
@@ -1568,7 +1568,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the TableCaption setter for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Novacode.Table), (object)null, "set_TableCaption", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "set_TableCaption", typeof(void),
                         new System.Type[] {
                         typeof(string)
                     });
@@ -1581,7 +1581,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the TableDescription getter for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_TableDescription", typeof(string),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_TableDescription", typeof(string),
                         new System.Type[] {
                         });
                 }
@@ -1593,7 +1593,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the TableDescription setter for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Novacode.Table), (object)null, "set_TableDescription", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "set_TableDescription", typeof(void),
                         new System.Type[] {
                         typeof(string)
                     });
@@ -1606,7 +1606,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the TableLook getter for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "get_TableLook", typeof(Novacode.TableLook),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "get_TableLook", typeof(Novacode.TableLook),
                         new System.Type[] {
                         });
                 }
@@ -1618,7 +1618,7 @@ namespace Novacode.Fakes
                 set
                 {
                     // This covers the TableLook setter for every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Novacode.Table), (object)null, "set_TableLook", typeof(void),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.Table), null, "set_TableLook", typeof(void),
                         new System.Type[] {
                         typeof(Novacode.TableLook)
                     });
@@ -1634,7 +1634,7 @@ namespace Novacode.Fakes
                     // delegate is passed as is because FakesDelegates.Func<Table, XElement, Row>
                     // already has the Table-first shape, and the null target widens the shim to
                     // every Table.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Novacode.Table), (object)null, "<get_Rows>b__24_0", typeof(Novacode.Row),
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.Table), null, "<get_Rows>b__24_0", typeof(Novacode.Row),
                         new System.Type[] {
                         typeof(System.Xml.Linq.XElement)
                     });

@@ -22,11 +22,11 @@ namespace Novacode.Fakes
         /// Starts false. When true, the getters below return the Chart result instead of asking
         /// InstanceBehavior, but a delegate that is set still wins.
         /// </summary>
-        private bool ___callBase;
+        private bool callBase;
         
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior;
         
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver;
         
         /// <summary>Initializes a new instance</summary>
         public StubBarChart()
@@ -41,11 +41,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return this.___callBase;
+                return this.callBase;
             }
             set
             {
-                this.___callBase = value;
+                this.callBase = value;
             }
         }
         
@@ -64,11 +64,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.instanceBehavior);
             }
             set
             {
-                this.___instanceBehavior = value;
+                this.instanceBehavior = value;
             }
         }
         
@@ -77,11 +77,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.instanceObserver);
             }
             set
             {
-                this.___instanceObserver = value;
+                this.instanceObserver = value;
             }
         }
         
@@ -92,28 +92,27 @@ namespace Novacode.Fakes
             {
                 // The observer is told first, so the call is recorded even when a delegate or the
                 // base supplies the value.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // The delegate is bound to the Chart getter and reported under Chart, not
                     // StubBarChart, so observers match on the declaring type.
-                    System.Delegate del = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Novacode.Chart), "IsAxisExist", true, typeof(bool))));
-                    observer.Enter(typeof(Novacode.Chart), del);
+                    observer.Enter(typeof(Novacode.Chart), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Novacode.Chart), "IsAxisExist", true, typeof(bool)));
                 }
                 // Copied to a local so the null check and the call use the same delegate even if
                 // the field is reassigned in between.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsAxisExistGet = this.IsAxisExistGet;
-                if ((IsAxisExistGet != null))
+                if (IsAxisExistGet != null)
                 {
                     return IsAxisExistGet();
                 }
                 // Checked only after the delegate, so a set IsAxisExistGet takes precedence over
                 // CallBase.
-                if (this.___callBase)
+                if (this.callBase)
                 {
                     return base.IsAxisExist;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Whether a default value or an exception comes back depends on the behavior
                 // attached. The name passed is the getter's metadata name.
                 return behavior.Result<Novacode.Fakes.StubBarChart, bool>(this, "get_IsAxisExist");
@@ -125,24 +124,23 @@ namespace Novacode.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    System.Delegate del = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(Novacode.Chart), "MaxSeriesCount", true, typeof(short))));
-                    observer.Enter(typeof(Novacode.Chart), del);
+                    observer.Enter(typeof(Novacode.Chart), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(Novacode.Chart), "MaxSeriesCount", true, typeof(short)));
                 }
                 // Same order as IsAxisExist: observer, then delegate, then base when CallBase is
                 // set, then behavior.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> MaxSeriesCountGet = this.MaxSeriesCountGet;
-                if ((MaxSeriesCountGet != null))
+                if (MaxSeriesCountGet != null)
                 {
                     return MaxSeriesCountGet();
                 }
-                if (this.___callBase)
+                if (this.callBase)
                 {
                     return base.MaxSeriesCount;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The short result comes from the behavior, so no range is enforced here.
                 return behavior.Result<Novacode.Fakes.StubBarChart, short>(this, "get_MaxSeriesCount");
             }

@@ -21,11 +21,11 @@ namespace Novacode.Fakes
         /// <summary>
         /// Starts false. Only the two getters read it; CreateChartXml ignores it.
         /// </summary>
-        private bool ___callBase;
+        private bool callBase;
         
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior;
         
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver;
         
         /// <summary>Initializes a new instance</summary>
         public StubChart()
@@ -40,11 +40,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return this.___callBase;
+                return this.callBase;
             }
             set
             {
-                this.___callBase = value;
+                this.callBase = value;
             }
         }
         
@@ -57,24 +57,23 @@ namespace Novacode.Fakes
         {
             // The observer is told first, so the call is recorded even when a delegate supplies
             // the XML.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
                 // Unlike the getters, this delegate is built directly from the override instead of
                 // through BindProperty, and is still reported under Chart.
-                System.Delegate del = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement>(this.CreateChartXml);
-                observer.Enter(typeof(Novacode.Chart), del);
+                observer.Enter(typeof(Novacode.Chart), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement>(this.CreateChartXml));
             }
             // Copied to a local so the null check and the call use the same delegate even if the
             // field is reassigned in between.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement> CreateChartXml01 = this.CreateChartXml01;
-            if ((CreateChartXml01 != null))
+            if (CreateChartXml01 != null)
             {
                 return CreateChartXml01();
             }
             // There is no CallBase branch, so the Chart implementation never runs here even with
             // CallBase true. Either the delegate or the behavior must supply the XML.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<Novacode.Fakes.StubChart, System.Xml.Linq.XElement>(this, "CreateChartXml");
         }
         
@@ -83,11 +82,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.instanceBehavior);
             }
             set
             {
-                this.___instanceBehavior = value;
+                this.instanceBehavior = value;
             }
         }
         
@@ -96,11 +95,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.instanceObserver);
             }
             set
             {
-                this.___instanceObserver = value;
+                this.instanceObserver = value;
             }
         }
         
@@ -113,29 +112,28 @@ namespace Novacode.Fakes
             get
             {
                 // Order is observer, then delegate, then base when CallBase is set, then behavior.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // Bound to the Chart getter and reported under Chart, so observers match on
                     // the declaring type.
-                    System.Delegate del = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Novacode.Chart), "IsAxisExist", true, typeof(bool))));
-                    observer.Enter(typeof(Novacode.Chart), del);
+                    observer.Enter(typeof(Novacode.Chart), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Novacode.Chart), "IsAxisExist", true, typeof(bool)));
                 }
                 // Local copy keeps the check and the call on one delegate.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsAxisExistGet = this.IsAxisExistGet;
-                if ((IsAxisExistGet != null))
+                if (IsAxisExistGet != null)
                 {
                     return IsAxisExistGet();
                 }
                 // Checked only after the delegate, so a set IsAxisExistGet takes precedence over
                 // CallBase.
-                if (this.___callBase)
+                if (this.callBase)
                 {
                     return base.IsAxisExist;
                 }
                 // Whether a default value or an exception comes back depends on the behavior
                 // attached. The name passed is the getter's metadata name.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<Novacode.Fakes.StubChart, bool>(this, "get_IsAxisExist");
             }
         }
@@ -149,23 +147,22 @@ namespace Novacode.Fakes
             get
             {
                 // Same order as IsAxisExist: observer, delegate, base, behavior.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    System.Delegate del = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(Novacode.Chart), "MaxSeriesCount", true, typeof(short))));
-                    observer.Enter(typeof(Novacode.Chart), del);
+                    observer.Enter(typeof(Novacode.Chart), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(Novacode.Chart), "MaxSeriesCount", true, typeof(short)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> MaxSeriesCountGet = this.MaxSeriesCountGet;
-                if ((MaxSeriesCountGet != null))
+                if (MaxSeriesCountGet != null)
                 {
                     return MaxSeriesCountGet();
                 }
                 // Consulted only when MaxSeriesCountGet is null.
-                if (this.___callBase)
+                if (this.callBase)
                 {
                     return base.MaxSeriesCount;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<Novacode.Fakes.StubChart, short>(this, "get_MaxSeriesCount");
             }
         }

@@ -18,18 +18,18 @@ namespace Novacode.Fakes
         /// Starts false, so any member that consults it falls through to InstanceBehavior instead
         /// of running the CustomProperty implementation.
         /// </summary>
-        private bool ___callBase;
+        private bool callBase;
         
         /// <summary>
         /// Null means the global behavior; the getter resolves it on every read, so a later change
         /// to the global default takes effect.
         /// </summary>
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior;
         
         /// <summary>
         /// Kept null until set, so each read falls back to the global observer.
         /// </summary>
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver;
         
         /// <summary>Initializes a new instance</summary>
         public StubCustomProperty(string name, string value) : 
@@ -76,11 +76,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return this.___callBase;
+                return this.callBase;
             }
             set
             {
-                this.___callBase = value;
+                this.callBase = value;
             }
         }
         
@@ -93,11 +93,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.instanceBehavior);
             }
             set
             {
-                this.___instanceBehavior = value;
+                this.instanceBehavior = value;
             }
         }
         
@@ -106,11 +106,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.instanceObserver);
             }
             set
             {
-                this.___instanceObserver = value;
+                this.instanceObserver = value;
             }
         }
     }

@@ -33,11 +33,10 @@ namespace Novacode.Fakes
             {
                 // The observer is told of the read before any handler runs, so the read is
                 // recorded even when ParagraphsGet throws.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>> MethodInfo = Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>>), this, typeof(global::Novacode.IParagraphContainer), "Paragraphs", true, typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>>;
-                    observer.Enter(typeof(global::Novacode.IParagraphContainer), MethodInfo);
+                    observer.Enter(typeof(global::Novacode.IParagraphContainer), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>>), this, typeof(global::Novacode.IParagraphContainer), "Paragraphs", true, typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>)));
                 }
                 // The handler is read once into a local, so the null check and the call see the
                 // same delegate even if another thread clears the field in between.
@@ -48,7 +47,7 @@ namespace Novacode.Fakes
                 }
                 // This point is reached only when ParagraphsGet is null. The behavior decides the
                 // result, and the accessor name passed here is how it identifies the member.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<global::Novacode.Fakes.StubIParagraphContainer, global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>>(this, "Novacode.IParagraphContainer.get_Paragraphs");
             }
         }

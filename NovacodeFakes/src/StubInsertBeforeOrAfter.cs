@@ -15,7 +15,7 @@ namespace Novacode.Fakes
         /// This is false by default, so a new stub with no handlers answers through
         /// InstanceBehavior and never runs the base InsertBeforeOrAfter code.
         /// </summary>
-        private bool ___callBase;
+        private bool callBase;
         /// <summary>
         /// Each delegate field replaces exactly one overload. A non-null field always wins over
         /// both CallBase and InstanceBehavior.
@@ -55,11 +55,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return this.___callBase;
+                return this.callBase;
             }
             set
             {
-                this.___callBase = value;
+                this.callBase = value;
             }
         }
 
@@ -69,7 +69,7 @@ namespace Novacode.Fakes
             // Every member here follows the same order: observer, then delegate field, then
             // CallBase, then InstanceBehavior. Reordering these steps changes which answer a test
             // sees and whether the observer records calls that a handler answers.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // The observer receives a delegate to this override itself, not the handler field.
@@ -88,7 +88,7 @@ namespace Novacode.Fakes
                 return;
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 base.InsertPageBreakAfterSelf();
                 return;
@@ -96,7 +96,7 @@ namespace Novacode.Fakes
             // This point is reached only with no handler and CallBase false. The behavior then
             // decides the outcome; per InstanceBehavior's description, it may call the original,
             // throw, or throw NotImplementedException.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<global::Novacode.Fakes.StubInsertBeforeOrAfter>(this, "InsertPageBreakAfterSelf");
         }
 
@@ -105,7 +105,7 @@ namespace Novacode.Fakes
         {
             // This follows the same path as InsertPageBreakAfterSelf, using the Before handler and
             // the Before base member.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action InsertPageBreakBeforeSelfDelegate = this.InsertPageBreakBeforeSelf;
@@ -118,12 +118,12 @@ namespace Novacode.Fakes
                 return;
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 base.InsertPageBreakBeforeSelf();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             behavior.VoidResult<global::Novacode.Fakes.StubInsertBeforeOrAfter>(this, "InsertPageBreakBeforeSelf");
         }
 
@@ -132,7 +132,7 @@ namespace Novacode.Fakes
         {
             // The overloads differ only in parameters. The observer gets the arguments exactly as
             // passed, here p, so a test can check them afterwards.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // The target type Func<Paragraph, Paragraph> is what selects this overload from
@@ -146,13 +146,13 @@ namespace Novacode.Fakes
                 return InsertParagraphAfterSelfParagraphDelegate(p);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 // p is passed through unchanged, null included. Whatever the base does with it is
                 // the result.
                 return base.InsertParagraphAfterSelf(p);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // All four InsertParagraphAfterSelf overloads pass this same name, so a behavior keyed
             // on the name cannot tell them apart.
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Paragraph>(this, "InsertParagraphAfterSelf");
@@ -161,7 +161,7 @@ namespace Novacode.Fakes
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertParagraphAfterSelf(System.String text)</summary>
         public override global::Novacode.Paragraph InsertParagraphAfterSelf(string text)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Func<string, Paragraph> selects the string overload. Changing the delegate type
@@ -177,18 +177,18 @@ namespace Novacode.Fakes
                 return InsertParagraphAfterSelfStringDelegate(text);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertParagraphAfterSelf(text);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Paragraph>(this, "InsertParagraphAfterSelf");
         }
 
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertParagraphAfterSelf(System.String text, System.Boolean trackChanges)</summary>
         public override global::Novacode.Paragraph InsertParagraphAfterSelf(string text, bool trackChanges)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Func<string, bool, Paragraph> selects the two-parameter overload for the
@@ -204,18 +204,18 @@ namespace Novacode.Fakes
                 return InsertParagraphAfterSelfStringBooleanDelegate(text, trackChanges);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertParagraphAfterSelf(text, trackChanges);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Paragraph>(this, "InsertParagraphAfterSelf");
         }
 
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertParagraphAfterSelf(System.String text, System.Boolean trackChanges, Novacode.Formatting formatting)</summary>
         public override global::Novacode.Paragraph InsertParagraphAfterSelf(string text, bool trackChanges, global::Novacode.Formatting formatting)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // The three-parameter delegate type selects the overload that takes formatting.
@@ -232,11 +232,11 @@ namespace Novacode.Fakes
                 return InsertParagraphAfterSelfStringBooleanFormattingDelegate(text, trackChanges, formatting);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertParagraphAfterSelf(text, trackChanges, formatting);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Paragraph>(this, "InsertParagraphAfterSelf");
         }
 
@@ -245,7 +245,7 @@ namespace Novacode.Fakes
         {
             // The Before overloads mirror the After ones. Only the handler fields, the base member
             // and the name passed to the behavior differ.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Func<Paragraph, Paragraph> selects the Paragraph overload of
@@ -259,11 +259,11 @@ namespace Novacode.Fakes
                 return InsertParagraphBeforeSelfParagraphDelegate(p);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertParagraphBeforeSelf(p);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // All four InsertParagraphBeforeSelf overloads share this name when they reach the
             // behavior.
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Paragraph>(this, "InsertParagraphBeforeSelf");
@@ -272,7 +272,7 @@ namespace Novacode.Fakes
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertParagraphBeforeSelf(System.String text)</summary>
         public override global::Novacode.Paragraph InsertParagraphBeforeSelf(string text)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Func<string, Paragraph> selects the string overload of
@@ -286,18 +286,18 @@ namespace Novacode.Fakes
                 return InsertParagraphBeforeSelfStringDelegate(text);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertParagraphBeforeSelf(text);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Paragraph>(this, "InsertParagraphBeforeSelf");
         }
 
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertParagraphBeforeSelf(System.String text, System.Boolean trackChanges)</summary>
         public override global::Novacode.Paragraph InsertParagraphBeforeSelf(string text, bool trackChanges)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // This delegate type selects the text and trackChanges overload.
@@ -310,18 +310,18 @@ namespace Novacode.Fakes
                 return InsertParagraphBeforeSelfStringBooleanDelegate(text, trackChanges);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertParagraphBeforeSelf(text, trackChanges);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Paragraph>(this, "InsertParagraphBeforeSelf");
         }
 
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertParagraphBeforeSelf(System.String text, System.Boolean trackChanges, Novacode.Formatting formatting)</summary>
         public override global::Novacode.Paragraph InsertParagraphBeforeSelf(string text, bool trackChanges, global::Novacode.Formatting formatting)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // This delegate type selects the overload with formatting.
@@ -334,12 +334,12 @@ namespace Novacode.Fakes
                 return InsertParagraphBeforeSelfStringBooleanFormattingDelegate(text, trackChanges, formatting);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 // All three arguments go to the base unchanged when CallBase is true.
                 return base.InsertParagraphBeforeSelf(text, trackChanges, formatting);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Paragraph>(this, "InsertParagraphBeforeSelf");
         }
 
@@ -347,7 +347,7 @@ namespace Novacode.Fakes
         public override global::Novacode.Table InsertTableAfterSelf(global::Novacode.Table t)
         {
             // Both InsertTableAfterSelf overloads follow the same order as the paragraph members.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Func<Table, Table> selects the overload that takes an existing table, not the
@@ -361,11 +361,11 @@ namespace Novacode.Fakes
                 return InsertTableAfterSelfTableDelegate(t);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertTableAfterSelf(t);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // The behavior supplies the Table result. Both InsertTableAfterSelf overloads pass the
             // same name.
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Table>(this, "InsertTableAfterSelf");
@@ -374,7 +374,7 @@ namespace Novacode.Fakes
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertTableAfterSelf(System.Int32 rowCount, System.Int32 columnCount)</summary>
         public override global::Novacode.Table InsertTableAfterSelf(int rowCount, int columnCount)
             {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Func<int, int, Table> selects the row and column overload.
@@ -391,20 +391,20 @@ namespace Novacode.Fakes
                 return InsertTableAfterSelfInt32Int32Delegate(rowCount, columnCount);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 // The counts reach the base only here, when no handler is set and CallBase is
                 // true.
                 return base.InsertTableAfterSelf(rowCount, columnCount);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Table>(this, "InsertTableAfterSelf");
         }
 
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertTableBeforeSelf(Novacode.Table t)</summary>
         public override global::Novacode.Table InsertTableBeforeSelf(global::Novacode.Table t)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Func<Table, Table> selects the table overload of InsertTableBeforeSelf.
@@ -417,18 +417,18 @@ namespace Novacode.Fakes
                 return InsertTableBeforeSelfTableDelegate(t);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertTableBeforeSelf(t);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Table>(this, "InsertTableBeforeSelf");
         }
 
         /// <summary>Invokes the stub of InsertBeforeOrAfter.InsertTableBeforeSelf(System.Int32 rowCount, System.Int32 columnCount)</summary>
         public override global::Novacode.Table InsertTableBeforeSelf(int rowCount, int columnCount)
             {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 // Func<int, int, Table> selects the row and column overload of
@@ -443,11 +443,11 @@ namespace Novacode.Fakes
                 return InsertTableBeforeSelfInt32Int32Delegate(rowCount, columnCount);
             }
 
-            if (this.___callBase)
+            if (this.callBase)
             {
                 return base.InsertTableBeforeSelf(rowCount, columnCount);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             return behavior.Result<global::Novacode.Fakes.StubInsertBeforeOrAfter, global::Novacode.Table>(this, "InsertTableBeforeSelf");
         }
 
@@ -463,15 +463,15 @@ namespace Novacode.Fakes
             {
                 // With no behavior set on this instance, the current global behavior is returned.
                 // Setting one here changes the default for this stub only.
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.instanceBehavior);
             }
             set
             {
                 // Assigning null returns this stub to the current global behavior.
-                this.___instanceBehavior = value;
+                this.instanceBehavior = value;
             }
         }
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior;
 
         /// <summary>
         /// Gets or sets the stub observer. When stub observer is set, events arises from stub members call.<br />
@@ -483,14 +483,14 @@ namespace Novacode.Fakes
             {
                 // With no observer set on this instance, the current global observer is used. If
                 // both are null, every member skips its Enter step.
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.instanceObserver);
             }
             set
             {
                 // Assigning null returns this stub to the current global observer.
-                this.___instanceObserver = value;
+                this.instanceObserver = value;
             }
         }
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver;
     }
 }

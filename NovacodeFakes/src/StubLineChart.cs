@@ -15,7 +15,7 @@ namespace Novacode.Fakes
         /// This is false by default, so the two overridden getters answer through InstanceBehavior
         /// unless a handler is set or CallBase is true.
         /// </summary>
-        private bool ___callBase;
+        private bool callBase;
         public FakesDelegates.Func<global::System.Xml.Linq.XElement> CreateChartXml01;
         /// <summary>
         /// IsAxisExist and MaxSeriesCount are the only members this stub overrides. Any other
@@ -39,11 +39,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return this.___callBase;
+                return this.callBase;
             }
             set
             {
-                this.___callBase = value;
+                this.callBase = value;
             }
         }
 
@@ -58,14 +58,14 @@ namespace Novacode.Fakes
             get
             {
                 // With no behavior set here, the current global behavior is returned.
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.instanceBehavior);
             }
             set
             {
-                this.___instanceBehavior = value;
+                this.instanceBehavior = value;
             }
         }
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior;
 
         /// <summary>
         /// Gets or sets the stub observer. When stub observer is set, events arises from stub members call.<br />
@@ -77,14 +77,14 @@ namespace Novacode.Fakes
             {
                 // With no observer set here, the current global observer is used, and a null
                 // result skips the Enter step in each getter.
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.instanceObserver);
             }
             set
             {
-                this.___instanceObserver = value;
+                this.instanceObserver = value;
             }
         }
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver;
 
 
         /// <summary>Invokes the stub of the Getter for Novacode.Chart.IsAxisExist</summary>
@@ -94,13 +94,12 @@ namespace Novacode.Fakes
             {
                 // The observer is given Chart as the declaring type, because the summary names
                 // Chart.IsAxisExist as the member being overridden.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // A property has no method group to pass, so BindProperty builds a delegate
                     // for the getter that the observer can use to identify it.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MethodInfo = Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Novacode.Chart), "IsAxisExist", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
-                    observer.Enter(typeof(global::Novacode.Chart), MethodInfo);
+                    observer.Enter(typeof(global::Novacode.Chart), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Novacode.Chart), "IsAxisExist", true, typeof(bool)));
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsAxisExistGetDelegate = this.IsAxisExistGet;
                 if (IsAxisExistGetDelegate != null)
@@ -110,11 +109,11 @@ namespace Novacode.Fakes
                     return IsAxisExistGetDelegate();
                 }
 
-                if (this.___callBase)
+                if (this.callBase)
                 {
                     return base.IsAxisExist;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The getter's accessor name tells the behavior which member has no handler.
                 return behavior.Result<global::Novacode.Fakes.StubLineChart, bool>(this, "get_IsAxisExist");
             }
@@ -124,13 +123,12 @@ namespace Novacode.Fakes
         public override short MaxSeriesCount {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     // The observer receives a bound delegate for the MaxSeriesCount getter,
                     // declared on Chart.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> MethodInfo = Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(global::Novacode.Chart), "MaxSeriesCount", true, typeof(short)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>;
-                    observer.Enter(typeof(global::Novacode.Chart), MethodInfo);
+                    observer.Enter(typeof(global::Novacode.Chart), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(global::Novacode.Chart), "MaxSeriesCount", true, typeof(short)));
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> MaxSeriesCountGetDelegate = this.MaxSeriesCountGet;
                 if (MaxSeriesCountGetDelegate != null)
@@ -140,13 +138,13 @@ namespace Novacode.Fakes
                     return MaxSeriesCountGetDelegate();
                 }
 
-                if (this.___callBase)
+                if (this.callBase)
                 {
                     // This is reached only with no handler and CallBase true, so LineChart's own
                     // value is returned.
                     return base.MaxSeriesCount;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<global::Novacode.Fakes.StubLineChart, short>(this, "get_MaxSeriesCount");
             }
         }

@@ -16,19 +16,19 @@ namespace Novacode.Fakes
         /// Starts false, so an unset stub answers from the behavior rather than the real PieChart
         /// members.
         /// </summary>
-        private bool ___callBase;
+        private bool callBase;
         
         /// <summary>
         /// Null until assigned. The InstanceBehavior getter then resolves to the current default
         /// behavior on every read.
         /// </summary>
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior;
         
         /// <summary>
         /// Null until assigned. The getter falls back to the current observer, which can itself be
         /// null.
         /// </summary>
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver;
         
         /// <summary>Initializes a new instance</summary>
         public StubPieChart()
@@ -43,11 +43,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return this.___callBase;
+                return this.callBase;
             }
             set
             {
-                this.___callBase = value;
+                this.callBase = value;
             }
         }
         
@@ -55,11 +55,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.instanceBehavior);
             }
             set
             {
-                this.___instanceBehavior = value;
+                this.instanceBehavior = value;
             }
         }
         
@@ -67,11 +67,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.instanceObserver);
             }
             set
             {
-                this.___instanceObserver = value;
+                this.instanceObserver = value;
             }
         }
         
@@ -91,30 +91,29 @@ namespace Novacode.Fakes
             {
                 // The observer is told first, before any delegate or base call, so a read is
                 // recorded even when a test delegate supplies the result.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver behaviorObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((behaviorObserver != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver behaviorObserver = this.InstanceObserver;
+                if (behaviorObserver != null)
                 {
                     // The observer gets a delegate for this property on PieChart, not the value
                     // that is returned.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ___local_item = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Novacode.PieChart), "IsAxisExist", true, typeof(bool))));
-                    behaviorObserver.Enter(typeof(Novacode.PieChart), ___local_item);
+                    behaviorObserver.Enter(typeof(Novacode.PieChart), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Novacode.PieChart), "IsAxisExist", true, typeof(bool)));
                 }
                 // Copied to a local so the null check and the call use the same delegate even if
                 // the field is reassigned in between.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> onGet = this.IsAxisExistGet;
                 // A set delegate takes precedence over CallBase: with both set, the base property
                 // is never read.
-                if ((onGet != null))
+                if (onGet != null)
                 {
                     return onGet();
                 }
-                if (this.___callBase)
+                if (this.callBase)
                 {
                     return base.IsAxisExist;
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                     // The behavior receives the getter's metadata name, get_ plus the property
                     // name, and decides the result.
                     return behavior.Result<StubPieChart, bool>(this, "get_IsAxisExist");
@@ -127,26 +126,25 @@ namespace Novacode.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver behaviorObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((behaviorObserver != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver behaviorObserver = this.InstanceObserver;
+                if (behaviorObserver != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> ___local_item = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(Novacode.PieChart), "MaxSeriesCount", true, typeof(short))));
-                    behaviorObserver.Enter(typeof(Novacode.PieChart), ___local_item);
+                    behaviorObserver.Enter(typeof(Novacode.PieChart), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(Novacode.PieChart), "MaxSeriesCount", true, typeof(short)));
                 }
                 // Same order as IsAxisExist: observer, then MaxSeriesCountGet, then base only if
                 // CallBase is set, else the behavior.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> onGet = this.MaxSeriesCountGet;
-                if ((onGet != null))
+                if (onGet != null)
                 {
                     return onGet();
                 }
-                if (this.___callBase)
+                if (this.callBase)
                 {
                     return base.MaxSeriesCount;
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                     return behavior.Result<StubPieChart, short>(this, "get_MaxSeriesCount");
                 }
             }

@@ -13,18 +13,18 @@ namespace Novacode.Fakes
         /// <summary>
         /// Starts false, so a test must set CallBase to reach the real Series members.
         /// </summary>
-        private bool ___callBase;
+        private bool callBase;
         
         /// <summary>
         /// If left null, reads of InstanceBehavior resolve to the current default behavior each
         /// time, so later changes to that default still apply.
         /// </summary>
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior;
         
         /// <summary>
         /// If left null, InstanceObserver resolves to the current observer at each read.
         /// </summary>
-        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver;
         
         /// <summary>Initializes a new instance. For use with partial stubs only. In this case the constructor arguments are forwarded.</summary>
         public StubSeries(string name) : 
@@ -39,11 +39,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return this.___callBase;
+                return this.callBase;
             }
             set
             {
-                this.___callBase = value;
+                this.callBase = value;
             }
         }
         
@@ -51,11 +51,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.instanceBehavior);
             }
             set
             {
-                this.___instanceBehavior = value;
+                this.instanceBehavior = value;
             }
         }
         
@@ -63,11 +63,11 @@ namespace Novacode.Fakes
         {
             get
             {
-                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.instanceObserver);
             }
             set
             {
-                this.___instanceObserver = value;
+                this.instanceObserver = value;
             }
         }
         
