@@ -589,8 +589,6 @@ namespace Novacode.Fakes
         /// </summary>
         public ShimFooter Bind(Novacode.IParagraphContainer target)
         {
-            // The cast to object makes this a reference comparison, so an overloaded equality
-            // operator cannot change the outcome.
             if (target == null)
             {
                 throw new System.ArgumentNullException("target");

@@ -67,9 +67,8 @@ namespace Novacode.Fakes
         /// </summary>
         public ShimHeader Bind(IParagraphContainer target)
         {
-            // The cast to object forces a reference comparison, so any == operator defined on the
-            // target type is not used. A null target is rejected before the runtime is touched, so
-            // no binding is registered for it.
+            // A null target is rejected before the runtime is touched, so no binding is registered
+            // for it.
             if (target == null)
             {
                 throw new ArgumentNullException("target");
@@ -379,8 +378,8 @@ namespace Novacode.Fakes
                 set
                 {
                     // A null instance makes this a type-wide detour for every Header. The
-                    // delegate's first parameter receives the Header being called, so it is cast
-                    // directly and not uncurried.
+                    // delegate's first parameter receives the Header being called, so it is passed
+                    // as is and not uncurried.
                     ShimRuntime.SetShimPublicInstance(value, typeof(Header), null, "get_Images", typeof(List<Image>), new Type[0]);
                 }
             }

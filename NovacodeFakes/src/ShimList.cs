@@ -356,8 +356,8 @@ namespace Novacode.Fakes
                 set
                 {
                     // A null instance makes this apply to every List, not one object. The delegate
-                    // already receives the List as its first parameter, so it is only cast to
-                    // Delegate rather than uncurried as in the per-instance setters.
+                    // already receives the List as its first parameter, so it is passed as is
+                    // rather than uncurried as in the per-instance setters.
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.List), null, "set_ListType", typeof(void), new Type[] {
                                 typeof(System.Nullable<Novacode.ListItemType>)});
                 }

@@ -108,9 +108,8 @@ namespace Novacode.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, Script, Paragraph> ScriptScript {           
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Script", 20)]
                 set {
-                    // Members that return Paragraph pass value without the Delegate cast used for
-                    // the void members. Callers that use the returned Paragraph get whatever the
-                    // replacement returns, including null.
+                    // Callers that use the returned Paragraph get whatever the replacement returns,
+                    // including null.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "Script", typeof(global::Novacode.Paragraph), new global::System.Type[] {typeof(global::Novacode.Script)});
                     
                 }
