@@ -5,9 +5,6 @@ namespace Novacode.Fakes
     using System.Diagnostics.Contracts;
     using System.Reflection;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
-    using Microsoft.QualityTools.Testing.Fakes.Instances.Reflection;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
