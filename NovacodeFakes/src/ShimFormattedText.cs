@@ -44,11 +44,10 @@ namespace Novacode.Fakes {
             set {
                 // The supplied delegate has no receiver, so it is widened to accept the
                 // FormattedText and ignore it.
-                FakesDelegates.Func<FormattedText, object, int> f = FakesExtensions.Uncurrify<FormattedText, object, int>(value);
                 // Passing Instance limits the replacement to the object this shim wraps, so other
                 // FormattedText objects keep their behaviour. The single object parameter selects
                 // the CompareTo(object) overload.
-                ShimRuntime.SetShimPublicInstance(f, typeof(FormattedText), Instance, "CompareTo", typeof(int), new Type[] {typeof(object)});
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<FormattedText, object, int>(value), typeof(FormattedText), Instance, "CompareTo", typeof(int), new Type[] {typeof(object)});
             }
         }
         /// <summary>Sets the constructor for Novacode.FormattedText</summary>
@@ -65,9 +64,8 @@ namespace Novacode.Fakes {
             public static FakesDelegates.Func<FormattedText, object, int> CompareToObject {
                 [ShimMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Func<FormattedText, object, int> f = value;
                     // A null instance applies the replacement to every FormattedText.
-                    ShimRuntime.SetShimPublicInstance(f, typeof(FormattedText), null, "CompareTo", typeof(int), new Type[] {typeof(object)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(FormattedText), null, "CompareTo", typeof(int), new Type[] {typeof(object)});
                 }
             }
         }

@@ -69,11 +69,10 @@ namespace Novacode.Fakes
             [ShimMethodAttribute(".ctor", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Run, DocX, System.Xml.Linq.XElement, int> action = value;
                 // Constructors get a null target because there is no object yet to scope them to.
                 // The delegate receives the new Run with the document, element and int, and runs
                 // in place of the constructor body for every Run built while it is set.
-                ShimRuntime.SetShimNonPublicInstance(action, typeof(Run), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(Run), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(DocX),
                             typeof(System.Xml.Linq.XElement),
                             typeof(int)});
@@ -120,8 +119,7 @@ namespace Novacode.Fakes
             {
                 // The test's delegate receives only the new value. After uncurrying, the receiver
                 // comes first, matching Action<Run, string>.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Run, string> action = value.Uncurrify<Run, string>();
-                ShimRuntime.SetShimNonPublicInstance(action, typeof(Run), Instance, "set_Value", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Run, string>(), typeof(Run), Instance, "set_Value", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -165,8 +163,7 @@ namespace Novacode.Fakes
                 [ShimMethodAttribute("set_Value", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Run, string> action = value;
-                    ShimRuntime.SetShimNonPublicInstance(action, typeof(Run), null, "set_Value", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Run), null, "set_Value", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -224,8 +221,7 @@ namespace Novacode.Fakes
             [ShimMethodAttribute(".ctor", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Section, DocX, System.Xml.Linq.XElement> action = value;
-                ShimRuntime.SetShimNonPublicInstance(action, typeof(Section), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(Section), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(DocX),
                             typeof(System.Xml.Linq.XElement)});
             }
@@ -247,10 +243,9 @@ namespace Novacode.Fakes
             [ShimMethodAttribute("set_SectionParagraphs", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Section, List<Paragraph>> action = value.Uncurrify<Section, List<Paragraph>>();
                 // The Type array names the setter's single List<Paragraph> parameter. An empty
                 // array here would describe a different member.
-                ShimRuntime.SetShimPublicInstance(action, typeof(Section), Instance, "set_SectionParagraphs", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Section, List<Paragraph>>(), typeof(Section), Instance, "set_SectionParagraphs", typeof(void), new System.Type[] {
                             typeof(List<Paragraph>)});
             }
         }
@@ -272,8 +267,7 @@ namespace Novacode.Fakes
                 [ShimMethodAttribute("set_SectionParagraphs", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Section, List<Paragraph>> action = value;
-                    ShimRuntime.SetShimPublicInstance(action, typeof(Section), null, "set_SectionParagraphs", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Section), null, "set_SectionParagraphs", typeof(void), new System.Type[] {
                                 typeof(List<Paragraph>)});
                 }
             }
@@ -327,11 +321,10 @@ namespace Novacode.Fakes
             [ShimMethodAttribute("Bind", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Collections.ICollection, string, string> action = value.Uncurrify<Series, ICollection, string, string>();
                 // Both Bind overloads share the name "Bind", and only this Type array selects the
                 // (ICollection, string, string) one. Its order and types must match the real
                 // signature exactly.
-                ShimRuntime.SetShimPublicInstance(action, typeof(Series), Instance, "Bind", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, ICollection, string, string>(), typeof(Series), Instance, "Bind", typeof(void), new System.Type[] {
                             typeof(ICollection),
                             typeof(string),
                             typeof(string)});
@@ -343,10 +336,9 @@ namespace Novacode.Fakes
             [ShimMethodAttribute("Bind", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Collections.IList, System.Collections.IList> action = value.Uncurrify<Series, IList, IList>();
                 // This has the same name as the shim above. The two-IList array is what keeps this
                 // detour off the three-argument overload.
-                ShimRuntime.SetShimPublicInstance(action, typeof(Series), Instance, "Bind", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, IList, IList>(), typeof(Series), Instance, "Bind", typeof(void), new System.Type[] {
                             typeof(IList),
                             typeof(IList)});
             }
@@ -368,8 +360,7 @@ namespace Novacode.Fakes
             [ShimMethodAttribute("set_Color", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Drawing.Color> action = value.Uncurrify<Series, Color>();
-                ShimRuntime.SetShimPublicInstance(action, typeof(Series), Instance, "set_Color", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, Color>(), typeof(Series), Instance, "set_Color", typeof(void), new System.Type[] {
                             typeof(Color)});
             }
         }
@@ -379,10 +370,9 @@ namespace Novacode.Fakes
             [ShimMethodAttribute(".ctor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, string> action = value;
                 // Unlike the XElement constructor below, the string constructor is public, so it
                 // uses the public call and flag 20.
-                ShimRuntime.SetShimPublicInstance(action, typeof(Series), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(Series), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -392,10 +382,9 @@ namespace Novacode.Fakes
             [ShimMethodAttribute(".ctor", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Xml.Linq.XElement> action = value;
                 // The XElement constructor is non-public, so it takes the non-public call and flag
                 // 36.
-                ShimRuntime.SetShimNonPublicInstance(action, typeof(Series), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(Series), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(System.Xml.Linq.XElement)});
             }
         }
@@ -416,8 +405,7 @@ namespace Novacode.Fakes
             [ShimMethodAttribute("set_Xml", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Xml.Linq.XElement> action = value.Uncurrify<Series, System.Xml.Linq.XElement>();
-                ShimRuntime.SetShimNonPublicInstance(action, typeof(Series), Instance, "set_Xml", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Series, System.Xml.Linq.XElement>(), typeof(Series), Instance, "set_Xml", typeof(void), new System.Type[] {
                             typeof(System.Xml.Linq.XElement)});
             }
         }
@@ -430,10 +418,9 @@ namespace Novacode.Fakes
                 [ShimMethodAttribute("Bind", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Collections.ICollection, string, string> action = value;
                     // This is the all-instances form of the three-argument Bind. The Type array
                     // again tells the two overloads apart.
-                    ShimRuntime.SetShimPublicInstance(action, typeof(Series), null, "Bind", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Series), null, "Bind", typeof(void), new System.Type[] {
                                 typeof(ICollection),
                                 typeof(string),
                                 typeof(string)});
@@ -445,9 +432,8 @@ namespace Novacode.Fakes
                 [ShimMethodAttribute("Bind", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Collections.IList, System.Collections.IList> action = value;
                     // This applies to every Series and matches only the (IList, IList) overload.
-                    ShimRuntime.SetShimPublicInstance(action, typeof(Series), null, "Bind", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Series), null, "Bind", typeof(void), new System.Type[] {
                                 typeof(IList),
                                 typeof(IList)});
                 }
@@ -467,8 +453,7 @@ namespace Novacode.Fakes
                 [ShimMethodAttribute("set_Color", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Drawing.Color> action = value;
-                    ShimRuntime.SetShimPublicInstance(action, typeof(Series), null, "set_Color", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Series), null, "set_Color", typeof(void), new System.Type[] {
                                 typeof(Color)});
                 }
             }
@@ -487,8 +472,7 @@ namespace Novacode.Fakes
                 [ShimMethodAttribute("set_Xml", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Xml.Linq.XElement> action = value;
-                    ShimRuntime.SetShimNonPublicInstance(action, typeof(Series), null, "set_Xml", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Series), null, "set_Xml", typeof(void), new System.Type[] {
                                 typeof(System.Xml.Linq.XElement)});
                 }
             }

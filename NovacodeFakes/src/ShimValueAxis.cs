@@ -59,9 +59,8 @@ namespace Novacode.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Novacode.ValueAxis, string> d = value;
 				// The one-element type array selects the (string) overload only.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(Novacode.ValueAxis), null, ".ctor", typeof(void), new System.Type[] {
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Novacode.ValueAxis), null, ".ctor", typeof(void), new System.Type[] {
 							typeof(string)});
 			}
         }
@@ -74,10 +73,9 @@ namespace Novacode.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Novacode.ValueAxis, System.Xml.Linq.XElement> d = value;
 				// Matched by the XElement parameter type, so this shim is separate from the string
 				// constructor shim.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(Novacode.ValueAxis), null, ".ctor", typeof(void), new System.Type[] {
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Novacode.ValueAxis), null, ".ctor", typeof(void), new System.Type[] {
 							typeof(System.Xml.Linq.XElement)});
 			}
         }
