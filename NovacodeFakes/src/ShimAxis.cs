@@ -5,6 +5,7 @@ namespace Novacode.Fakes
     using System.IO.Packaging;
     using System.Xml.Linq;
     using System.Xml.XPath;
+    using System.Reflection;
     
     /// <summary>Shim for Novacode.Axis.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -45,9 +46,8 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Axis.Axis(String id)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Axis, string> ConstructorString
         {
-            // The second argument is a BindingFlags value: 20 is Instance (4) plus Public (16). It
-            // must agree with the SetShimPublicInstance call below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            // The flags must agree with the SetShimPublicInstance call below.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // A constructor detour is static and passes no instance, so it covers every Axis
@@ -59,9 +59,9 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Axis.Axis(XElement xml)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Axis, global::System.Xml.Linq.XElement> ConstructorXElement
         {
-            // 36 is Instance (4) plus NonPublic (32), because this constructor is not public. It
-            // pairs with SetShimNonPublicInstance, not the public variant.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            // The flags carry NonPublic, because this constructor is not public. They pair with
+            // SetShimNonPublicInstance, not the public variant.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.Axis), null, ".ctor", typeof(void), typeof(global::System.Xml.Linq.XElement));
@@ -70,7 +70,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Axis.get_Id()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> IdGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Id", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Id", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that takes the Axis first.
@@ -82,7 +82,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Axis.IsVisible.get()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsVisibleGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsVisible", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsVisible", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.Axis, bool>(value), typeof(global::Novacode.Axis), this.Instance, "get_IsVisible", typeof(bool));
@@ -91,7 +91,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Axis.IsVisible.set(Boolean value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsVisibleSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsVisible", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsVisible", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The name "set_IsVisible", the void return and the bool parameter together select
@@ -102,18 +102,18 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Axis.get_Xml()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Xml.Linq.XElement> XmlGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Xml", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                // Xml is non-public, so this uses 36 and the NonPublic call. Its setter below
-                // follows the same rule.
+                // Xml is non-public, so this uses NonPublic and the NonPublic call. Its setter
+                // below follows the same rule.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.Axis, global::System.Xml.Linq.XElement>(value), typeof(global::Novacode.Axis), this.Instance, "get_Xml", typeof(global::System.Xml.Linq.XElement));
             }
         }
         /// <summary>Sets the stub of Axis.set_Xml(XElement value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Xml.Linq.XElement> XmlSetXElement
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Xml", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.Axis, global::System.Xml.Linq.XElement>(value), typeof(global::Novacode.Axis), this.Instance, "set_Xml", typeof(void), typeof(global::System.Xml.Linq.XElement));
@@ -125,7 +125,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Axis.get_Id()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Axis, string> IdGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Id", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Id", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // AllInstances passes null in place of an instance, so the delegate runs for
@@ -137,7 +137,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Axis.IsVisible.get()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Axis, bool> IsVisibleGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsVisible", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsVisible", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Axis), null, "get_IsVisible", typeof(bool));
@@ -146,7 +146,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Axis.IsVisible.set(Boolean value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Axis, bool> IsVisibleSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsVisible", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsVisible", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Axis), null, "set_IsVisible", typeof(void), typeof(bool));
@@ -155,10 +155,10 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Axis.get_Xml()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Axis, global::System.Xml.Linq.XElement> XmlGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Xml", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    // The all-instances form keeps the NonPublic call and flag 36, because the
+                    // The all-instances form keeps the NonPublic call and flag, because the
                     // accessibility of get_Xml does not change with the scope of the detour.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.Axis), null, "get_Xml", typeof(global::System.Xml.Linq.XElement));
                 }
@@ -166,7 +166,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Axis.set_Xml(XElement value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Axis, global::System.Xml.Linq.XElement> XmlSetXElement
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Xml", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.Axis), null, "set_Xml", typeof(void), typeof(global::System.Xml.Linq.XElement));

@@ -5,6 +5,7 @@ namespace Novacode.Fakes
     using System;
     using System.IO.Packaging;
     using System.Xml.Linq;
+    using System.Reflection;
     
     /// <summary>Shim for Novacode.BarChart.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -24,9 +25,9 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BarChart.BarDirection()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BarDirection> BarDirectionGet
         {
-            // 20 is BindingFlags Instance (4) plus Public (16), matching SetShimPublicInstance. A
-            // non-public member would need 36 and the NonPublic call.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarDirection", 20)]
+            // The flags match SetShimPublicInstance. A non-public member would need NonPublic and
+            // the NonPublic call.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarDirection", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify adapts the delegate to take the BarChart first. Passing this.Instance
@@ -37,7 +38,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BarChart.BarDirection(BarDirection value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BarDirection> BarDirectionSetBarDirection
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BarDirection", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BarDirection", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The accessor name, the void return and the BarDirection parameter type together
@@ -49,7 +50,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BarChart.BarGrouping()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BarGrouping> BarGroupingGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarGrouping", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarGrouping", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return type given here must be BarGrouping, the declared type of the getter.
@@ -60,7 +61,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BarChart.BarGrouping(BarGrouping value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BarGrouping> BarGroupingSetBarGrouping
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BarGrouping", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BarGrouping", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.BarChart, global::Novacode.BarGrouping>(value), typeof(global::Novacode.BarChart), this.Instance, "set_BarGrouping", typeof(void), typeof(global::Novacode.BarGrouping));
@@ -95,7 +96,7 @@ namespace Novacode.Fakes
         {
             // The constructor detour is static. void with no parameter types selects the
             // parameterless constructor, and the delegate gets the new chart as its argument.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // null as the instance means the detour applies to every BarChart constructed
@@ -106,9 +107,9 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BarChart.CreateChartXml()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Xml.Linq.XElement> CreateChartXml
         {
-            // CreateChartXml is a non-public method, hence 36: Instance (4) plus NonPublic (32).
+            // CreateChartXml is a non-public method, hence NonPublic.
             // Because it is a method, the name has no get_ prefix.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateChartXml", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateChartXml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Only the wrapped chart uses this delegate. It must return the XElement the
@@ -119,7 +120,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BarChart.GapWidth()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> GapWidthGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GapWidth", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GapWidth", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return type int must match the declared type of GapWidth.
@@ -129,7 +130,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BarChart.GapWidth(Int32 value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> GapWidthSetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GapWidth", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GapWidth", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The setter detour takes the int the caller passes and returns nothing, as
@@ -143,7 +144,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of BarChart.BarDirection()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BarChart, global::Novacode.BarDirection> BarDirectionGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarDirection", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarDirection", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // In AllInstances, null replaces this.Instance, so one delegate serves every
@@ -154,7 +155,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of BarChart.BarDirection(BarDirection value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BarChart, global::Novacode.BarDirection> BarDirectionSetBarDirection
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BarDirection", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BarDirection", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.BarChart), null, "set_BarDirection", typeof(void), typeof(global::Novacode.BarDirection));
@@ -163,7 +164,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of BarChart.BarGrouping()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BarChart, global::Novacode.BarGrouping> BarGroupingGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarGrouping", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarGrouping", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.BarChart), null, "get_BarGrouping", typeof(global::Novacode.BarGrouping));
@@ -172,7 +173,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of BarChart.BarGrouping(BarGrouping value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BarChart, global::Novacode.BarGrouping> BarGroupingSetBarGrouping
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BarGrouping", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BarGrouping", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.BarChart), null, "set_BarGrouping", typeof(void), typeof(global::Novacode.BarGrouping));
@@ -181,7 +182,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of BarChart.CreateChartXml()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BarChart, global::System.Xml.Linq.XElement> CreateChartXml
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateChartXml", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateChartXml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The non-public CreateChartXml keeps the NonPublic call here too. Only the
@@ -192,7 +193,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of BarChart.GapWidth()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BarChart, int> GapWidthGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GapWidth", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GapWidth", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.BarChart), null, "get_GapWidth", typeof(int));
@@ -201,7 +202,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of BarChart.GapWidth(Int32 value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BarChart, int> GapWidthSetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GapWidth", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_GapWidth", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // As with the other AllInstances members, this replaces set_GapWidth on every

@@ -5,6 +5,7 @@ namespace Novacode.Fakes
     using System;
     using System.IO.Packaging;
     using System.Xml.XPath;
+    using System.Reflection;
     
     /// <summary>Shim for Novacode.Bookmark.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -48,8 +49,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Bookmark.Bookmark()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Bookmark> Constructor
         {
-            // 20 is Instance (4) plus Public (16), matching the SetShimPublicInstance call.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // void with no parameter types picks the parameterless constructor. null as the
@@ -60,7 +60,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Bookmark.Name()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify adds the Bookmark as the delegate's first argument. this.Instance
@@ -71,7 +71,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Bookmark.Name(String value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // set_Name is selected by its name, the void return and the single string
@@ -82,7 +82,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Bookmark.Paragraph()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Paragraph> ParagraphGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Paragraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Paragraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return type Paragraph must match the getter's declared type for the detour
@@ -93,7 +93,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Bookmark.Paragraph(Paragraph value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Paragraph> ParagraphSetParagraph
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Paragraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Paragraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.Bookmark, global::Novacode.Paragraph>(value), typeof(global::Novacode.Bookmark), this.Instance, "set_Paragraph", typeof(void), typeof(global::Novacode.Paragraph));
@@ -102,7 +102,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Bookmark.SetText(String text)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> SetTextString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetText", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // SetText is a method, not an accessor, so its name has no prefix. It is
@@ -116,7 +116,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Bookmark.Name()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Bookmark, string> NameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // null in place of an instance extends the detour to all Bookmarks. The
@@ -127,7 +127,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Bookmark.Name(String value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Bookmark, string> NameSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Bookmark), null, "set_Name", typeof(void), typeof(string));
@@ -136,7 +136,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Bookmark.Paragraph()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Bookmark, global::Novacode.Paragraph> ParagraphGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Paragraph", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Paragraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Bookmark), null, "get_Paragraph", typeof(global::Novacode.Paragraph));
@@ -145,7 +145,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Bookmark.Paragraph(Paragraph value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Bookmark, global::Novacode.Paragraph> ParagraphSetParagraph
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Paragraph", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Paragraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Bookmark), null, "set_Paragraph", typeof(void), typeof(global::Novacode.Paragraph));
@@ -154,7 +154,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Bookmark.SetText(String text)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Bookmark, string> SetTextString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetText", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This replaces SetText on every Bookmark. A per-object detour needs the

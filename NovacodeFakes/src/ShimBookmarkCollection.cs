@@ -5,6 +5,7 @@ namespace Novacode.Fakes
     using System;
     using System.Collections;
     using System.Collections.Generic;
+    using System.Reflection;
     
     
     /// <summary>Shim for Novacode.BookmarkCollection</summary>
@@ -149,7 +150,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BookmarkCollection.BookmarkCollection()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BookmarkCollection> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Null as the instance makes the detour apply to every new BookmarkCollection; the
@@ -162,7 +163,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of BookmarkCollection.Item(String title)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Novacode.Bookmark> ItemGetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify adapts the one-argument delegate to the receiver-first form the
@@ -183,7 +184,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of BookmarkCollection.Item(String title)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BookmarkCollection, string, global::Novacode.Bookmark> ItemGetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // No Uncurrify: this delegate already takes the receiver first.

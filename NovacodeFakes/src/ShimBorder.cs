@@ -3,6 +3,7 @@ namespace Novacode.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Drawing;
+    using System.Reflection;
     
     
     /// <summary>Shim for Novacode.Border</summary>
@@ -54,7 +55,7 @@ namespace Novacode.Fakes
         {
             // Getter and setter are detoured separately: stubbing only ColorGet leaves set_Color
             // running, so values written through the real setter never reach this stub.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Color", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Color", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The empty Type array and Color return type must match the real getter, since the
@@ -66,7 +67,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.set_Color(Color value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> ColorSetColor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Color", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Color", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Once set, the detour replaces the write entirely; the border keeps its old
@@ -79,7 +80,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.Border()</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Border> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Selects only the parameterless constructor; the four-argument constructor needs
@@ -91,7 +92,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.Border(BorderStyle tcbs, BorderSize size, Int32 space, Color color)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Border, global::Novacode.BorderStyle, global::Novacode.BorderSize, int, global::System.Drawing.Color> ConstructorBorderStyleBorderSizeInt32Color
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Both constructors are named ".ctor", so this Type array alone tells them apart.
@@ -107,7 +108,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.Size()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BorderSize> SizeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Size", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Size", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Returns BorderSize; a mismatched return type here would not match get_Size.
@@ -118,7 +119,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.set_Size(BorderSize value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BorderSize> SizeSetBorderSize
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Size", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Size", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Replaces the write of Size on this border only; the real setter is skipped.
@@ -130,7 +131,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.Space()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SpaceGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Space", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Space", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Space is an int; the detour's result is returned as is to the caller.
@@ -141,7 +142,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.set_Space(Int32 value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> SpaceSetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Space", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Space", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Intercepts set_Space(int) on this border only; the getter still needs SpaceGet
@@ -154,7 +155,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.Tcbs()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.BorderStyle> TcbsGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tcbs", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tcbs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // BorderStyle is the type behind Tcbs; pair with TcbsSetBorderStyle if writes must
@@ -166,7 +167,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of Border.set_Tcbs(BorderStyle value)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BorderStyle> TcbsSetBorderStyle
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tcbs", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tcbs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.Border, global::Novacode.BorderStyle>(value), typeof(global::Novacode.Border), Instance, "set_Tcbs", typeof(void), new global::System.Type[] {
@@ -183,7 +184,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Border.Color()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Border, global::System.Drawing.Color> ColorGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Color", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Color", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // No Uncurrify, since the delegate already takes the receiver first.
@@ -194,7 +195,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Border.set_Color(Color value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Border, global::System.Drawing.Color> ColorSetColor
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Color", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Color", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Replaces set_Color on every border; no real colour is stored unless the
@@ -207,7 +208,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Border.Size()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Border, global::Novacode.BorderSize> SizeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Size", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Size", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Border), null, "get_Size", typeof(global::Novacode.BorderSize), new global::System.Type[0]);
@@ -217,7 +218,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Border.set_Size(BorderSize value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Border, global::Novacode.BorderSize> SizeSetBorderSize
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Size", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Size", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Matches set_Size by its single BorderSize parameter and void return.
@@ -229,7 +230,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Border.Space()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Border, int> SpaceGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Space", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Space", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Border), null, "get_Space", typeof(int), new global::System.Type[0]);
@@ -239,7 +240,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Border.set_Space(Int32 value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Border, int> SpaceSetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Space", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Space", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Matches set_Space by its single int parameter and void return.
@@ -251,7 +252,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Border.Tcbs()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Border, global::Novacode.BorderStyle> TcbsGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tcbs", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tcbs", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Returns the BorderStyle every border reports for Tcbs while this detour is
@@ -263,7 +264,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the stub of Border.set_Tcbs(BorderStyle value)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Border, global::Novacode.BorderStyle> TcbsSetBorderStyle
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tcbs", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tcbs", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Border), null, "set_Tcbs", typeof(void), new global::System.Type[] {

@@ -3,6 +3,7 @@ namespace Novacode.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Xml.Linq;
+    using System.Reflection;
     
     
     /// <summary>Shim for Novacode.CategoryAxis</summary>
@@ -48,7 +49,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the stub of CategoryAxis.CategoryAxis(String categories)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.CategoryAxis, string> ConstructorString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Public constructor taking a string; the detour receives the new axis and the
@@ -63,7 +64,7 @@ namespace Novacode.Fakes
         {
             // This constructor is non-public, so it is registered through SetShimNonPublicInstance
             // below rather than the public path.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The optional argument's default is filled in by the caller, so calls that omit

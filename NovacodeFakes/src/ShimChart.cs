@@ -4,6 +4,7 @@ namespace Novacode.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;
+    using System.Reflection;
 
 
     /// <summary>
@@ -29,7 +30,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Action AddLegend {
             // These members are set-only. A shim can be installed or replaced but not read back,
             // so a test that needs the previous delegate must keep its own reference to it.
-            [ShimMethod("AddLegend", 20)]
+            [ShimMethod("AddLegend", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Uncurrify wraps the chart-less delegate into one that takes the Chart first.
                 // Passing Instance ties the detour to this one object, so other charts keep
@@ -42,7 +43,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Action<global::Novacode.ChartLegendPosition, bool> AddLegendChartLegendPositionBoolean {
-            [ShimMethod("AddLegend", 20)]
+            [ShimMethod("AddLegend", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Both AddLegend overloads share one method name, so the parameter types after
                 // typeof(void) are what select this overload. They must stay in the order of the
@@ -55,7 +56,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Action<global::Novacode.Series> AddSeriesSeries {
-            [ShimMethod("AddSeries", 20)]
+            [ShimMethod("AddSeries", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Assigning a new delegate to the same member on the same instance replaces the
                 // earlier one, so the last assignment in a test is the one that runs.
@@ -97,7 +98,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<global::Novacode.CategoryAxis> CategoryAxisGet {
-            [ShimMethod("get_CategoryAxis", 20)]
+            [ShimMethod("get_CategoryAxis", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Chart, global::Novacode.CategoryAxis>(), typeof(Chart), Instance, "get_CategoryAxis", typeof(global::Novacode.CategoryAxis));
             }
@@ -107,10 +108,10 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Action<global::Novacode.CategoryAxis> CategoryAxisSetCategoryAxis {
-            // This setter uses SetShimNonPublicInstance and carries 36 rather than 20, like every
-            // other non-public member here. The attribute value and the call are kept in step with
-            // each other.
-            [ShimMethod("set_CategoryAxis", 36)]
+            // This setter uses SetShimNonPublicInstance and carries NonPublic rather than Public,
+            // like every other non-public member here. The attribute flags and the call are kept
+            // in step with each other.
+            [ShimMethod("set_CategoryAxis", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // Because the real set_CategoryAxis is non-public, a test cannot call it directly.
                 // The replacement runs only when Chart's own code assigns CategoryAxis.
@@ -124,7 +125,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<System.Xml.Linq.XElement> ChartRootXmlGet {
             // ChartRootXml has a non-public getter as well as a non-public setter, so both
             // directions go through the non-public path.
-            [ShimMethod("get_ChartRootXml", 36)]
+            [ShimMethod("get_ChartRootXml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Chart, System.Xml.Linq.XElement>(), typeof(Chart), Instance, "get_ChartRootXml", typeof(System.Xml.Linq.XElement));
             }
@@ -134,7 +135,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Action<System.Xml.Linq.XElement> ChartRootXmlSetXElement {
-            [ShimMethod("set_ChartRootXml", 36)]
+            [ShimMethod("set_ChartRootXml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Chart, System.Xml.Linq.XElement>(), typeof(Chart), Instance, "set_ChartRootXml", typeof(void), typeof(System.Xml.Linq.XElement));
             }
@@ -146,7 +147,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Func<System.Xml.Linq.XElement> ChartXmlGet {
             // ChartXml is non-public in both directions like ChartRootXml, and the two are
             // separate members. Shimming one does not change what the other returns.
-            [ShimMethod("get_ChartXml", 36)]
+            [ShimMethod("get_ChartXml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Chart, System.Xml.Linq.XElement>(), typeof(Chart), Instance, "get_ChartXml", typeof(System.Xml.Linq.XElement));
             }
@@ -156,7 +157,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Action<System.Xml.Linq.XElement> ChartXmlSetXElement {
-            [ShimMethod("set_ChartXml", 36)]
+            [ShimMethod("set_ChartXml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Chart, System.Xml.Linq.XElement>(), typeof(Chart), Instance, "set_ChartXml", typeof(void), typeof(System.Xml.Linq.XElement));
             }
@@ -166,7 +167,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public static FakesDelegates.Action<Chart> Constructor {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // A constructor has no instance to bind to yet, so the delegate is passed
                 // unchanged with a null instance. It receives the Chart being built as its
@@ -179,7 +180,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<global::Novacode.DisplayBlanksAs> DisplayBlanksAsGet {
-            [ShimMethod("get_DisplayBlanksAs", 20)]
+            [ShimMethod("get_DisplayBlanksAs", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Chart, global::Novacode.DisplayBlanksAs>(), typeof(Chart), Instance, "get_DisplayBlanksAs", typeof(global::Novacode.DisplayBlanksAs));
             }
@@ -189,7 +190,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Action<global::Novacode.DisplayBlanksAs> DisplayBlanksAsSetDisplayBlanksAs {
-            [ShimMethod("set_DisplayBlanksAs", 20)]
+            [ShimMethod("set_DisplayBlanksAs", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // DisplayBlanksAs is public in both directions. Replacing only the setter leaves
                 // the real getter reading whatever the real chart holds.
@@ -201,7 +202,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<bool> IsAxisExistGet {
-            [ShimMethod("get_IsAxisExist", 20)]
+            [ShimMethod("get_IsAxisExist", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // IsAxisExist has no setter on Chart, so only its getter can be shimmed. Replacing
                 // it does not change what CategoryAxis or ValueAxis return.
@@ -213,7 +214,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<global::Novacode.ChartLegend> LegendGet {
-            [ShimMethod("get_Legend", 20)]
+            [ShimMethod("get_Legend", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Chart, global::Novacode.ChartLegend>(), typeof(Chart), Instance, "get_Legend", typeof(global::Novacode.ChartLegend));
             }
@@ -226,7 +227,7 @@ namespace Novacode.Fakes {
             // Legend has a public getter but a non-public setter. A fake legend for reads is
             // installed through LegendGet, while this member only intercepts Chart's own
             // assignments.
-            [ShimMethod("set_Legend", 36)]
+            [ShimMethod("set_Legend", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Chart, global::Novacode.ChartLegend>(), typeof(Chart), Instance, "set_Legend", typeof(void), typeof(global::Novacode.ChartLegend));
             }
@@ -236,7 +237,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<short> MaxSeriesCountGet {
-            [ShimMethod("get_MaxSeriesCount", 20)]
+            [ShimMethod("get_MaxSeriesCount", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The return type is part of the lookup. The delegate must produce a short to
                 // match get_MaxSeriesCount, and typeof(short) here must not be widened.
@@ -248,7 +249,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Action RemoveLegend {
-            [ShimMethod("RemoveLegend", 20)]
+            [ShimMethod("RemoveLegend", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // RemoveLegend and AddLegend are shimmed independently. Replacing one leaves the
                 // other running real code unless it is shimmed too.
@@ -260,7 +261,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<System.Collections.Generic.List<global::Novacode.Series>> SeriesGet {
-            [ShimMethod("get_Series", 20)]
+            [ShimMethod("get_Series", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The delegate's return value is what every caller of Series on this chart
                 // receives, in place of the chart's own list.
@@ -272,7 +273,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<global::Novacode.ValueAxis> ValueAxisGet {
-            [ShimMethod("get_ValueAxis", 20)]
+            [ShimMethod("get_ValueAxis", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Chart, global::Novacode.ValueAxis>(), typeof(Chart), Instance, "get_ValueAxis", typeof(global::Novacode.ValueAxis));
             }
@@ -284,7 +285,7 @@ namespace Novacode.Fakes {
         public FakesDelegates.Action<global::Novacode.ValueAxis> ValueAxisSetValueAxis {
             // ValueAxis follows the same split as CategoryAxis: the getter is public and the
             // setter non-public.
-            [ShimMethod("set_ValueAxis", 36)]
+            [ShimMethod("set_ValueAxis", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Chart, global::Novacode.ValueAxis>(), typeof(Chart), Instance, "set_ValueAxis", typeof(void), typeof(global::Novacode.ValueAxis));
             }
@@ -294,10 +295,10 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<bool> View3DGet {
-            [ShimMethod("get_View3D", 20)]
+            [ShimMethod("get_View3D", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // View3D has public accessors in both directions, so both go through the public
-                // path with 20.
+                // path.
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Chart, bool>(), typeof(Chart), Instance, "get_View3D", typeof(bool));
             }
         }
@@ -306,7 +307,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Action<bool> View3DSetBoolean {
-            [ShimMethod("set_View3D", 20)]
+            [ShimMethod("set_View3D", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Chart, bool>(), typeof(Chart), Instance, "set_View3D", typeof(void), typeof(bool));
             }
@@ -316,7 +317,7 @@ namespace Novacode.Fakes {
         /// Gets or sets the delegate that replaces the method of instance Novacode.Chart.
         /// </summary>
         public FakesDelegates.Func<System.Xml.Linq.XDocument> XmlGet {
-            [ShimMethod("get_Xml", 20)]
+            [ShimMethod("get_Xml", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Chart, System.Xml.Linq.XDocument>(), typeof(Chart), Instance, "get_Xml", typeof(System.Xml.Linq.XDocument));
             }
@@ -329,7 +330,7 @@ namespace Novacode.Fakes {
             // Only the getter of Xml is public; its setter goes through the non-public path.
             // Faking both reads and writes of Xml therefore needs XmlGet and XmlSetXDocument
             // together.
-            [ShimMethod("set_Xml", 36)]
+            [ShimMethod("set_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Chart, System.Xml.Linq.XDocument>(), typeof(Chart), Instance, "set_Xml", typeof(void), typeof(System.Xml.Linq.XDocument));
             }
@@ -346,7 +347,7 @@ namespace Novacode.Fakes {
             public static FakesDelegates.Action<Chart> AddLegend {
                 // Fakes accepts shim assignments only while a ShimsContext is open, so a test
                 // creates the context before setting any of these and disposes it to undo them.
-                [ShimMethod("AddLegend", 20)]
+                [ShimMethod("AddLegend", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // Here the delegate already takes the Chart as its first parameter and the
                     // instance argument is null. The detour therefore covers every Chart,
@@ -359,7 +360,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, global::Novacode.ChartLegendPosition, bool> AddLegendChartLegendPositionBoolean {
-                [ShimMethod("AddLegend", 20)]
+                [ShimMethod("AddLegend", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The same overload rule holds here: the ChartLegendPosition and bool types
                     // pick the two-argument AddLegend rather than the parameterless one shimmed
@@ -372,7 +373,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, global::Novacode.Series> AddSeriesSeries {
-                [ShimMethod("AddSeries", 20)]
+                [ShimMethod("AddSeries", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The AllInstances delegate gets the Chart the call was made on as its first
                     // argument. One handler can therefore tell charts apart while still covering
@@ -385,7 +386,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, global::Novacode.CategoryAxis> CategoryAxisGet {
-                [ShimMethod("get_CategoryAxis", 20)]
+                [ShimMethod("get_CategoryAxis", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_CategoryAxis", typeof(global::Novacode.CategoryAxis));
                 }
@@ -395,7 +396,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, global::Novacode.CategoryAxis> CategoryAxisSetCategoryAxis {
-                [ShimMethod("set_CategoryAxis", 36)]
+                [ShimMethod("set_CategoryAxis", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Chart), null, "set_CategoryAxis", typeof(void), typeof(global::Novacode.CategoryAxis));
                 }
@@ -405,7 +406,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, System.Xml.Linq.XElement> ChartRootXmlGet {
-                [ShimMethod("get_ChartRootXml", 36)]
+                [ShimMethod("get_ChartRootXml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The non-public members keep the same null-instance, all-charts rule as the
                     // public ones; only the lookup path differs.
@@ -417,7 +418,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, System.Xml.Linq.XElement> ChartRootXmlSetXElement {
-                [ShimMethod("set_ChartRootXml", 36)]
+                [ShimMethod("set_ChartRootXml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Chart), null, "set_ChartRootXml", typeof(void), typeof(System.Xml.Linq.XElement));
                 }
@@ -427,7 +428,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, System.Xml.Linq.XElement> ChartXmlGet {
-                [ShimMethod("get_ChartXml", 36)]
+                [ShimMethod("get_ChartXml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Chart), null, "get_ChartXml", typeof(System.Xml.Linq.XElement));
                 }
@@ -437,7 +438,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, System.Xml.Linq.XElement> ChartXmlSetXElement {
-                [ShimMethod("set_ChartXml", 36)]
+                [ShimMethod("set_ChartXml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Chart), null, "set_ChartXml", typeof(void), typeof(System.Xml.Linq.XElement));
                 }
@@ -447,7 +448,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, global::Novacode.DisplayBlanksAs> DisplayBlanksAsGet {
-                [ShimMethod("get_DisplayBlanksAs", 20)]
+                [ShimMethod("get_DisplayBlanksAs", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_DisplayBlanksAs", typeof(global::Novacode.DisplayBlanksAs));
                 }
@@ -457,7 +458,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, global::Novacode.DisplayBlanksAs> DisplayBlanksAsSetDisplayBlanksAs {
-                [ShimMethod("set_DisplayBlanksAs", 20)]
+                [ShimMethod("set_DisplayBlanksAs", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "set_DisplayBlanksAs", typeof(void), typeof(global::Novacode.DisplayBlanksAs));
                 }
@@ -467,7 +468,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, bool> IsAxisExistGet {
-                [ShimMethod("get_IsAxisExist", 20)]
+                [ShimMethod("get_IsAxisExist", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_IsAxisExist", typeof(bool));
                 }
@@ -477,7 +478,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, global::Novacode.ChartLegend> LegendGet {
-                [ShimMethod("get_Legend", 20)]
+                [ShimMethod("get_Legend", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_Legend", typeof(global::Novacode.ChartLegend));
                 }
@@ -487,7 +488,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, global::Novacode.ChartLegend> LegendSetChartLegend {
-                [ShimMethod("set_Legend", 36)]
+                [ShimMethod("set_Legend", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Chart), null, "set_Legend", typeof(void), typeof(global::Novacode.ChartLegend));
                 }
@@ -497,7 +498,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, short> MaxSeriesCountGet {
-                [ShimMethod("get_MaxSeriesCount", 20)]
+                [ShimMethod("get_MaxSeriesCount", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_MaxSeriesCount", typeof(short));
                 }
@@ -507,7 +508,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart> RemoveLegend {
-                [ShimMethod("RemoveLegend", 20)]
+                [ShimMethod("RemoveLegend", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "RemoveLegend", typeof(void));
                 }
@@ -517,7 +518,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, System.Collections.Generic.List<global::Novacode.Series>> SeriesGet {
-                [ShimMethod("get_Series", 20)]
+                [ShimMethod("get_Series", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_Series", typeof(System.Collections.Generic.List<global::Novacode.Series>));
                 }
@@ -527,7 +528,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, global::Novacode.ValueAxis> ValueAxisGet {
-                [ShimMethod("get_ValueAxis", 20)]
+                [ShimMethod("get_ValueAxis", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_ValueAxis", typeof(global::Novacode.ValueAxis));
                 }
@@ -537,7 +538,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, global::Novacode.ValueAxis> ValueAxisSetValueAxis {
-                [ShimMethod("set_ValueAxis", 36)]
+                [ShimMethod("set_ValueAxis", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Chart), null, "set_ValueAxis", typeof(void), typeof(global::Novacode.ValueAxis));
                 }
@@ -547,7 +548,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, bool> View3DGet {
-                [ShimMethod("get_View3D", 20)]
+                [ShimMethod("get_View3D", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_View3D", typeof(bool));
                 }
@@ -557,7 +558,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, bool> View3DSetBoolean {
-                [ShimMethod("set_View3D", 20)]
+                [ShimMethod("set_View3D", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "set_View3D", typeof(void), typeof(bool));
                 }
@@ -567,7 +568,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Func<Chart, System.Xml.Linq.XDocument> XmlGet {
-                [ShimMethod("get_Xml", 20)]
+                [ShimMethod("get_Xml", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Chart), null, "get_Xml", typeof(System.Xml.Linq.XDocument));
                 }
@@ -577,7 +578,7 @@ namespace Novacode.Fakes {
             /// Gets or sets the delegate that replaces the method of instance Novacode.Chart for all call-time instances.
             /// </summary>
             public static FakesDelegates.Action<Chart, System.Xml.Linq.XDocument> XmlSetXDocument {
-                [ShimMethod("set_Xml", 36)]
+                [ShimMethod("set_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // Like XmlSetXDocument above, this goes through the non-public path because
                     // set_Xml is not public on Chart.

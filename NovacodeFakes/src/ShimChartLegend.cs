@@ -3,6 +3,7 @@ using System.Xml.Linq;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Novacode;
+using System.Reflection;
 
 namespace Novacode.Fakes
 {
@@ -53,10 +54,10 @@ namespace Novacode.Fakes
         /// <summary>Sets the shim for constructor(ChartLegendPosition, Boolean)</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.ChartLegend, global::Novacode.ChartLegendPosition, System.Boolean> ConstructorChartLegendPositionBoolean
         {
-            // The second argument is 36 here and on every non-public registration, and 20 on every
-            // public one. Keep the attribute and the registration call below in step when editing
-            // either.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            // The second argument is NonPublic here and on every non-public registration, and
+            // Public on every public one. Keep the attribute and the registration call below in
+            // step when editing either.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The constructor shim is static and passes null as instance, so it replaces
@@ -78,7 +79,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the shim for method GetOverlayValue(Boolean)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean, System.String> GetOverlayValueBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetOverlayValue", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetOverlayValue", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Uncurrify turns the delegate, which takes only the bool, into one whose first
@@ -94,7 +95,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the shim for method get_Overlay</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> OverlayGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Overlay", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Overlay", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // get_Overlay is public, so it uses the public registration. The empty type array
@@ -107,7 +108,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the shim for method set_Overlay</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> OverlaySetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Overlay", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Overlay", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // A setter registers with void as return type and the value's type as its only
@@ -121,7 +122,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the shim for method get_Position</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.ChartLegendPosition> PositionGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Position", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Position", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<ChartLegend, global::Novacode.ChartLegendPosition>(), typeof(global::Novacode.ChartLegend), base.Instance, "get_Position", typeof(global::Novacode.ChartLegendPosition), new global::System.Type[] { 
@@ -132,7 +133,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the shim for method set_Position</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.ChartLegendPosition> PositionSetChartLegendPosition
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Position", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Position", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<ChartLegend, global::Novacode.ChartLegendPosition>(), typeof(global::Novacode.ChartLegend), base.Instance, "set_Position", typeof(void), new global::System.Type[] { 
@@ -144,7 +145,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the shim for method get_Xml</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Xml.Linq.XElement> XmlGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Xml", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The Xml accessors are registered as non-public, unlike Overlay and Position.
@@ -158,7 +159,7 @@ namespace Novacode.Fakes
         /// <summary>Sets the shim for method set_Xml</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Xml.Linq.XElement> XmlSetXElement
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Xml", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ChartLegend, global::System.Xml.Linq.XElement>(), typeof(global::Novacode.ChartLegend), base.Instance, "set_Xml", typeof(void), new global::System.Type[] { 
@@ -173,7 +174,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the static implementation of method GetOverlayValue(Boolean)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.ChartLegend, System.Boolean, System.String> GetOverlayValueBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetOverlayValue", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetOverlayValue", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The AllInstances delegate already takes the ChartLegend as its first
@@ -188,7 +189,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the static implementation of method get_Overlay</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.ChartLegend, System.Boolean> OverlayGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Overlay", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Overlay", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "get_Overlay", typeof(global::System.Boolean), new global::System.Type[] { 
@@ -199,7 +200,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the static implementation of method set_Overlay(Boolean)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.ChartLegend, System.Boolean> OverlaySetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Overlay", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Overlay", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "set_Overlay", typeof(void), new global::System.Type[] { 
@@ -211,7 +212,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the static implementation of method get_Position</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.ChartLegend, global::Novacode.ChartLegendPosition> PositionGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Position", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Position", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "get_Position", typeof(global::Novacode.ChartLegendPosition), new global::System.Type[] { 
@@ -222,7 +223,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the static implementation of method set_Position(ChartLegendPosition)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.ChartLegend, global::Novacode.ChartLegendPosition> PositionSetChartLegendPosition
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Position", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Position", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "set_Position", typeof(void), new global::System.Type[] { 
@@ -234,7 +235,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the static implementation of method get_Xml</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.ChartLegend, global::System.Xml.Linq.XElement> XmlGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Xml", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "get_Xml", typeof(global::System.Xml.Linq.XElement), new global::System.Type[] { 
@@ -245,7 +246,7 @@ namespace Novacode.Fakes
             /// <summary>Sets the static implementation of method set_Xml(XElement)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.ChartLegend, global::System.Xml.Linq.XElement> XmlSetXElement
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Xml", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.ChartLegend), null, "set_Xml", typeof(void), new global::System.Type[] { 

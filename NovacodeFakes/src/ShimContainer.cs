@@ -12,6 +12,7 @@ namespace Novacode.Fakes
     using System.Runtime.CompilerServices;
     using System.Text.RegularExpressions;
     using System.Xml.Linq;
+    using System.Reflection;
     #pragma warning restore
     
     /// <summary>
@@ -74,10 +75,10 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Novacode.Container, global::Novacode.DocX, global::System.Xml.Linq.XElement> ConstructorDocXXElement
         {
-            // In this file the second attribute argument is always 20 next to
-            // SetShimPublicInstance and 36 next to SetShimNonPublicInstance. Keep the attribute
-            // and the call in step if a member's visibility changes.
-            [ShimMethodAttribute(".ctor", 36)]
+            // In this file the second attribute argument is always Public next to
+            // SetShimPublicInstance and NonPublic next to SetShimNonPublicInstance. Keep the
+            // attribute and the call in step if a member's visibility changes.
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // This setter is static and passes null as the instance, so the interceptor runs
@@ -98,7 +99,7 @@ namespace Novacode.Fakes
             // The per-instance properties all follow one pattern. The delegate omits the Container
             // parameter, and Uncurrify adds it back so the runtime can bind the delegate to
             // Instance.
-            [ShimMethodAttribute("FindAll", 20)]
+            [ShimMethodAttribute("FindAll", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Argument order for every call here is: the delegate, the shimmed type, the
@@ -117,7 +118,7 @@ namespace Novacode.Fakes
         {
             // FindAll has two overloads with the same name string. Only the trailing
             // typeof(RegexOptions) separates this one from the single-string overload above it.
-            [ShimMethodAttribute("FindAll", 20)]
+            [ShimMethodAttribute("FindAll", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Drop typeof(RegexOptions) here and the call would target FindAll(string)
@@ -134,7 +135,7 @@ namespace Novacode.Fakes
             // The generic arguments to Uncurrify must match the delegate type exactly: Container,
             // then the parameters, then the return type last. This is the reverse of the typeof
             // list, where the return type comes first.
-            [ShimMethodAttribute("FindUniqueByPattern", 20)]
+            [ShimMethodAttribute("FindUniqueByPattern", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return type is List<string> here, while FindAll returns List<int>. The
@@ -149,8 +150,8 @@ namespace Novacode.Fakes
         public FakesDelegates.Action<global::Novacode.Paragraph> GetListItemTypeParagraph
         {
             // This is the first non-public member in the list. The call switches to
-            // SetShimNonPublicInstance, and the attribute carries 36 instead of 20.
-            [ShimMethodAttribute("GetListItemType", 36)]
+            // SetShimNonPublicInstance, and the attribute carries NonPublic instead of Public.
+            [ShimMethodAttribute("GetListItemType", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // This overload returns void, so the delegate is an Action and typeof(void) fills
@@ -167,7 +168,7 @@ namespace Novacode.Fakes
         {
             // This has the same name as the Paragraph overload above. The return type and the
             // single parameter type are what keep the two registrations apart.
-            [ShimMethodAttribute("GetListItemType", 36)]
+            [ShimMethodAttribute("GetListItemType", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Both GetListItemType overloads are non-public. Using the public lookup for
@@ -183,7 +184,7 @@ namespace Novacode.Fakes
         {
             // This is non-public and takes one bool. The delegate must return a List<Paragraph>
             // that the caller can consume as the real method's result.
-            [ShimMethodAttribute("GetParagraphs", 36)]
+            [ShimMethodAttribute("GetParagraphs", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The bool parameter is passed straight to the delegate; any meaning it has is up
@@ -199,7 +200,7 @@ namespace Novacode.Fakes
         {
             // This is non-public. The delegate maps the string argument to a ContainerType, and
             // the test's delegate decides every value returned.
-            [ShimMethodAttribute("GetParentFromXmlName", 36)]
+            [ShimMethodAttribute("GetParentFromXmlName", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // ContainerType is both the delegate's last generic argument and the return slot
@@ -216,7 +217,7 @@ namespace Novacode.Fakes
             // This member is non-public and returns void. The delegate type is Action<Paragraph>,
             // the same shape as GetListItemTypeParagraph, so mixing the two up would still
             // compile.
-            [ShimMethodAttribute("GetParent", 36)]
+            [ShimMethodAttribute("GetParent", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Nothing but the name string distinguishes this registration from
@@ -233,7 +234,7 @@ namespace Novacode.Fakes
         {
             // Property getters are shimmed through their accessor method name, "get_Hyperlinks".
             // The property name alone would not match.
-            [ShimMethodAttribute("get_Hyperlinks", 20)]
+            [ShimMethodAttribute("get_Hyperlinks", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // A getter has no parameters, so the typeof list ends at the return type.
@@ -248,7 +249,7 @@ namespace Novacode.Fakes
         {
             // This takes two strings, both typed as string. The lookup cannot tell argument roles
             // apart, only their count and types.
-            [ShimMethodAttribute("InsertAtBookmark", 20)]
+            [ShimMethodAttribute("InsertAtBookmark", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // typeof(void) comes before the two string types. Swapping the return slot with a
@@ -263,7 +264,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<string, global::Novacode.Paragraph> InsertBookmarkString
         {
             // The name string must be spelled exactly as the real member.
-            [ShimMethodAttribute("InsertBookmark", 20)]
+            [ShimMethodAttribute("InsertBookmark", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This has the same delegate shape as InsertEquationString below: one string in,
@@ -279,7 +280,7 @@ namespace Novacode.Fakes
         {
             // This takes one string and returns a Paragraph. The test's delegate must supply that
             // Paragraph itself.
-            [ShimMethodAttribute("InsertEquation", 20)]
+            [ShimMethodAttribute("InsertEquation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // A typo in "InsertEquation" would compile and surface only when the setter runs.
@@ -294,7 +295,7 @@ namespace Novacode.Fakes
         {
             // InsertList has four overloads. This one leads with an int, so its typeof list is
             // (int, List) after the List return type.
-            [ShimMethodAttribute("InsertList", 20)]
+            [ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The int comes first in both the delegate and the typeof list. Reordering either
@@ -310,7 +311,7 @@ namespace Novacode.Fakes
         {
             // This is the one-argument InsertList overload. Its typeof list is just the List
             // return type plus one List parameter.
-            [ShimMethodAttribute("InsertList", 20)]
+            [ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // With a single parameter this registration overlaps no other InsertList overload,
@@ -326,7 +327,7 @@ namespace Novacode.Fakes
         {
             // This overload adds a trailing double after the List. Omitting typeof(double) would
             // retarget InsertList(List).
-            [ShimMethodAttribute("InsertList", 20)]
+            [ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The double is passed through to the delegate as-is.
@@ -341,7 +342,7 @@ namespace Novacode.Fakes
         {
             // This is the widest InsertList overload. The FontFamily type comes from
             // System.Drawing, so the test project needs that assembly referenced to set this shim.
-            [ShimMethodAttribute("InsertList", 20)]
+            [ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Parameter types run List, FontFamily, double in that order, matching the
@@ -357,7 +358,7 @@ namespace Novacode.Fakes
         {
             // This is the parameterless InsertParagraph. The delegate still becomes
             // Func<Container, Paragraph> once Uncurrify has run.
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The typeof list holds only the return type. That is what picks the zero-argument
@@ -373,7 +374,7 @@ namespace Novacode.Fakes
         {
             // This overload takes (int, Paragraph). It differs from InsertParagraph(Paragraph)
             // only by the leading int.
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Keep typeof(int) ahead of typeof(Paragraph), in the same order as the delegate's
@@ -390,7 +391,7 @@ namespace Novacode.Fakes
             // This overload takes (int, string, bool). It differs from InsertParagraph(string,
             // bool) only by the leading int, and from the Formatting overload below by one missing
             // parameter.
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Dropping typeof(int) here would register against InsertParagraph(string, bool)
@@ -406,7 +407,7 @@ namespace Novacode.Fakes
         {
             // This is the four-argument overload (int, string, bool, Formatting), the longest
             // InsertParagraph signature.
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The Formatting type is last in both lists. The delegate must accept it even when
@@ -422,7 +423,7 @@ namespace Novacode.Fakes
         {
             // This takes one Paragraph and returns one Paragraph. It is the only InsertParagraph
             // overload whose sole parameter is a Paragraph.
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return slot and the parameter slot both hold typeof(Paragraph). Their
@@ -438,7 +439,7 @@ namespace Novacode.Fakes
         {
             // This takes a single string. Its delegate shape matches InsertBookmarkString and
             // InsertEquationString, so only the name string keeps them apart.
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Adding or removing a typeof after typeof(string) would move this registration to
@@ -454,7 +455,7 @@ namespace Novacode.Fakes
         {
             // This takes (string, bool). It differs from the string-only overload by the bool, and
             // from the Formatting overload by one fewer parameter.
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The bool follows the string in both the delegate and the typeof list.
@@ -469,7 +470,7 @@ namespace Novacode.Fakes
         {
             // This takes (string, bool, Formatting), which is the int-less twin of the overload at
             // 312.
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The Formatting parameter is the last typeof. The delegate's generic arguments
@@ -485,7 +486,7 @@ namespace Novacode.Fakes
         {
             // This is the parameterless InsertSection. Its delegate is a bare Action, which
             // Uncurrify turns into Action<Container>.
-            [ShimMethodAttribute("InsertSection", 20)]
+            [ShimMethodAttribute("InsertSection", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // With no parameter types after typeof(void), this registration differs from
@@ -501,7 +502,7 @@ namespace Novacode.Fakes
         {
             // This is the bool overload of InsertSection. Its delegate shape matches
             // InsertSectionPageBreakBoolean, and only the name separates them.
-            [ShimMethodAttribute("InsertSection", 20)]
+            [ShimMethodAttribute("InsertSection", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Omitting typeof(bool) would target the parameterless InsertSection instead.
@@ -516,7 +517,7 @@ namespace Novacode.Fakes
         {
             // InsertSectionPageBreak is a separate method name, not an InsertSection overload. It
             // has a single bool parameter.
-            [ShimMethodAttribute("InsertSectionPageBreak", 20)]
+            [ShimMethodAttribute("InsertSectionPageBreak", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This returns void and takes one bool, the same as InsertSection(bool). The name
@@ -531,7 +532,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<int, int, global::Novacode.Table> InsertTableInt32Int32
         {
             // InsertTable has four overloads. This one takes two ints.
-            [ShimMethodAttribute("InsertTable", 20)]
+            [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The two int parameters cannot be told apart by type, so the test's delegate
@@ -546,7 +547,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<int, int, int, global::Novacode.Table> InsertTableInt32Int32Int32
         {
             // This takes three ints. It differs from the two-int overload only by parameter count.
-            [ShimMethodAttribute("InsertTable", 20)]
+            [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This is the three-int typeof list. Removing one typeof(int) silently switches to
@@ -562,7 +563,7 @@ namespace Novacode.Fakes
         {
             // This takes (int, Table). The int leads, as it does in InsertList(int, List) and
             // InsertParagraph(int, Paragraph).
-            [ShimMethodAttribute("InsertTable", 20)]
+            [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // typeof(Table) appears both as the return type and as the second parameter type.
@@ -577,7 +578,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<global::Novacode.Table, global::Novacode.Table> InsertTableTable
         {
             // This is the single-Table overload of InsertTable.
-            [ShimMethodAttribute("InsertTable", 20)]
+            [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Return and parameter are both Table, and the typeof list carries one parameter.
@@ -591,7 +592,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<global::System.Collections.Generic.List<global::Novacode.List>> ListsGet
         {
             // This intercepts the Lists property through its accessor name "get_Lists".
-            [ShimMethodAttribute("get_Lists", 20)]
+            [ShimMethodAttribute("get_Lists", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The List element type here is Novacode.List, not a System type. The fully
@@ -607,7 +608,7 @@ namespace Novacode.Fakes
         {
             // This getter returns a ReadOnlyCollection rather than a List, so the delegate must
             // build one to return.
-            [ShimMethodAttribute("get_ParagraphsDeepSearch", 20)]
+            [ShimMethodAttribute("get_ParagraphsDeepSearch", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return slot must be ReadOnlyCollection<Paragraph>. A List<Paragraph> here
@@ -623,7 +624,7 @@ namespace Novacode.Fakes
         {
             // This has the same return type as ParagraphsDeepSearch. Only "get_Paragraphs" versus
             // "get_ParagraphsDeepSearch" separates the two registrations.
-            [ShimMethodAttribute("get_Paragraphs", 20)]
+            [ShimMethodAttribute("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Setting this does not change what ParagraphsDeepSearch returns. Each accessor is
@@ -638,7 +639,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<global::System.Collections.Generic.List<global::Novacode.Picture>> PicturesGet
         {
             // This intercepts the Pictures getter, which returns List<Picture>.
-            [ShimMethodAttribute("get_Pictures", 20)]
+            [ShimMethodAttribute("get_Pictures", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // There are no parameter types because this is an accessor.
@@ -652,7 +653,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<int, bool> RemoveParagraphAtInt32
         {
             // This takes an int and returns bool. The delegate decides the bool the caller sees.
-            [ShimMethodAttribute("RemoveParagraphAt", 20)]
+            [ShimMethodAttribute("RemoveParagraphAt", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // typeof(bool) is the return type and typeof(int) the parameter.
@@ -668,7 +669,7 @@ namespace Novacode.Fakes
         {
             // This has a different name from RemoveParagraphAt, so the two never collide, even
             // though both return bool.
-            [ShimMethodAttribute("RemoveParagraph", 20)]
+            [ShimMethodAttribute("RemoveParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The Paragraph is the only parameter type.
@@ -683,7 +684,7 @@ namespace Novacode.Fakes
         {
             // This takes Formatting and MatchFormattingOptions and returns an int. The delegate
             // supplies that int.
-            [ShimMethodAttribute("RemoveTextInGivenFormat", 20)]
+            [ShimMethodAttribute("RemoveTextInGivenFormat", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // typeof(int) is the return type, followed by the two parameter types in
@@ -697,9 +698,9 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.Xml.Linq.XElement, global::Novacode.Formatting, global::Novacode.MatchFormattingOptions, int> RemoveTextWithFormatRecursiveXElementFormattingMatchFormattingOptions
         {
-            // This is non-public, hence the non-public lookup and the attribute value 36. It takes
+            // This is non-public, hence the non-public lookup and the NonPublic flag. It takes
             // an extra leading XElement compared with RemoveTextInGivenFormat.
-            [ShimMethodAttribute("RemoveTextWithFormatRecursive", 36)]
+            [ShimMethodAttribute("RemoveTextWithFormatRecursive", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The parameter order is XElement, Formatting, MatchFormattingOptions, and the
@@ -715,7 +716,7 @@ namespace Novacode.Fakes
         {
             // ReplaceText has two overloads. This one takes a Func<string, string> in the second
             // position, where the other takes a string.
-            [ShimMethodAttribute("ReplaceText", 20)]
+            [ShimMethodAttribute("ReplaceText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The seven typeof entries after typeof(void) must line up with the seven delegate
@@ -732,7 +733,7 @@ namespace Novacode.Fakes
         {
             // This overload takes nine parameters and ends with two bools that the other
             // ReplaceText overload lacks.
-            [ShimMethodAttribute("ReplaceText", 20)]
+            [ShimMethodAttribute("ReplaceText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Nine parameter types follow typeof(void). Losing either trailing bool would
@@ -747,7 +748,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<global::System.Collections.Generic.List<global::Novacode.Section>> SectionsGet
         {
             // This intercepts the Sections getter, which returns List<Section>.
-            [ShimMethodAttribute("get_Sections", 20)]
+            [ShimMethodAttribute("get_Sections", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The registration uses the accessor name "get_Sections", not "Sections".
@@ -761,7 +762,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Action<global::Novacode.Direction> SetDirectionDirection
         {
             // This takes a Direction and returns void.
-            [ShimMethodAttribute("SetDirection", 20)]
+            [ShimMethodAttribute("SetDirection", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Direction is the only parameter type.
@@ -776,7 +777,7 @@ namespace Novacode.Fakes
         {
             // Shimming this getter replaces the whole Tables result. A separate registration
             // targets the member named <get_Tables>b__13_0 further down.
-            [ShimMethodAttribute("get_Tables", 20)]
+            [ShimMethodAttribute("get_Tables", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This uses the public lookup, while the <get_Tables>b__13_0 registration uses the
@@ -791,7 +792,7 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<string[], string[]> ValidateBookmarksStringArray
         {
             // This takes a string array and returns a string array.
-            [ShimMethodAttribute("ValidateBookmarks", 20)]
+            [ShimMethodAttribute("ValidateBookmarks", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // typeof(System.String[]) is the same type as string[], written in its fully
@@ -808,7 +809,7 @@ namespace Novacode.Fakes
         {
             // The member name contains angle brackets and must be copied exactly, characters and
             // digits included. It is matched only among non-public members.
-            [ShimMethodAttribute("<get_Tables>b__13_0", 36)]
+            [ShimMethodAttribute("<get_Tables>b__13_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // A Table is returned for each XElement passed in. The name string must match the
@@ -829,7 +830,7 @@ namespace Novacode.Fakes
             {
                 // Unlike the per-instance properties, these take the Container explicitly as the
                 // first delegate parameter. No Uncurrify is needed.
-                [ShimMethodAttribute("FindAll", 20)]
+                [ShimMethodAttribute("FindAll", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Passing null as the instance registers the delegate for every Container,
@@ -845,7 +846,7 @@ namespace Novacode.Fakes
             {
                 // This is the RegexOptions overload of FindAll. The trailing typeof(RegexOptions)
                 // separates it from the overload above, just as in the per-instance version.
-                [ShimMethodAttribute("FindAll", 20)]
+                [ShimMethodAttribute("FindAll", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The delegate's first parameter is the Container receiving the call. The
@@ -862,7 +863,7 @@ namespace Novacode.Fakes
             {
                 // This has the same overload-selection rule as the per-instance
                 // FindUniqueByPattern.
-                [ShimMethodAttribute("FindUniqueByPattern", 20)]
+                [ShimMethodAttribute("FindUniqueByPattern", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The null instance applies the delegate to all Containers.
@@ -875,9 +876,9 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::Novacode.Container, global::Novacode.Paragraph> GetListItemTypeParagraph
             {
-                // This is non-public, so the attribute value is 36 and the call uses the
+                // This is non-public, so the attribute carries NonPublic and the call uses the
                 // non-public lookup.
-                [ShimMethodAttribute("GetListItemType", 36)]
+                [ShimMethodAttribute("GetListItemType", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // typeof(void) fills the return slot because this GetListItemType overload
@@ -893,7 +894,7 @@ namespace Novacode.Fakes
             {
                 // This has the same name as the overload above. The string parameter and
                 // ListItemType return type select it.
-                [ShimMethodAttribute("GetListItemType", 36)]
+                [ShimMethodAttribute("GetListItemType", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // This is non-public, and the lookup keys on the ListItemType return type plus
@@ -908,7 +909,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, bool, global::System.Collections.Generic.List<global::Novacode.Paragraph>> GetParagraphsBoolean
             {
                 // This is non-public and takes a bool.
-                [ShimMethodAttribute("GetParagraphs", 36)]
+                [ShimMethodAttribute("GetParagraphs", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The return type is List<Paragraph>, and the single parameter type is bool.
@@ -923,7 +924,7 @@ namespace Novacode.Fakes
             {
                 // This member can only be intercepted for all instances in this class. Its second
                 // and third parameters are passed by reference.
-                [ShimMethodAttribute("GetParagraphsRecursive", 36)]
+                [ShimMethodAttribute("GetParagraphsRecursive", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The by-ref parameters need MakeByRefType. A plain typeof(int) or
@@ -940,7 +941,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, string, global::Novacode.ContainerType> GetParentFromXmlNameString
             {
                 // This is non-public and maps a string to a ContainerType for every Container.
-                [ShimMethodAttribute("GetParentFromXmlName", 36)]
+                [ShimMethodAttribute("GetParentFromXmlName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The return slot is ContainerType, with a single string parameter.
@@ -955,7 +956,7 @@ namespace Novacode.Fakes
             {
                 // This is non-public and returns void. It has the same shape as
                 // GetListItemTypeParagraph, so only the name string tells them apart.
-                [ShimMethodAttribute("GetParent", 36)]
+                [ShimMethodAttribute("GetParent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Check the name string when editing. A slip would intercept
@@ -970,7 +971,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::System.Collections.Generic.List<global::Novacode.Hyperlink>> HyperlinksGet
             {
                 // This applies to the Hyperlinks getter on every Container.
-                [ShimMethodAttribute("get_Hyperlinks", 20)]
+                [ShimMethodAttribute("get_Hyperlinks", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // There are no parameter types because this is an accessor.
@@ -984,7 +985,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Action<global::Novacode.Container, string, string> InsertAtBookmarkStringString
             {
                 // This covers both string arguments of InsertAtBookmark for all instances.
-                [ShimMethodAttribute("InsertAtBookmark", 20)]
+                [ShimMethodAttribute("InsertAtBookmark", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // typeof(void) comes first, then the two string types.
@@ -999,7 +1000,7 @@ namespace Novacode.Fakes
             {
                 // InsertBookmark has the same delegate shape as InsertEquation below. Only the
                 // name differs.
-                [ShimMethodAttribute("InsertBookmark", 20)]
+                [ShimMethodAttribute("InsertBookmark", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The return type is Paragraph and the parameter is one string.
@@ -1013,7 +1014,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, string, global::Novacode.Paragraph> InsertEquationString
             {
                 // This takes one string and returns a Paragraph, for all instances.
-                [ShimMethodAttribute("InsertEquation", 20)]
+                [ShimMethodAttribute("InsertEquation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // A typo in the name compiles and fails only when the setter runs.
@@ -1027,7 +1028,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, int, global::Novacode.List, global::Novacode.List> InsertListInt32List
             {
                 // This is the InsertList overload with a leading int.
-                [ShimMethodAttribute("InsertList", 20)]
+                [ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The int comes before the List in the parameter types.
@@ -1041,7 +1042,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::Novacode.List, global::Novacode.List> InsertListList
             {
                 // This is the single-argument InsertList.
-                [ShimMethodAttribute("InsertList", 20)]
+                [ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The one parameter type picks this overload.
@@ -1055,7 +1056,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::Novacode.List, double, global::Novacode.List> InsertListListDouble
             {
                 // This is InsertList with a trailing double.
-                [ShimMethodAttribute("InsertList", 20)]
+                [ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Omitting typeof(double) would retarget the single-argument overload.
@@ -1070,7 +1071,7 @@ namespace Novacode.Fakes
             {
                 // This is InsertList with a FontFamily and a double, and needs System.Drawing in
                 // the test project.
-                [ShimMethodAttribute("InsertList", 20)]
+                [ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The parameter order is List, FontFamily, double.
@@ -1085,7 +1086,7 @@ namespace Novacode.Fakes
             {
                 // This is the parameterless InsertParagraph for all instances. The delegate
                 // receives only the Container.
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Only the return type is listed, which selects the zero-argument overload.
@@ -1099,7 +1100,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, int, global::Novacode.Paragraph, global::Novacode.Paragraph> InsertParagraphInt32Paragraph
             {
                 // The leading int separates this from InsertParagraph(Paragraph).
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Keep typeof(int) ahead of typeof(Paragraph).
@@ -1113,7 +1114,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, int, string, bool, global::Novacode.Paragraph> InsertParagraphInt32StringBoolean
             {
                 // The leading int separates this from InsertParagraph(string, bool).
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Dropping typeof(int) would retarget the (string, bool) overload.
@@ -1127,7 +1128,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, int, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph> InsertParagraphInt32StringBooleanFormatting
             {
                 // This is the longest InsertParagraph signature: int, string, bool, Formatting.
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Formatting comes last in the typeof list.
@@ -1141,7 +1142,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::Novacode.Paragraph, global::Novacode.Paragraph> InsertParagraphParagraph
             {
                 // This is the single-Paragraph overload of InsertParagraph.
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Paragraph appears as both return and parameter type, and position decides
@@ -1156,7 +1157,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, string, global::Novacode.Paragraph> InsertParagraphString
             {
                 // This is the single-string overload of InsertParagraph.
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Any extra typeof after typeof(string) would select another overload.
@@ -1170,7 +1171,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, string, bool, global::Novacode.Paragraph> InsertParagraphStringBoolean
             {
                 // This takes a string and a bool with no leading int.
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The bool follows the string.
@@ -1184,7 +1185,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph> InsertParagraphStringBooleanFormatting
             {
                 // This is the int-less overload with Formatting.
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Formatting is the last parameter type.
@@ -1198,7 +1199,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Action<global::Novacode.Container> InsertSection
             {
                 // This is the parameterless InsertSection. The delegate takes just the Container.
-                [ShimMethodAttribute("InsertSection", 20)]
+                [ShimMethodAttribute("InsertSection", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // No parameter types follow typeof(void), which separates this from
@@ -1213,7 +1214,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Action<global::Novacode.Container, bool> InsertSectionBoolean
             {
                 // Only the name separates this from InsertSectionPageBreakBoolean.
-                [ShimMethodAttribute("InsertSection", 20)]
+                [ShimMethodAttribute("InsertSection", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The single typeof(bool) selects the bool overload.
@@ -1227,7 +1228,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Action<global::Novacode.Container, bool> InsertSectionPageBreakBoolean
             {
                 // InsertSectionPageBreak is a separate method name with one bool parameter.
-                [ShimMethodAttribute("InsertSectionPageBreak", 20)]
+                [ShimMethodAttribute("InsertSectionPageBreak", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This has the same signature as InsertSection(bool), so the name decides the
@@ -1242,7 +1243,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, int, int, global::Novacode.Table> InsertTableInt32Int32
             {
                 // This is InsertTable with two ints for all instances.
-                [ShimMethodAttribute("InsertTable", 20)]
+                [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Both parameters are int, and the delegate sees them in declaration order.
@@ -1256,7 +1257,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, int, int, int, global::Novacode.Table> InsertTableInt32Int32Int32
             {
                 // This is InsertTable with three ints.
-                [ShimMethodAttribute("InsertTable", 20)]
+                [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Removing one typeof(int) switches to the two-int overload.
@@ -1270,7 +1271,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, int, global::Novacode.Table, global::Novacode.Table> InsertTableInt32Table
             {
                 // This is InsertTable(int, Table).
-                [ShimMethodAttribute("InsertTable", 20)]
+                [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Table appears as the return type and as the second parameter type.
@@ -1284,7 +1285,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::Novacode.Table, global::Novacode.Table> InsertTableTable
             {
                 // This is InsertTable with a single Table.
-                [ShimMethodAttribute("InsertTable", 20)]
+                [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Return and sole parameter are both Table.
@@ -1298,7 +1299,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::System.Collections.Generic.List<global::Novacode.List>> ListsGet
             {
                 // This applies to the Lists getter on every Container.
-                [ShimMethodAttribute("get_Lists", 20)]
+                [ShimMethodAttribute("get_Lists", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The element type is Novacode.List.
@@ -1312,7 +1313,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>> ParagraphsDeepSearchGet
             {
                 // This returns ReadOnlyCollection<Paragraph>, not List.
-                [ShimMethodAttribute("get_ParagraphsDeepSearch", 20)]
+                [ShimMethodAttribute("get_ParagraphsDeepSearch", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Separate from get_Paragraphs even though the return types match.
@@ -1326,7 +1327,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>> ParagraphsGet
             {
                 // This applies to the Paragraphs getter on every Container.
-                [ShimMethodAttribute("get_Paragraphs", 20)]
+                [ShimMethodAttribute("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The return slot must be ReadOnlyCollection<Paragraph>.
@@ -1340,7 +1341,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::System.Collections.Generic.List<global::Novacode.Picture>> PicturesGet
             {
                 // This applies to the Pictures getter on every Container.
-                [ShimMethodAttribute("get_Pictures", 20)]
+                [ShimMethodAttribute("get_Pictures", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // There are no parameter types because this is an accessor.
@@ -1354,7 +1355,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, int, bool> RemoveParagraphAtInt32
             {
                 // This takes an int and returns a bool.
-                [ShimMethodAttribute("RemoveParagraphAt", 20)]
+                [ShimMethodAttribute("RemoveParagraphAt", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // bool is the return type and int is the parameter type.
@@ -1368,7 +1369,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::Novacode.Paragraph, bool> RemoveParagraphParagraph
             {
                 // This takes a Paragraph and returns a bool.
-                [ShimMethodAttribute("RemoveParagraph", 20)]
+                [ShimMethodAttribute("RemoveParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The name differs from RemoveParagraphAt, so the two never collide.
@@ -1382,7 +1383,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::Novacode.Formatting, global::Novacode.MatchFormattingOptions, int> RemoveTextInGivenFormatFormattingMatchFormattingOptions
             {
                 // This returns an int and takes Formatting and MatchFormattingOptions.
-                [ShimMethodAttribute("RemoveTextInGivenFormat", 20)]
+                [ShimMethodAttribute("RemoveTextInGivenFormat", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The two parameter types follow typeof(int) in declaration order.
@@ -1397,7 +1398,7 @@ namespace Novacode.Fakes
             {
                 // This is non-public and adds a leading XElement compared with
                 // RemoveTextInGivenFormat.
-                [ShimMethodAttribute("RemoveTextWithFormatRecursive", 36)]
+                [ShimMethodAttribute("RemoveTextWithFormatRecursive", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // It uses the non-public lookup with XElement, Formatting,
@@ -1413,7 +1414,7 @@ namespace Novacode.Fakes
             {
                 // This is the ReplaceText overload with a Func<string, string> as its second
                 // parameter.
-                [ShimMethodAttribute("ReplaceText", 20)]
+                [ShimMethodAttribute("ReplaceText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The two Formatting types must stay in the real declaration order, since type
@@ -1428,7 +1429,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Action<global::Novacode.Container, string, string, bool, global::System.Text.RegularExpressions.RegexOptions, global::Novacode.Formatting, global::Novacode.Formatting, global::Novacode.MatchFormattingOptions, bool, bool> ReplaceTextStringStringBooleanRegexOptionsFormattingFormattingMatchFormattingOptionsBooleanBoolean
             {
                 // This is the nine-parameter ReplaceText ending in two bools.
-                [ShimMethodAttribute("ReplaceText", 20)]
+                [ShimMethodAttribute("ReplaceText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Nine parameter types follow typeof(void), and both trailing bools are
@@ -1443,7 +1444,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::System.Collections.Generic.List<global::Novacode.Section>> SectionsGet
             {
                 // This applies to the Sections getter on every Container.
-                [ShimMethodAttribute("get_Sections", 20)]
+                [ShimMethodAttribute("get_Sections", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The name is "get_Sections", not "Sections".
@@ -1457,7 +1458,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Action<global::Novacode.Container, global::Novacode.Direction> SetDirectionDirection
             {
                 // This takes a Direction and returns void.
-                [ShimMethodAttribute("SetDirection", 20)]
+                [ShimMethodAttribute("SetDirection", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Direction is the only parameter type.
@@ -1471,7 +1472,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, global::System.Collections.Generic.List<global::Novacode.Table>> TablesGet
             {
                 // This replaces the Tables result for every Container.
-                [ShimMethodAttribute("get_Tables", 20)]
+                [ShimMethodAttribute("get_Tables", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This uses the public lookup, unlike the <get_Tables>b__13_0 registration.
@@ -1485,7 +1486,7 @@ namespace Novacode.Fakes
             public static FakesDelegates.Func<global::Novacode.Container, string[], string[]> ValidateBookmarksStringArray
             {
                 // This maps a string array to a string array for every Container.
-                [ShimMethodAttribute("ValidateBookmarks", 20)]
+                [ShimMethodAttribute("ValidateBookmarks", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // System.String[] equals string[], and the return type comes first.
@@ -1500,7 +1501,7 @@ namespace Novacode.Fakes
             {
                 // The name with angle brackets must match exactly and is looked up among
                 // non-public members.
-                [ShimMethodAttribute("<get_Tables>b__13_0", 36)]
+                [ShimMethodAttribute("<get_Tables>b__13_0", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The null instance applies this to every Container, returning a Table for

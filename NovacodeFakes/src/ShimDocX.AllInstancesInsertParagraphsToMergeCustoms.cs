@@ -17,10 +17,9 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string, global::Novacode.Paragraph[]> InsertParagraphsString
             {
-                // 20 is BindingFlags.Instance (4) | Public (16), matching SetShimPublicInstance
-                // below. These properties have only setters, so a test can assign a replacement
-                // but cannot read one back through this class.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraphs", 20)]
+                // The flags match SetShimPublicInstance below. These properties have only setters,
+                // so a test can assign a replacement but cannot read one back through this class.
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraphs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Assigning this replaces InsertParagraphs(string) on every DocX at once, and
@@ -35,7 +34,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, int, int, global::Novacode.Table> InsertTableInt32Int32
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // InsertTable is registered four times under one name, so only the Type[]
@@ -48,7 +47,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, int, int, int, global::Novacode.Table> InsertTableInt32Int32Int32
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Three ints select the three-int overload; with two the entry would collide
@@ -61,7 +60,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, int, global::Novacode.Table, global::Novacode.Table> InsertTableInt32Table
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The int comes before the Table. Swapping them describes a signature this
@@ -74,7 +73,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::Novacode.Paragraph, string, global::Novacode.TableOfContentsSwitches, string, int, System.Nullable<int>, global::Novacode.TableOfContents> InsertTableOfContentsParagraphStringTableOfContentsSwitchesStringInt32NullableOfInt32
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTableOfContents", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTableOfContents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The last parameter is Nullable<int>, so it must be given as
@@ -88,7 +87,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string, global::Novacode.TableOfContentsSwitches, string, int, System.Nullable<int>, global::Novacode.TableOfContents> InsertTableOfContentsStringTableOfContentsSwitchesStringInt32NullableOfInt32
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTableOfContents", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTableOfContents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Five parameters, with no leading Paragraph, select the second
@@ -101,7 +100,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::Novacode.Table, global::Novacode.Table> InsertTableTable
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A single Table parameter. This is the only InsertTable overload here with no
@@ -114,7 +113,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, System.Collections.Generic.List<global::Novacode.List>> ListsGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Lists", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Lists", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Properties are replaced through their accessor names. "get_Lists" with an
@@ -128,7 +127,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, float> MarginBottomGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MarginBottom", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MarginBottom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Getter and setter are separate registrations. Replacing get_MarginBottom
@@ -142,7 +141,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, float> MarginBottomSetSingle
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MarginBottom", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MarginBottom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Setters take one float and return void. The "Single" in the property name is
@@ -155,7 +154,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, float> MarginLeftGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MarginLeft", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MarginLeft", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Same getter pattern as MarginBottom: no parameters, float return.
@@ -167,7 +166,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, float> MarginLeftSetSingle
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MarginLeft", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MarginLeft", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Independent of MarginLeftGet above; both are needed for a round trip.
@@ -179,7 +178,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, float> MarginRightGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MarginRight", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MarginRight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // No parameters, float return, public instance.
@@ -191,7 +190,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, float> MarginRightSetSingle
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MarginRight", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MarginRight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // One float in, void out.
@@ -203,7 +202,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, float> MarginTopGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MarginTop", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MarginTop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // No parameters, float return.
@@ -215,7 +214,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, float> MarginTopSetSingle
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MarginTop", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MarginTop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // One float in, void out. Each side of the four margins is registered on its
@@ -228,7 +227,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, float> PageHeightGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PageHeight", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PageHeight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Page size getters and setters follow the margin pattern, with float values.
@@ -240,7 +239,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, float> PageHeightSetSingle
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PageHeight", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PageHeight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Replacing only this setter leaves get_PageHeight returning whatever its own
@@ -253,7 +252,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::Novacode.PageLayout> PageLayoutGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PageLayout", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PageLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // PageLayout has only a getter registered here, so no setter can be replaced
@@ -266,7 +265,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, float> PageWidthGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PageWidth", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PageWidth", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Width getter: no parameters, float return.
@@ -278,7 +277,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, float> PageWidthSetSingle
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PageWidth", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PageWidth", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Width setter: one float in, void out.
@@ -290,7 +289,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>> ParagraphsGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Paragraphs", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Paragraphs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The return type must be given as ReadOnlyCollection<Paragraph>; a
@@ -303,7 +302,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX> RemoveProtection
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveProtection", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveProtection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // A parameterless void method takes an empty Type[] and typeof(void) as its
@@ -316,7 +315,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX> Save
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // This covers only the parameterless Save(). The two SaveAs overloads are
@@ -329,7 +328,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, System.IO.Stream> SaveAsStream
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SaveAs", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SaveAs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // SaveAs(Stream) and SaveAs(string) share a name. The Type[] picks the Stream
@@ -342,7 +341,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, string> SaveAsString
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SaveAs", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SaveAs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The path-taking SaveAs overload. Tests that save by file name need this
@@ -355,7 +354,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, System.Collections.Generic.List<global::Novacode.Table>> TablesGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tables", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tables", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // The getter returns List<Table>. Replacing it does not affect the InsertTable
@@ -368,7 +367,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string> TextGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     // Text is read-only here: one getter with a string return.
@@ -380,11 +379,10 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, System.IO.Packaging.PackageRelationship, System.IO.Packaging.PackagePart> _AddImageb__140_0PackageRelationship
             {
-                // The second argument pairs with the registration call below. 36 is
-                // BindingFlags.Instance (4) | NonPublic (32) and goes with
-                // SetShimNonPublicInstance. 20, used elsewhere, is Instance (4) | Public (16) and
-                // goes with SetShimPublicInstance. Keep the attribute and the call in step.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<AddImage>b__140_0", 36)]
+                // The second argument pairs with the registration call below: NonPublic goes with
+                // SetShimNonPublicInstance, and Public, used elsewhere, with SetShimPublicInstance.
+                // Keep the attribute and the call in step.
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<AddImage>b__140_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // The name string must match the member exactly, angle brackets and suffix
@@ -399,9 +397,9 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, System.IO.Packaging.PackageRelationship, global::Novacode.Image> _get_Imagesb__83_0PackageRelationship
             {
-                // Non-public instance member (36). It takes a PackageRelationship and returns
+                // Non-public instance member. It takes a PackageRelationship and returns
                 // Image.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Images>b__83_0", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Images>b__83_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<get_Images>b__83_0", typeof(global::Novacode.Image), new System.Type[] { typeof(System.IO.Packaging.PackageRelationship) });
@@ -413,7 +411,7 @@ namespace Novacode.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.List> _get_Listsb__160_0List
             {
                 // Non-public and void, taking one List.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Lists>b__160_0", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Lists>b__160_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<get_Lists>b__160_0", typeof(void), new System.Type[] { typeof(global::Novacode.List) });
@@ -426,7 +424,7 @@ namespace Novacode.Fakes
             {
                 // Same prefix as the entry above but a different suffix and parameter type
                 // (Paragraph). Each one needs its own delegate.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Lists>b__160_1", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Lists>b__160_1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<get_Lists>b__160_1", typeof(void), new System.Type[] { typeof(global::Novacode.Paragraph) });
@@ -438,7 +436,7 @@ namespace Novacode.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.Table> _get_Tablesb__162_0Table
             {
                 // Non-public and void, taking one Table.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Tables>b__162_0", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<get_Tables>b__162_0", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "<get_Tables>b__162_0", typeof(void), new System.Type[] { typeof(global::Novacode.Table) });
@@ -450,7 +448,7 @@ namespace Novacode.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, System.IO.Packaging.PackagePart, System.IO.Packaging.PackagePart> clonePackagePartPackagePart
             {
                 // Non-public: one PackagePart in, one PackagePart out.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("clonePackagePart", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("clonePackagePart", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "clonePackagePart", typeof(System.IO.Packaging.PackagePart), new System.Type[] { typeof(System.IO.Packaging.PackagePart) });
@@ -465,7 +463,7 @@ namespace Novacode.Fakes
                 // replaced, and the second is the method's own DocX argument. That is why the
                 // Type[] below starts with typeof(DocX) even though the instance itself is never
                 // listed.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("clonePackageRelationship", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("clonePackageRelationship", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     // Only the method's three declared parameters go in the Type[], in declaration
@@ -481,7 +479,7 @@ namespace Novacode.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, byte[], byte[], byte[]> concatByteArraysByteArrayByteArray
             {
                 // Non-public, with two byte[] parameters in the order given and a byte[] return.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("concatByteArrays", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("concatByteArrays", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "concatByteArrays", typeof(byte[]), new System.Type[] { typeof(byte[]), typeof(byte[]) });
@@ -494,7 +492,7 @@ namespace Novacode.Fakes
             {
                 // Non-public: it takes an XName and returns float. The public margin getters above
                 // are separate registrations, so replacing one does not replace the other.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("getMarginAttribute", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("getMarginAttribute", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "getMarginAttribute", typeof(float), new System.Type[] { typeof(System.Xml.Linq.XName) });
@@ -505,9 +503,9 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, bool> isProtectedGet
             {
-                // Public despite its lower-case name (20), reached through the accessor
+                // Public despite its lower-case name, reached through the accessor
                 // "get_isProtected" with a bool return.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_isProtected", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_isProtected", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.DocX), null, "get_isProtected", typeof(bool), new System.Type[] {  });
@@ -518,9 +516,9 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, System.IO.Packaging.PackagePart, System.IO.Packaging.PackagePart, System.Xml.Linq.XDocument> merge_customsPackagePartPackagePartXDocument
             {
-                // Non-public (36). The two PackagePart parameters come before the XDocument, and
+                // Non-public. The two PackagePart parameters come before the XDocument, and
                 // their order in the Type[] is fixed.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("merge_customs", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("merge_customs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.DocX), null, "merge_customs", typeof(void), new System.Type[] { typeof(System.IO.Packaging.PackagePart), typeof(System.IO.Packaging.PackagePart), typeof(System.Xml.Linq.XDocument) });

@@ -17,6 +17,7 @@ namespace Novacode.Fakes
     using System.Drawing.Text;
     using System.Security.Cryptography;
     using System.Windows;
+    using System.Reflection;
     
     
     public partial class ShimDocX : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Novacode.DocX> {
@@ -30,7 +31,7 @@ namespace Novacode.Fakes
         {
             // "get_EndnotesText" is the compiled name of the EndnotesText property getter. The
             // shim replaces that getter, so the name must keep the get_ prefix to match it.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EndnotesText", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EndnotesText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify's first type argument is DocX. It turns value, which takes no
@@ -44,7 +45,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Footers> FootersGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Footers", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Footers", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.Footers>(value), typeof(global::Novacode.DocX), base.Instance, "get_Footers", typeof(global::Novacode.Footers), new global::System.Type[0]);
@@ -53,7 +54,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IEnumerable<string>> FootnotesTextGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FootnotesText", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FootnotesText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.Collections.Generic.IEnumerable<string>>(value), typeof(global::Novacode.DocX), base.Instance, "get_FootnotesText", typeof(global::System.Collections.Generic.IEnumerable<string>), new global::System.Type[0]);
@@ -62,11 +63,11 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::System.IO.Packaging.PackagePart>, string> GetCollectiveTextListOfPackagePart
         {
-            // 36 goes with SetShimNonPublicInstance below, and 20 goes with SetShimPublicInstance
-            // elsewhere in this class. As flag sums they read 4 + 32 and 4 + 16: instance plus
-            // non-public, and instance plus public. If the visibility changes on one side but not
-            // the other, the attribute describes a different member from the one registered.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCollectiveText", 36)]
+            // NonPublic goes with SetShimNonPublicInstance below, and Public goes with
+            // SetShimPublicInstance elsewhere in this class. If the visibility changes on one side
+            // but not the other, the attribute describes a different member from the one
+            // registered.
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCollectiveText", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Tests cannot call GetCollectiveText because it is not public. A detour set here
@@ -78,7 +79,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Novacode.Footer> GetFooterByTypeString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetFooterByType", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetFooterByType", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, string, global::Novacode.Footer>(value), typeof(global::Novacode.DocX), base.Instance, "GetFooterByType", typeof(global::Novacode.Footer), new global::System.Type[] {
@@ -88,7 +89,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Novacode.Header> GetHeaderByTypeString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHeaderByType", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHeaderByType", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, string, global::Novacode.Header>(value), typeof(global::Novacode.DocX), base.Instance, "GetHeaderByType", typeof(global::Novacode.Header), new global::System.Type[] {
@@ -103,7 +104,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool, object> GetHeaderOrFooterByTypeStringBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHeaderOrFooterByType", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHeaderOrFooterByType", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The order typeof(string), typeof(bool) must follow the delegate's parameter
@@ -116,7 +117,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.Stream, string> GetMD5HashFromStreamStream
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMD5HashFromStream", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMD5HashFromStream", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.IO.Stream, string>(value), typeof(global::Novacode.DocX), base.Instance, "GetMD5HashFromStream", typeof(string), new global::System.Type[] {
@@ -126,7 +127,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GetNextFreeRelationshipID
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetNextFreeRelationshipID", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetNextFreeRelationshipID", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, string>(value), typeof(global::Novacode.DocX), base.Instance, "GetNextFreeRelationshipID", typeof(string), new global::System.Type[0]);
@@ -139,7 +140,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.EditRestrictions> GetProtectionType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetProtectionType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetProtectionType", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.EditRestrictions>(value), typeof(global::Novacode.DocX), base.Instance, "GetProtectionType", typeof(global::Novacode.EditRestrictions), new global::System.Type[0]);
@@ -148,7 +149,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::Novacode.Section>> GetSections
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetSections", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetSections", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.Collections.Generic.List<global::Novacode.Section>>(value), typeof(global::Novacode.DocX), base.Instance, "GetSections", typeof(global::System.Collections.Generic.List<global::Novacode.Section>), new global::System.Type[0]);
@@ -157,7 +158,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Headers> HeadersGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Headers", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Headers", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.Headers>(value), typeof(global::Novacode.DocX), base.Instance, "get_Headers", typeof(global::Novacode.Headers), new global::System.Type[0]);
@@ -166,7 +167,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::Novacode.Image>> ImagesGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Images", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Images", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::System.Collections.Generic.List<global::Novacode.Image>>(value), typeof(global::Novacode.DocX), base.Instance, "get_Images", typeof(global::System.Collections.Generic.List<global::Novacode.Image>), new global::System.Type[0]);
@@ -179,7 +180,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Chart> InsertChartChart
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertChart", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertChart", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.Chart>(value), typeof(global::Novacode.DocX), base.Instance, "InsertChart", typeof(void), new global::System.Type[] {
@@ -189,7 +190,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.TableOfContents> InsertDefaultTableOfContents
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertDefaultTableOfContents", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertDefaultTableOfContents", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.TableOfContents>(value), typeof(global::Novacode.DocX), base.Instance, "InsertDefaultTableOfContents", typeof(global::Novacode.TableOfContents), new global::System.Type[0]);
@@ -203,7 +204,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, bool> InsertDocumentDocXBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertDocument", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertDocument", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.DocX, bool>(value), typeof(global::Novacode.DocX), base.Instance, "InsertDocument", typeof(void), new global::System.Type[] {
@@ -214,7 +215,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Novacode.Paragraph> InsertEquationString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertEquation", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertEquation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, string, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertEquation", typeof(global::Novacode.Paragraph), new global::System.Type[] {
@@ -230,7 +231,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Novacode.List, global::Novacode.List> InsertListInt32List
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertList", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, int, global::Novacode.List, global::Novacode.List>(value), typeof(global::Novacode.DocX), base.Instance, "InsertList", typeof(global::Novacode.List), new global::System.Type[] {
@@ -241,7 +242,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.List, global::Novacode.List> InsertListList
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertList", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.List, global::Novacode.List>(value), typeof(global::Novacode.DocX), base.Instance, "InsertList", typeof(global::Novacode.List), new global::System.Type[] {
@@ -251,7 +252,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.List, double, global::Novacode.List> InsertListListDouble
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertList", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.List, double, global::Novacode.List>(value), typeof(global::Novacode.DocX), base.Instance, "InsertList", typeof(global::Novacode.List), new global::System.Type[] {
@@ -266,7 +267,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.List, global::System.Drawing.FontFamily, double, global::Novacode.List> InsertListListFontFamilyDouble
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertList", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertList", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.List, global::System.Drawing.FontFamily, double, global::Novacode.List>(value), typeof(global::Novacode.DocX), base.Instance, "InsertList", typeof(global::Novacode.List), new global::System.Type[] {
@@ -283,7 +284,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Paragraph> InsertParagraph
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraph", typeof(global::Novacode.Paragraph), new global::System.Type[0]);
@@ -297,7 +298,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Novacode.Paragraph, global::Novacode.Paragraph> InsertParagraphInt32Paragraph
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, int, global::Novacode.Paragraph, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraph", typeof(global::Novacode.Paragraph), new global::System.Type[] {
@@ -308,7 +309,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string, bool, global::Novacode.Paragraph> InsertParagraphInt32StringBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, int, string, bool, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraph", typeof(global::Novacode.Paragraph), new global::System.Type[] {
@@ -320,7 +321,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph> InsertParagraphInt32StringBooleanFormatting
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, int, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraph", typeof(global::Novacode.Paragraph), new global::System.Type[] {
@@ -333,7 +334,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Paragraph, global::Novacode.Paragraph> InsertParagraphParagraph
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.Paragraph, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraph", typeof(global::Novacode.Paragraph), new global::System.Type[] {
@@ -343,7 +344,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Novacode.Paragraph> InsertParagraphString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, string, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraph", typeof(global::Novacode.Paragraph), new global::System.Type[] {
@@ -353,7 +354,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool, global::Novacode.Paragraph> InsertParagraphStringBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, string, bool, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraph", typeof(global::Novacode.Paragraph), new global::System.Type[] {
@@ -364,7 +365,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool, global::Novacode.Formatting, global::Novacode.Paragraph> InsertParagraphStringBooleanFormatting
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, string, bool, global::Novacode.Formatting, global::Novacode.Paragraph>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraph", typeof(global::Novacode.Paragraph), new global::System.Type[] {
@@ -380,7 +381,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Novacode.Paragraph[]> InsertParagraphsString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraphs", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertParagraphs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, string, global::Novacode.Paragraph[]>(value), typeof(global::Novacode.DocX), base.Instance, "InsertParagraphs", typeof(global::Novacode.Paragraph[]), new global::System.Type[] {
@@ -394,7 +395,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::Novacode.Table> InsertTableInt32Int32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, int, int, global::Novacode.Table>(value), typeof(global::Novacode.DocX), base.Instance, "InsertTable", typeof(global::Novacode.Table), new global::System.Type[] {
@@ -405,7 +406,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, global::Novacode.Table> InsertTableInt32Int32Int32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, int, int, int, global::Novacode.Table>(value), typeof(global::Novacode.DocX), base.Instance, "InsertTable", typeof(global::Novacode.Table), new global::System.Type[] {
@@ -417,7 +418,7 @@ namespace Novacode.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Novacode.Table, global::Novacode.Table> InsertTableInt32Table
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, int, global::Novacode.Table, global::Novacode.Table>(value), typeof(global::Novacode.DocX), base.Instance, "InsertTable", typeof(global::Novacode.Table), new global::System.Type[] {
@@ -433,7 +434,7 @@ namespace Novacode.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.Paragraph, string, global::Novacode.TableOfContentsSwitches, string, int, int?, global::Novacode.TableOfContents> InsertTableOfContentsParagraphStringTableOfContentsSwitchesStringInt32NullableOfInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTableOfContents", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InsertTableOfContents", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Novacode.DocX, global::Novacode.Paragraph, string, global::Novacode.TableOfContentsSwitches, string, int, int?, global::Novacode.TableOfContents>(value), typeof(global::Novacode.DocX), base.Instance, "InsertTableOfContents", typeof(global::Novacode.TableOfContents), new global::System.Type[] {

@@ -8,6 +8,7 @@ namespace Novacode.Fakes
     using System.Collections.ObjectModel;
     using System.IO;
     using System.IO.Packaging;
+    using System.Reflection;
 
     /// <summary>
     /// Shim for Novacode.DocX
@@ -20,10 +21,9 @@ namespace Novacode.Fakes
         public FakesDelegates.Func<string, TableOfContentsSwitches, string, int, global::System.Nullable<int>, TableOfContents> InsertTableOfContentsStringTableOfContentsSwitchesStringInt32NullableOfInt32
         {
             // ShimMethod's second argument is a System.Reflection.BindingFlags value used to find
-            // the member. 20 is Instance (4) plus Public (16), which agrees with the
-            // SetShimPublicInstance call below. The name and flags here must stay in step with the
-            // registration in the setter body.
-            [ShimMethod("InsertTableOfContents", 20)]
+            // the member. Instance and Public agree with the SetShimPublicInstance call below. The
+            // name and flags here must stay in step with the registration in the setter body.
+            [ShimMethod("InsertTableOfContents", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the test's delegate, which has no DocX parameter, into one that
@@ -44,7 +44,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<Novacode.Table, Novacode.Table> InsertTableTable
         {
-            [ShimMethod("InsertTable", 20)]
+            [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return type and the single parameter type are both Table. Both must match
@@ -61,7 +61,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.Collections.Generic.List<global::Novacode.List>> ListsGet
         {
-            [ShimMethod("get_Lists", 20)]
+            [ShimMethod("get_Lists", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Properties are registered under their accessor names, such as get_Lists. An
@@ -78,9 +78,9 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Func<global::System.IO.Stream, global::Novacode.DocX> LoadStream
         {
-            // 24 is Static (8) plus Public (16). A static shim is given no instance, so the detour
+            // A static shim is given no instance, so the detour
             // covers every call to Load(Stream) while shims are active, not calls on one object.
-            [ShimMethod("Load", 24)]
+            [ShimMethod("Load", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Load has a Stream overload and a string overload under the same name. Only the
@@ -96,7 +96,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Func<string, global::Novacode.DocX> LoadString
         {
-            [ShimMethod("Load", 24)]
+            [ShimMethod("Load", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // This registration uses the same name as the Stream overload, and the string
@@ -111,7 +111,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<float> MarginBottomGet
         {
-            [ShimMethod("get_MarginBottom", 20)]
+            [ShimMethod("get_MarginBottom", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -124,7 +124,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<float> MarginBottomSetSingle
         {
-            [ShimMethod("set_MarginBottom", 20)]
+            [ShimMethod("set_MarginBottom", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // A property setter returns void and takes the new value as its only parameter,
@@ -140,7 +140,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<float> MarginLeftGet
         {
-            [ShimMethod("get_MarginLeft", 20)]
+            [ShimMethod("get_MarginLeft", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -153,7 +153,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<float> MarginLeftSetSingle
         {
-            [ShimMethod("set_MarginLeft", 20)]
+            [ShimMethod("set_MarginLeft", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -166,7 +166,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<float> MarginRightGet
         {
-            [ShimMethod("get_MarginRight", 20)]
+            [ShimMethod("get_MarginRight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -179,7 +179,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<float> MarginRightSetSingle
         {
-            [ShimMethod("set_MarginRight", 20)]
+            [ShimMethod("set_MarginRight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -192,7 +192,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<float> MarginTopGet
         {
-            [ShimMethod("get_MarginTop", 20)]
+            [ShimMethod("get_MarginTop", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -205,7 +205,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<float> MarginTopSetSingle
         {
-            [ShimMethod("set_MarginTop", 20)]
+            [ShimMethod("set_MarginTop", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -218,7 +218,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<float> PageHeightGet
         {
-            [ShimMethod("get_PageHeight", 20)]
+            [ShimMethod("get_PageHeight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -231,7 +231,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<float> PageHeightSetSingle
         {
-            [ShimMethod("set_PageHeight", 20)]
+            [ShimMethod("set_PageHeight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -244,7 +244,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<Novacode.PageLayout> PageLayoutGet
         {
-            [ShimMethod("get_PageLayout", 20)]
+            [ShimMethod("get_PageLayout", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Only a getter is shimmed for PageLayout, unlike page size and margins, which
@@ -259,7 +259,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<float> PageWidthGet
         {
-            [ShimMethod("get_PageWidth", 20)]
+            [ShimMethod("get_PageWidth", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -272,7 +272,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<float> PageWidthSetSingle
         {
-            [ShimMethod("set_PageWidth", 20)]
+            [ShimMethod("set_PageWidth", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, float>(value),
@@ -285,7 +285,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::Novacode.Paragraph>> ParagraphsGet
         {
-            [ShimMethod("get_Paragraphs", 20)]
+            [ShimMethod("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -300,10 +300,10 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<Novacode.DocX, System.IO.Packaging.Package> PopulateDocumentDocXPackage
         {
-            // 40 is Static (8) plus NonPublic (32), which agrees with SetShimNonPublicStatic.
+            // Static and NonPublic agree with SetShimNonPublicStatic.
             // PopulateDocument is not public, so the flags must include NonPublic for the lookup
             // to find it.
-            [ShimMethod("PopulateDocument", 40)]
+            [ShimMethod("PopulateDocument", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(DocX), "PopulateDocument", typeof(void),
@@ -316,7 +316,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::System.IO.Packaging.Package, global::Novacode.DocumentTypes> PostCreationPackageDocumentTypes
         {
-            [ShimMethod("PostCreation", 40)]
+            [ShimMethod("PostCreation", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // PostCreation takes the package and a DocumentTypes value. Both types must appear
@@ -331,7 +331,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.RefFunc<global::System.IO.Packaging.Package, global::Novacode.DocX> PostLoadPackageRef
         {
-            [ShimMethod("PostLoad", 40)]
+            [ShimMethod("PostLoad", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // MakeByRefType yields Package&, which is needed because PostLoad takes its
@@ -347,7 +347,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action RemoveProtection
         {
-            [ShimMethod("RemoveProtection", 20)]
+            [ShimMethod("RemoveProtection", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX>(value),
@@ -360,7 +360,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action Save
         {
-            [ShimMethod("Save", 20)]
+            [ShimMethod("Save", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX>(value),
@@ -373,7 +373,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<global::System.IO.Stream> SaveAsStream
         {
-            [ShimMethod("SaveAs", 20)]
+            [ShimMethod("SaveAs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, global::System.IO.Stream>(value),
@@ -386,7 +386,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<string> SaveAsString
         {
-            [ShimMethod("SaveAs", 20)]
+            [ShimMethod("SaveAs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, string>(value),
@@ -399,7 +399,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethod(".cctor", 40)]
+            [ShimMethod(".cctor", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 // ".cctor" names the static constructor. Replacing it stops DocX's own type
@@ -414,7 +414,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.Collections.Generic.List<global::Novacode.Table>> TablesGet
         {
-            [ShimMethod("get_Tables", 20)]
+            [ShimMethod("get_Tables", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(
@@ -429,7 +429,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<string> TextGet
         {
-            [ShimMethod("get_Text", 20)]
+            [ShimMethod("get_Text", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocX, string>(value),
@@ -442,7 +442,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<Novacode.DocX, string, string> UpdateCorePropertyValueDocXStringString
         {
-            [ShimMethod("UpdateCorePropertyValue", 40)]
+            [ShimMethod("UpdateCorePropertyValue", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(DocX), "UpdateCorePropertyValue", typeof(void),
@@ -455,7 +455,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<Novacode.DocX, string, string> UpdateCustomPropertyValueDocXStringString
         {
-            [ShimMethod("UpdateCustomPropertyValue", 40)]
+            [ShimMethod("UpdateCustomPropertyValue", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(DocX), "UpdateCustomPropertyValue", typeof(void),
@@ -468,10 +468,10 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.IO.Packaging.PackageRelationship, global::System.IO.Packaging.PackagePart> _AddImageb__140_0PackageRelationship
         {
-            // 36 is Instance (4) plus NonPublic (32), which agrees with SetShimNonPublicInstance.
+            // Instance and NonPublic agree with SetShimNonPublicInstance.
             // The name string must match DocX's member name character for character, angle
             // brackets and numeric suffix included.
-            [ShimMethod("<AddImage>b__140_0", 36)]
+            [ShimMethod("<AddImage>b__140_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(
@@ -486,7 +486,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.IO.Packaging.PackageRelationship, global::Novacode.Image> _get_Imagesb__83_0PackageRelationship
         {
-            [ShimMethod("<get_Images>b__83_0", 36)]
+            [ShimMethod("<get_Images>b__83_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The replacement receives each PackageRelationship passed to this member and
@@ -503,7 +503,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<global::Novacode.List> _get_Listsb__160_0List
         {
-            [ShimMethod("<get_Lists>b__160_0", 36)]
+            [ShimMethod("<get_Lists>b__160_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // These members return void, so a replacement can only observe or alter side
@@ -519,7 +519,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<global::Novacode.Paragraph> _get_Listsb__160_1Paragraph
         {
-            [ShimMethod("<get_Lists>b__160_1", 36)]
+            [ShimMethod("<get_Lists>b__160_1", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // This member has the same get_Lists prefix as the one above but takes a
@@ -536,7 +536,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<global::Novacode.Table> _get_Tablesb__162_0Table
         {
-            [ShimMethod("<get_Tables>b__162_0", 36)]
+            [ShimMethod("<get_Tables>b__162_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DocX, global::Novacode.Table>(value),
@@ -550,7 +550,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart> clonePackagePartPackagePart
         {
-            [ShimMethod("clonePackagePart", 36)]
+            [ShimMethod("clonePackagePart", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // clonePackagePart takes and returns a PackagePart, and the replacement decides

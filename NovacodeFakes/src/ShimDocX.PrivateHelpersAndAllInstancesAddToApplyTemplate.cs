@@ -3,16 +3,17 @@ namespace Novacode.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections.Generic;
+    using System.Reflection;
     
     
     /// <summary>Fakes Framework Shim class for Novacode.DocX.</summary>
     public partial class ShimDocX : ShimBase<global::Novacode.DocX> {
         /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.clonePackageRelationship'.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument> clonePackageRelationshipDocXPackagePartXDocument {
-            // The second attribute argument is 36 on every setter that calls
-            // SetShimNonPublicInstance and 20 on every one that calls SetShimPublicInstance. Keep
-            // it in step with the call below when a target method changes visibility.
-            [ShimMethodAttribute("clonePackageRelationship", 36)]
+            // The second attribute argument is NonPublic on every setter that calls
+            // SetShimNonPublicInstance and Public on every one that calls SetShimPublicInstance.
+            // Keep it in step with the call below when a target method changes visibility.
+            [ShimMethodAttribute("clonePackageRelationship", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // Uncurrify adds the receiver in front, so the stored delegate is (receiver, DocX,
                 // PackagePart, XDocument). The first DocX is the shimmed instance and the second
@@ -33,7 +34,7 @@ namespace Novacode.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], byte[], byte[]> concatByteArraysByteArrayByteArray {
             // A non-public instance method, so it is shimmed per instance through this.Instance.
             // Calls on other DocX objects keep the real concatenation.
-            [ShimMethodAttribute("concatByteArrays", 36)]
+            [ShimMethodAttribute("concatByteArrays", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // The test delegate sees only the two arrays. Uncurrify prepends the DocX receiver
                 // so the runtime can pass the instance it intercepted.
@@ -46,8 +47,8 @@ namespace Novacode.Fakes {
         
         /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.getMarginAttribute'.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Xml.Linq.XName, float> getMarginAttributeXName {
-            // A per-instance, non-public target, hence 36.
-            [ShimMethodAttribute("getMarginAttribute", 36)]
+            // A per-instance, non-public target.
+            [ShimMethodAttribute("getMarginAttribute", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // The delegate is (XName) to float, with the receiver added by Uncurrify. The
                 // float returned here is handed back to the caller in place of the real attribute
@@ -62,8 +63,8 @@ namespace Novacode.Fakes {
         /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.get_isProtected'.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> isProtectedGet {
             // The public property is shimmed through its getter accessor, get_isProtected, not
-            // through the property name. It is public, hence 20.
-            [ShimMethodAttribute("get_isProtected", 20)]
+            // through the property name.
+            [ShimMethodAttribute("get_isProtected", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Func of bool with no arguments becomes Func of (DocX) to bool after Uncurrify.
                 // That receiver is the only input the replacement gets.
@@ -77,7 +78,7 @@ namespace Novacode.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument> merge_customsPackagePartPackagePartXDocument {
             // Non-public and per instance. The replacement runs only when merge_customs is called
             // on the bound document.
-            [ShimMethodAttribute("merge_customs", 36)]
+            [ShimMethodAttribute("merge_customs", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // Uncurrify gives (receiver, PackagePart, PackagePart, XDocument). The two
                 // PackagePart arguments keep the target's order.
@@ -93,7 +94,7 @@ namespace Novacode.Fakes {
         /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.merge_endnotes'.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument> merge_endnotesPackagePartPackagePartXDocumentDocXXDocument {
             // Non-public and per instance, like the other merge_ shims.
-            [ShimMethodAttribute("merge_endnotes", 36)]
+            [ShimMethodAttribute("merge_endnotes", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // The stored delegate has six parameters: the receiver, then the five of
                 // merge_endnotes. DocX appears twice, first as the receiver and then as the fourth
@@ -112,7 +113,7 @@ namespace Novacode.Fakes {
         /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.merge_fonts'.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX> merge_fontsPackagePartPackagePartXDocumentDocX {
             // Non-public and per instance.
-            [ShimMethodAttribute("merge_fonts", 36)]
+            [ShimMethodAttribute("merge_fonts", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // The receiver is added at the front, so the method's own DocX argument moves to
                 // fifth place in the stored delegate.
@@ -129,7 +130,7 @@ namespace Novacode.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument> merge_footnotesPackagePartPackagePartXDocumentDocXXDocument {
             // Same shape as merge_endnotes. Each gets its own setter, so one cannot be shimmed by
             // assigning the other.
-            [ShimMethodAttribute("merge_footnotes", 36)]
+            [ShimMethodAttribute("merge_footnotes", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // Six parameters after Uncurrify, with the receiver first and the argument DocX
                 // fourth among the original five.
@@ -148,7 +149,7 @@ namespace Novacode.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Packaging.PackagePart, global::Novacode.DocX, global::System.Xml.Linq.XDocument, string> merge_imagesPackagePartDocXXDocumentString {
             // Non-public and per instance. This is the only merge_ shim whose DocX argument comes
             // second, right after a single PackagePart.
-            [ShimMethodAttribute("merge_images", 36)]
+            [ShimMethodAttribute("merge_images", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // The stored delegate is (receiver, PackagePart, DocX, XDocument, string). The
                 // test delegate has to keep DocX in second place, not fourth.
@@ -164,7 +165,7 @@ namespace Novacode.Fakes {
         /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.merge_numbering'.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX> merge_numberingPackagePartPackagePartXDocumentDocX {
             // Non-public and per instance.
-            [ShimMethodAttribute("merge_numbering", 36)]
+            [ShimMethodAttribute("merge_numbering", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // It has the same shape as merge_fonts: the receiver, two PackageParts, XDocument
                 // and an argument DocX.
@@ -181,7 +182,7 @@ namespace Novacode.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Packaging.PackagePart, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XDocument, global::Novacode.DocX, global::System.Xml.Linq.XDocument, global::System.Xml.Linq.XDocument> merge_stylesPackagePartPackagePartXDocumentDocXXDocumentXDocument {
             // Non-public and per instance. At six parameters, this is the longest merge_
             // signature.
-            [ShimMethodAttribute("merge_styles", 36)]
+            [ShimMethodAttribute("merge_styles", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // Uncurrify gives seven delegate parameters: the receiver plus PackagePart,
                 // PackagePart, XDocument, DocX, XDocument, XDocument. The three XDocuments are
@@ -201,7 +202,7 @@ namespace Novacode.Fakes {
         /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.setMarginAttribute'.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Xml.Linq.XName, float> setMarginAttributeXNameSingle {
             // Non-public and per instance. Single in the property name is the CLR name for float.
-            [ShimMethodAttribute("setMarginAttribute", 36)]
+            [ShimMethodAttribute("setMarginAttribute", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
                 // The replacement gets the receiver, the attribute name and the new value. Nothing
                 // is written unless the delegate writes it.
@@ -218,7 +219,7 @@ namespace Novacode.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, string, string> AddCorePropertyStringString {
                 // Inside AllInstances the delegate already takes DocX first, so no Uncurrify is
                 // needed. Any DocX instance reaching AddCoreProperty is routed here.
-                [ShimMethodAttribute("AddCoreProperty", 20)]
+                [ShimMethodAttribute("AddCoreProperty", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The first parameter is whichever instance made the call.
                     // Passing null as the instance applies the shim to every DocX rather than to
@@ -231,8 +232,8 @@ namespace Novacode.Fakes {
             
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddCustomProperty'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.CustomProperty> AddCustomPropertyCustomProperty {
-                // Public, hence 20, and applied to all instances.
-                [ShimMethodAttribute("AddCustomProperty", 20)]
+                // Public, and applied to all instances.
+                [ShimMethodAttribute("AddCustomProperty", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // No conversion is needed, since the delegate already leads with the receiver.
                     // The single parameter type picks the CustomProperty overload.
@@ -244,7 +245,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddFooters'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX> AddFooters {
                 // Public and parameterless, applied to all instances.
-                [ShimMethodAttribute("AddFooters", 20)]
+                [ShimMethodAttribute("AddFooters", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives only the calling instance.
                     // The empty array selects the overload that takes no arguments.
@@ -255,7 +256,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddHeaders'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX> AddHeaders {
                 // Public and parameterless, applied to all instances.
-                [ShimMethodAttribute("AddHeaders", 20)]
+                [ShimMethodAttribute("AddHeaders", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives only the calling instance.
                     // Null as the instance means every DocX uses this replacement.
@@ -265,9 +266,9 @@ namespace Novacode.Fakes {
             
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddHeadersOrFooters'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, bool> AddHeadersOrFootersBoolean {
-                // Unlike AddHeaders and AddFooters, this is a non-public method, hence 36 and the
-                // NonPublic call below.
-                [ShimMethodAttribute("AddHeadersOrFooters", 36)]
+                // Unlike AddHeaders and AddFooters, this is a non-public method, hence NonPublic
+                // and the NonPublic call below.
+                [ShimMethodAttribute("AddHeadersOrFooters", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The delegate receives the calling instance and the bool argument.
                     // Non-public lookup; the bool parameter is required for a match.
@@ -279,7 +280,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddHyperlink'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string, System.Uri, global::Novacode.Hyperlink> AddHyperlinkStringUri {
                 // Public, applied to all instances, and it returns a Hyperlink.
-                [ShimMethodAttribute("AddHyperlink", 20)]
+                [ShimMethodAttribute("AddHyperlink", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate gets the receiver, the string and the Uri, and whatever it
                     // returns goes to the caller.
@@ -293,7 +294,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddHyperlinkStyleIfNotPresent'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX> AddHyperlinkStyleIfNotPresent {
                 // A non-public, parameterless instance method, shimmed for all instances.
-                [ShimMethodAttribute("AddHyperlinkStyleIfNotPresent", 36)]
+                [ShimMethodAttribute("AddHyperlinkStyleIfNotPresent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The delegate receives only the calling instance.
                     // The empty array selects the no-argument form.
@@ -305,7 +306,7 @@ namespace Novacode.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, object, string, global::Novacode.Image> AddImageObjectString {
                 // AddImage has three overloads here; this one is the non-public (object, string)
                 // form. The name alone cannot tell them apart.
-                [ShimMethodAttribute("AddImage", 36)]
+                [ShimMethodAttribute("AddImage", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The delegate covers only this overload. The Stream and string overloads need
                     // their own setters.
@@ -320,7 +321,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddImage'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::System.IO.Stream, global::Novacode.Image> AddImageStream {
                 // This is the public AddImage(Stream) overload.
-                [ShimMethodAttribute("AddImage", 20)]
+                [ShimMethodAttribute("AddImage", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives the calling instance and the Stream, and returns an
                     // Image.
@@ -333,7 +334,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddImage'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string, global::Novacode.Image> AddImageString {
                 // This is the public AddImage(string) overload.
-                [ShimMethodAttribute("AddImage", 20)]
+                [ShimMethodAttribute("AddImage", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives the calling instance and the string.
                     // The single string entry selects this overload.
@@ -345,7 +346,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddListItem'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::Novacode.List, string, int, global::Novacode.ListItemType, System.Nullable<int>, bool, bool, global::Novacode.List> AddListItemListStringInt32ListItemTypeNullableOfInt32BooleanBoolean {
                 // Public, with seven parameters, and it returns a List.
-                [ShimMethodAttribute("AddListItem", 20)]
+                [ShimMethodAttribute("AddListItem", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // Nine type arguments: the receiver, the seven parameters, then the List
                     // result.
@@ -365,7 +366,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddList'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, string, int, global::Novacode.ListItemType, System.Nullable<int>, bool, bool, global::Novacode.List> AddListStringInt32ListItemTypeNullableOfInt32BooleanBoolean {
                 // Public. It takes the same six parameters as AddListItem, minus the leading List.
-                [ShimMethodAttribute("AddList", 20)]
+                [ShimMethodAttribute("AddList", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives the receiver, the six arguments and returns a List.
                     // Six entries; here the nullable int is the fourth.
@@ -383,7 +384,7 @@ namespace Novacode.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.EditRestrictions> AddProtectionEditRestrictions {
                 // AddProtection has two public overloads; this is the one that takes only
                 // EditRestrictions.
-                [ShimMethodAttribute("AddProtection", 20)]
+                [ShimMethodAttribute("AddProtection", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate does not cover the overload that also takes a string.
                     // The single EditRestrictions entry selects this overload.
@@ -395,7 +396,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddProtection'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::Novacode.EditRestrictions, string> AddProtectionEditRestrictionsString {
                 // This is the (EditRestrictions, string) overload of AddProtection.
-                [ShimMethodAttribute("AddProtection", 20)]
+                [ShimMethodAttribute("AddProtection", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives the calling instance, the restriction and the string.
                     // The trailing string separates this overload from the single-argument one.
@@ -409,7 +410,7 @@ namespace Novacode.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, global::System.Xml.Linq.XDocument> AddStylesForList {
                 // A non-public, parameterless method returning an XDocument, shimmed for all
                 // instances.
-                [ShimMethodAttribute("AddStylesForList", 36)]
+                [ShimMethodAttribute("AddStylesForList", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The delegate returns the XDocument handed to the caller.
                     // The return type XDocument is part of the match.
@@ -420,7 +421,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.AddTable'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Novacode.DocX, int, int, global::Novacode.Table> AddTableInt32Int32 {
                 // Public, taking two ints and returning a Table.
-                [ShimMethodAttribute("AddTable", 20)]
+                [ShimMethodAttribute("AddTable", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives the receiver and both ints unchanged.
                     // Both int entries are required to match the target.
@@ -433,7 +434,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.ApplyTemplate'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Stream> ApplyTemplateStream {
                 // ApplyTemplate has three public overloads; this is the Stream-only form.
-                [ShimMethodAttribute("ApplyTemplate", 20)]
+                [ShimMethodAttribute("ApplyTemplate", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // It does not cover the (Stream, bool) or string overloads.
                     // The single Stream entry selects this overload.
@@ -445,7 +446,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.ApplyTemplate'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, global::System.IO.Stream, bool> ApplyTemplateStreamBoolean {
                 // This is the (Stream, bool) overload of ApplyTemplate.
-                [ShimMethodAttribute("ApplyTemplate", 20)]
+                [ShimMethodAttribute("ApplyTemplate", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives the calling instance, the Stream and the bool.
                     // The trailing bool separates this overload from the Stream-only one.
@@ -458,7 +459,7 @@ namespace Novacode.Fakes {
             /// <summary>Sets the delegate which allows for replacing implementation of method 'Novacode.DocX.ApplyTemplate'.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.DocX, string> ApplyTemplateString {
                 // This is the string overload of ApplyTemplate.
-                [ShimMethodAttribute("ApplyTemplate", 20)]
+                [ShimMethodAttribute("ApplyTemplate", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The delegate receives the calling instance and the string.
                     // The single string entry selects this overload over the Stream one.

@@ -8,6 +8,7 @@ namespace Novacode.Fakes
     using System.Collections.ObjectModel;
     using System.IO.Packaging;
     using System.Xml.Linq;
+    using System.Reflection;
 
     /// <summary>
     /// Shim type for Novacode.Footer
@@ -26,7 +27,7 @@ namespace Novacode.Fakes
         {
             public static FakesDelegates.Func<Footer, string, Paragraph> InsertEquationString
             {
-                [ShimMethod("InsertEquation", 20)]
+                [ShimMethod("InsertEquation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Passing null as the instance makes the delegate apply to every Footer. The
@@ -40,7 +41,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, Paragraph> InsertParagraph
             {
-                [ShimMethod("InsertParagraph", 20)]
+                [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The empty type array selects the parameterless InsertParagraph overload
@@ -53,7 +54,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, int, Paragraph, Paragraph> InsertParagraphInt32Paragraph
             {
-                [ShimMethod("InsertParagraph", 20)]
+                [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // All eight InsertParagraph properties share one method name and differ only
@@ -66,7 +67,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, int, string, bool, Paragraph> InsertParagraphInt32StringBoolean
             {
-                [ShimMethod("InsertParagraph", 20)]
+                [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -78,7 +79,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, int, string, bool, Formatting, Paragraph> InsertParagraphInt32StringBooleanFormatting
             {
-                [ShimMethod("InsertParagraph", 20)]
+                [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -91,7 +92,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, Paragraph, Paragraph> InsertParagraphParagraph
             {
-                [ShimMethod("InsertParagraph", 20)]
+                [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -101,7 +102,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, string, Paragraph> InsertParagraphString
             {
-                [ShimMethod("InsertParagraph", 20)]
+                [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -111,7 +112,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, string, bool, Paragraph> InsertParagraphStringBoolean
             {
-                [ShimMethod("InsertParagraph", 20)]
+                [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -122,7 +123,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, string, bool, Formatting, Paragraph> InsertParagraphStringBooleanFormatting
             {
-                [ShimMethod("InsertParagraph", 20)]
+                [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -134,7 +135,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, int, int, Table> InsertTableInt32Int32
             {
-                [ShimMethod("InsertTable", 20)]
+                [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The four InsertTable overloads are told apart only by parameter types. This
@@ -147,7 +148,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, int, int, int, Table> InsertTableInt32Int32Int32
             {
-                [ShimMethod("InsertTable", 20)]
+                [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
@@ -159,7 +160,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, int, Table, Table> InsertTableInt32Table
             {
-                [ShimMethod("InsertTable", 20)]
+                [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
@@ -170,7 +171,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, Table, Table> InsertTableTable
             {
-                [ShimMethod("InsertTable", 20)]
+                [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Footer), null, "InsertTable", typeof(Table), new Type[] {
@@ -180,7 +181,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, bool> PageNumbersGet
             {
-                [ShimMethod("get_PageNumbers", 20)]
+                [ShimMethod("get_PageNumbers", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // A property getter is replaced through its accessor name "get_PageNumbers".
@@ -192,7 +193,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Action<Footer, bool> PageNumbersSetBoolean
             {
-                [ShimMethod("set_PageNumbers", 20)]
+                [ShimMethod("set_PageNumbers", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The setter's accessor returns nothing, so the registration uses
@@ -204,7 +205,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, ReadOnlyCollection<Paragraph>> ParagraphsGet
             {
-                [ShimMethod("get_Paragraphs", 20)]
+                [ShimMethod("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The declared return type is ReadOnlyCollection<Paragraph>, so the
@@ -216,7 +217,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Func<Footer, List<Table>> TablesGet
             {
-                [ShimMethod("get_Tables", 20)]
+                [ShimMethod("get_Tables", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The return type must be List<Table> exactly as declared on Footer, or the
@@ -228,7 +229,7 @@ namespace Novacode.Fakes
 
             public static FakesDelegates.Action<Footer, Table> _get_Tablesb__16_0Table
             {
-                [ShimMethod("<get_Tables>b__16_0", 36)]
+                [ShimMethod("<get_Tables>b__16_0", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // This member is not public, so it goes through SetShimNonPublicInstance. The
@@ -260,7 +261,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<Footer, DocX, XElement, PackagePart> ConstructorDocXXElementPackagePart
         {
-            [ShimMethod(".ctor", 36)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The constructor is not public, so it goes through the non-public registration,
@@ -280,7 +281,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<string, Paragraph> InsertEquationString
         {
-            [ShimMethod("InsertEquation", 20)]
+            [ShimMethod("InsertEquation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the instance delegate, which has no Footer parameter, into one
@@ -298,7 +299,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<Paragraph> InsertParagraph
         {
-            [ShimMethod("InsertParagraph", 20)]
+            [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // With no Footer parameter left to drop, Uncurrify here still adds the Footer as
@@ -314,7 +315,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<int, Paragraph, Paragraph> InsertParagraphInt32Paragraph
         {
-            [ShimMethod("InsertParagraph", 20)]
+            [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, int, Novacode.Paragraph, Novacode.Paragraph>(), typeof(Footer), this.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -329,7 +330,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<int, string, bool, Paragraph> InsertParagraphInt32StringBoolean
         {
-            [ShimMethod("InsertParagraph", 20)]
+            [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, int, string, bool, Novacode.Paragraph>(), typeof(Footer), this.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -345,7 +346,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<int, string, bool, Formatting, Paragraph> InsertParagraphInt32StringBooleanFormatting
         {
-            [ShimMethod("InsertParagraph", 20)]
+            [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, int, string, bool, Novacode.Formatting, Novacode.Paragraph>(), typeof(Footer), this.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -362,7 +363,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<Paragraph, Paragraph> InsertParagraphParagraph
         {
-            [ShimMethod("InsertParagraph", 20)]
+            [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, Novacode.Paragraph, Novacode.Paragraph>(), typeof(Footer), this.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -376,7 +377,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<string, Paragraph> InsertParagraphString
         {
-            [ShimMethod("InsertParagraph", 20)]
+            [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, string, Novacode.Paragraph>(), typeof(Footer), this.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -390,7 +391,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<string, bool, Paragraph> InsertParagraphStringBoolean
         {
-            [ShimMethod("InsertParagraph", 20)]
+            [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, string, bool, Novacode.Paragraph>(), typeof(Footer), this.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -405,7 +406,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<string, bool, Formatting, Paragraph> InsertParagraphStringBooleanFormatting
         {
-            [ShimMethod("InsertParagraph", 20)]
+            [ShimMethod("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, string, bool, Novacode.Formatting, Novacode.Paragraph>(), typeof(Footer), this.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -421,7 +422,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<int, int, Table> InsertTableInt32Int32
         {
-            [ShimMethod("InsertTable", 20)]
+            [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, int, int, Novacode.Table>(), typeof(Footer), this.Instance, "InsertTable", typeof(Table), new Type[] {
@@ -436,7 +437,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<int, int, int, Table> InsertTableInt32Int32Int32
         {
-            [ShimMethod("InsertTable", 20)]
+            [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, int, int, int, Novacode.Table>(), typeof(Footer), this.Instance, "InsertTable", typeof(Table), new Type[] {
@@ -452,7 +453,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<int, Table, Table> InsertTableInt32Table
         {
-            [ShimMethod("InsertTable", 20)]
+            [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, int, Novacode.Table, Novacode.Table>(), typeof(Footer), this.Instance, "InsertTable", typeof(Table), new Type[] {
@@ -467,7 +468,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<Table, Table> InsertTableTable
         {
-            [ShimMethod("InsertTable", 20)]
+            [ShimMethod("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, Novacode.Table, Novacode.Table>(), typeof(Footer), this.Instance, "InsertTable", typeof(Table), new Type[] {
@@ -481,7 +482,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<bool> PageNumbersGet
         {
-            [ShimMethod("get_PageNumbers", 20)]
+            [ShimMethod("get_PageNumbers", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, bool>(), typeof(Footer), this.Instance, "get_PageNumbers", typeof(bool), new Type[] {
@@ -495,7 +496,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<bool> PageNumbersSetBoolean
         {
-            [ShimMethod("set_PageNumbers", 20)]
+            [ShimMethod("set_PageNumbers", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The bool the caller assigned reaches the delegate as its only argument, and the
@@ -511,7 +512,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<ReadOnlyCollection<Paragraph>> ParagraphsGet
         {
-            [ShimMethod("get_Paragraphs", 20)]
+            [ShimMethod("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, System.Collections.ObjectModel.ReadOnlyCollection<Novacode.Paragraph>>(), typeof(Footer), this.Instance, "get_Paragraphs", typeof(ReadOnlyCollection<Paragraph>), new Type[] {
@@ -525,7 +526,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<List<Table>> TablesGet
         {
-            [ShimMethod("get_Tables", 20)]
+            [ShimMethod("get_Tables", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.Footer, System.Collections.Generic.List<Novacode.Table>>(), typeof(Footer), this.Instance, "get_Tables", typeof(List<Table>), new Type[] {
@@ -539,7 +540,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<Table> _get_Tablesb__16_0Table
         {
-            [ShimMethod("<get_Tables>b__16_0", 36)]
+            [ShimMethod("<get_Tables>b__16_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // As in the AllInstances version, this member needs the non-public registration.

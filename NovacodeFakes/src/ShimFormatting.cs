@@ -7,6 +7,7 @@ namespace Novacode.Fakes
     using System.Drawing;
     using System.Globalization;
     using System.Xml.Linq;
+    using System.Reflection;
 
     /// <summary>
     /// Shim类 for Formatting
@@ -96,7 +97,7 @@ namespace Novacode.Fakes
         {
             // The attribute names the real member this setter replaces. Its number pairs with the
             // SetShimPublicInstance call below.
-            [ShimMethod("get_Bold", 20)]
+            [ShimMethod("get_Bold", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless Func a test supplies into one that also takes
@@ -114,7 +115,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<bool>> BoldSetNullableOfBoolean
         {
-            [ShimMethod("set_Bold", 20)]
+            [ShimMethod("set_Bold", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // A setter is matched by a void return type and a single Nullable<bool> parameter.
@@ -129,7 +130,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<CapsStyle>> CapsStyleGet
         {
-            [ShimMethod("get_CapsStyle", 20)]
+            [ShimMethod("get_CapsStyle", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<CapsStyle>>(), typeof(Formatting), base.Instance, "get_CapsStyle", typeof(Nullable<CapsStyle>), new Type[0]);
@@ -141,7 +142,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<CapsStyle>> CapsStyleSetNullableOfCapsStyle
         {
-            [ShimMethod("set_CapsStyle", 20)]
+            [ShimMethod("set_CapsStyle", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<CapsStyle>>(), typeof(Formatting), base.Instance, "set_CapsStyle", typeof(void), new Type[] { typeof(Nullable<CapsStyle>) });
@@ -153,7 +154,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting> Clone
         {
-            [ShimMethod("Clone", 20)]
+            [ShimMethod("Clone", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Only Clone calls made on base.Instance are detoured. Any other Formatting,
@@ -168,7 +169,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> CompareToObject
         {
-            [ShimMethod("CompareTo", 20)]
+            [ShimMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify with three type arguments puts the receiver before the object
@@ -183,9 +184,9 @@ namespace Novacode.Fakes
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting> Constructor
         {
-            // This is the constructor's member name as the runtime sees it. The number pairs with
+            // This is the constructor's member name as the runtime sees it. The flags pair with
             // the SetShimPublicInstance call below, like the other public instance members.
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The constructor shim is static and passes null as the instance, so it applies to
@@ -202,7 +203,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<Color>> FontColorGet
         {
-            [ShimMethod("get_FontColor", 20)]
+            [ShimMethod("get_FontColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return type is registered as Nullable<Color>, not Color, so it must match
@@ -216,7 +217,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<Color>> FontColorSetNullableOfColor
         {
-            [ShimMethod("set_FontColor", 20)]
+            [ShimMethod("set_FontColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<Color>>(), typeof(Formatting), base.Instance, "set_FontColor", typeof(void), new Type[] { typeof(Nullable<Color>) });
@@ -228,7 +229,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FontFamily> FontFamilyGet
         {
-            [ShimMethod("get_FontFamily", 20)]
+            [ShimMethod("get_FontFamily", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // FontFamily is a reference type, so the type is used bare, without a Nullable
@@ -242,7 +243,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FontFamily> FontFamilySetFontFamily
         {
-            [ShimMethod("set_FontFamily", 20)]
+            [ShimMethod("set_FontFamily", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The parameter array holds typeof(FontFamily) itself. The delegate can receive
@@ -256,7 +257,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<bool>> HiddenGet
         {
-            [ShimMethod("get_Hidden", 20)]
+            [ShimMethod("get_Hidden", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<bool>>(), typeof(Formatting), base.Instance, "get_Hidden", typeof(Nullable<bool>), new Type[0]);
@@ -268,7 +269,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<bool>> HiddenSetNullableOfBoolean
         {
-            [ShimMethod("set_Hidden", 20)]
+            [ShimMethod("set_Hidden", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<bool>>(), typeof(Formatting), base.Instance, "set_Hidden", typeof(void), new Type[] { typeof(Nullable<bool>) });
@@ -280,7 +281,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<Highlight>> HighlightGet
         {
-            [ShimMethod("get_Highlight", 20)]
+            [ShimMethod("get_Highlight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<Highlight>>(), typeof(Formatting), base.Instance, "get_Highlight", typeof(Nullable<Highlight>), new Type[0]);
@@ -292,7 +293,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<Highlight>> HighlightSetNullableOfHighlight
         {
-            [ShimMethod("set_Highlight", 20)]
+            [ShimMethod("set_Highlight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<Highlight>>(), typeof(Formatting), base.Instance, "set_Highlight", typeof(void), new Type[] { typeof(Nullable<Highlight>) });
@@ -304,7 +305,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<bool>> ItalicGet
         {
-            [ShimMethod("get_Italic", 20)]
+            [ShimMethod("get_Italic", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<bool>>(), typeof(Formatting), base.Instance, "get_Italic", typeof(Nullable<bool>), new Type[0]);
@@ -316,7 +317,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<bool>> ItalicSetNullableOfBoolean
         {
-            [ShimMethod("set_Italic", 20)]
+            [ShimMethod("set_Italic", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<bool>>(), typeof(Formatting), base.Instance, "set_Italic", typeof(void), new Type[] { typeof(Nullable<bool>) });
@@ -328,7 +329,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<int>> KerningGet
         {
-            [ShimMethod("get_Kerning", 20)]
+            [ShimMethod("get_Kerning", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Kerning, Position and PercentageScale all use Nullable<int>. A plain int in the
@@ -342,7 +343,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<int>> KerningSetNullableOfInt32
         {
-            [ShimMethod("set_Kerning", 20)]
+            [ShimMethod("set_Kerning", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<int>>(), typeof(Formatting), base.Instance, "set_Kerning", typeof(void), new Type[] { typeof(Nullable<int>) });
@@ -354,7 +355,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CultureInfo> LanguageGet
         {
-            [ShimMethod("get_Language", 20)]
+            [ShimMethod("get_Language", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // CultureInfo is a reference type, so, as with FontFamily, no Nullable wrapper
@@ -368,7 +369,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CultureInfo> LanguageSetCultureInfo
         {
-            [ShimMethod("set_Language", 20)]
+            [ShimMethod("set_Language", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, CultureInfo>(), typeof(Formatting), base.Instance, "set_Language", typeof(void), new Type[] { typeof(CultureInfo) });
@@ -380,7 +381,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<Misc>> MiscGet
         {
-            [ShimMethod("get_Misc", 20)]
+            [ShimMethod("get_Misc", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Misc is wrapped in Nullable here, so the getter's registered return type must
@@ -394,7 +395,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<Misc>> MiscSetNullableOfMisc
         {
-            [ShimMethod("set_Misc", 20)]
+            [ShimMethod("set_Misc", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<Misc>>(), typeof(Formatting), base.Instance, "set_Misc", typeof(void), new Type[] { typeof(Nullable<Misc>) });
@@ -408,7 +409,7 @@ namespace Novacode.Fakes
         {
             // This number differs from the instance members because it pairs with
             // SetShimPublicStatic below. Keep the two in step if either changes.
-            [ShimMethod("Parse", 24)]
+            [ShimMethod("Parse", BindingFlags.Static | BindingFlags.Public)]
             set
             {
                 // Parse is static, so there is no instance to scope to and no Uncurrify. The
@@ -423,7 +424,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<int>> PercentageScaleGet
         {
-            [ShimMethod("get_PercentageScale", 20)]
+            [ShimMethod("get_PercentageScale", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<int>>(), typeof(Formatting), base.Instance, "get_PercentageScale", typeof(Nullable<int>), new Type[0]);
@@ -435,7 +436,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<int>> PercentageScaleSetNullableOfInt32
         {
-            [ShimMethod("set_PercentageScale", 20)]
+            [ShimMethod("set_PercentageScale", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<int>>(), typeof(Formatting), base.Instance, "set_PercentageScale", typeof(void), new Type[] { typeof(Nullable<int>) });
@@ -447,7 +448,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<int>> PositionGet
         {
-            [ShimMethod("get_Position", 20)]
+            [ShimMethod("get_Position", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<int>>(), typeof(Formatting), base.Instance, "get_Position", typeof(Nullable<int>), new Type[0]);
@@ -459,7 +460,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<int>> PositionSetNullableOfInt32
         {
-            [ShimMethod("set_Position", 20)]
+            [ShimMethod("set_Position", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<int>>(), typeof(Formatting), base.Instance, "set_Position", typeof(void), new Type[] { typeof(Nullable<int>) });
@@ -471,7 +472,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<Script>> ScriptGet
         {
-            [ShimMethod("get_Script", 20)]
+            [ShimMethod("get_Script", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<Script>>(), typeof(Formatting), base.Instance, "get_Script", typeof(Nullable<Script>), new Type[0]);
@@ -483,7 +484,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<Script>> ScriptSetNullableOfScript
         {
-            [ShimMethod("set_Script", 20)]
+            [ShimMethod("set_Script", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<Script>>(), typeof(Formatting), base.Instance, "set_Script", typeof(void), new Type[] { typeof(Nullable<Script>) });
@@ -495,7 +496,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<double>> SizeGet
         {
-            [ShimMethod("get_Size", 20)]
+            [ShimMethod("get_Size", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Size and Spacing are Nullable<double>. Both the return type here and the
@@ -509,7 +510,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<double>> SizeSetNullableOfDouble
         {
-            [ShimMethod("set_Size", 20)]
+            [ShimMethod("set_Size", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<double>>(), typeof(Formatting), base.Instance, "set_Size", typeof(void), new Type[] { typeof(Nullable<double>) });
@@ -521,7 +522,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<double>> SpacingGet
         {
-            [ShimMethod("get_Spacing", 20)]
+            [ShimMethod("get_Spacing", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<double>>(), typeof(Formatting), base.Instance, "get_Spacing", typeof(Nullable<double>), new Type[0]);
@@ -533,7 +534,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<double>> SpacingSetNullableOfDouble
         {
-            [ShimMethod("set_Spacing", 20)]
+            [ShimMethod("set_Spacing", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<double>>(), typeof(Formatting), base.Instance, "set_Spacing", typeof(void), new Type[] { typeof(Nullable<double>) });
@@ -545,7 +546,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<StrikeThrough>> StrikeThroughGet
         {
-            [ShimMethod("get_StrikeThrough", 20)]
+            [ShimMethod("get_StrikeThrough", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<StrikeThrough>>(), typeof(Formatting), base.Instance, "get_StrikeThrough", typeof(Nullable<StrikeThrough>), new Type[0]);
@@ -557,7 +558,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<StrikeThrough>> StrikeThroughSetNullableOfStrikeThrough
         {
-            [ShimMethod("set_StrikeThrough", 20)]
+            [ShimMethod("set_StrikeThrough", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<StrikeThrough>>(), typeof(Formatting), base.Instance, "set_StrikeThrough", typeof(void), new Type[] { typeof(Nullable<StrikeThrough>) });
@@ -569,7 +570,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<Color>> UnderlineColorGet
         {
-            [ShimMethod("get_UnderlineColor", 20)]
+            [ShimMethod("get_UnderlineColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<Color>>(), typeof(Formatting), base.Instance, "get_UnderlineColor", typeof(Nullable<Color>), new Type[0]);
@@ -581,7 +582,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<Color>> UnderlineColorSetNullableOfColor
         {
-            [ShimMethod("set_UnderlineColor", 20)]
+            [ShimMethod("set_UnderlineColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<Color>>(), typeof(Formatting), base.Instance, "set_UnderlineColor", typeof(void), new Type[] { typeof(Nullable<Color>) });
@@ -593,7 +594,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nullable<UnderlineStyle>> UnderlineStyleGet
         {
-            [ShimMethod("get_UnderlineStyle", 20)]
+            [ShimMethod("get_UnderlineStyle", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<UnderlineStyle>>(), typeof(Formatting), base.Instance, "get_UnderlineStyle", typeof(Nullable<UnderlineStyle>), new Type[0]);
@@ -605,7 +606,7 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nullable<UnderlineStyle>> UnderlineStyleSetNullableOfUnderlineStyle
         {
-            [ShimMethod("set_UnderlineStyle", 20)]
+            [ShimMethod("set_UnderlineStyle", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Formatting, Nullable<UnderlineStyle>>(), typeof(Formatting), base.Instance, "set_UnderlineStyle", typeof(void), new Type[] { typeof(Nullable<UnderlineStyle>) });
@@ -617,11 +618,9 @@ namespace Novacode.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<XElement> XmlGet
         {
-            // This attribute's number differs from the public accessors because it must stay in
-            // step with the non-public registration call below. Throughout this file 20 goes with
-            // SetShimPublicInstance, 24 with SetShimPublicStatic and 36 with
-            // SetShimNonPublicInstance.
-            [ShimMethod("get_Xml", 36)]
+            // This attribute's flags differ from the public accessors because they must stay in
+            // step with the non-public registration call below.
+            [ShimMethod("get_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // get_Xml is not public on Formatting, so it is registered with
@@ -642,7 +641,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<bool>> BoldGet
             {
-                [ShimMethod("get_Bold", 20)]
+                [ShimMethod("get_Bold", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Passing null as the instance registers the delegate for every Formatting,
@@ -657,7 +656,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<bool>> BoldSetNullableOfBoolean
             {
-                [ShimMethod("set_Bold", 20)]
+                [ShimMethod("set_Bold", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // For an all-instances setter, the Action's first parameter is the receiver
@@ -672,7 +671,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<CapsStyle>> CapsStyleGet
             {
-                [ShimMethod("get_CapsStyle", 20)]
+                [ShimMethod("get_CapsStyle", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_CapsStyle", typeof(Nullable<CapsStyle>), new Type[0]);
@@ -684,7 +683,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<CapsStyle>> CapsStyleSetNullableOfCapsStyle
             {
-                [ShimMethod("set_CapsStyle", 20)]
+                [ShimMethod("set_CapsStyle", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_CapsStyle", typeof(void), new Type[] { typeof(Nullable<CapsStyle>) });
@@ -696,7 +695,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Formatting> Clone
             {
-                [ShimMethod("Clone", 20)]
+                [ShimMethod("Clone", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Because this covers every instance, a Formatting returned by Clone also goes
@@ -710,7 +709,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, object, int> CompareToObject
             {
-                [ShimMethod("CompareTo", 20)]
+                [ShimMethod("CompareTo", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The receiver comes first and the compared object second, matching
@@ -724,7 +723,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<Color>> FontColorGet
             {
-                [ShimMethod("get_FontColor", 20)]
+                [ShimMethod("get_FontColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The registered return type is Nullable<Color>, the same as in the
@@ -738,7 +737,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<Color>> FontColorSetNullableOfColor
             {
-                [ShimMethod("set_FontColor", 20)]
+                [ShimMethod("set_FontColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_FontColor", typeof(void), new Type[] { typeof(Nullable<Color>) });
@@ -750,7 +749,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, FontFamily> FontFamilyGet
             {
-                [ShimMethod("get_FontFamily", 20)]
+                [ShimMethod("get_FontFamily", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // FontFamily stays unwrapped here, as in the per-instance form.
@@ -763,7 +762,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, FontFamily> FontFamilySetFontFamily
             {
-                [ShimMethod("set_FontFamily", 20)]
+                [ShimMethod("set_FontFamily", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_FontFamily", typeof(void), new Type[] { typeof(FontFamily) });
@@ -775,7 +774,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<bool>> HiddenGet
             {
-                [ShimMethod("get_Hidden", 20)]
+                [ShimMethod("get_Hidden", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_Hidden", typeof(Nullable<bool>), new Type[0]);
@@ -787,7 +786,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<bool>> HiddenSetNullableOfBoolean
             {
-                [ShimMethod("set_Hidden", 20)]
+                [ShimMethod("set_Hidden", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Hidden", typeof(void), new Type[] { typeof(Nullable<bool>) });
@@ -799,7 +798,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<Highlight>> HighlightGet
             {
-                [ShimMethod("get_Highlight", 20)]
+                [ShimMethod("get_Highlight", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_Highlight", typeof(Nullable<Highlight>), new Type[0]);
@@ -811,7 +810,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<Highlight>> HighlightSetNullableOfHighlight
             {
-                [ShimMethod("set_Highlight", 20)]
+                [ShimMethod("set_Highlight", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Highlight", typeof(void), new Type[] { typeof(Nullable<Highlight>) });
@@ -823,7 +822,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<bool>> ItalicGet
             {
-                [ShimMethod("get_Italic", 20)]
+                [ShimMethod("get_Italic", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_Italic", typeof(Nullable<bool>), new Type[0]);
@@ -835,7 +834,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<bool>> ItalicSetNullableOfBoolean
             {
-                [ShimMethod("set_Italic", 20)]
+                [ShimMethod("set_Italic", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Italic", typeof(void), new Type[] { typeof(Nullable<bool>) });
@@ -847,7 +846,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<int>> KerningGet
             {
-                [ShimMethod("get_Kerning", 20)]
+                [ShimMethod("get_Kerning", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_Kerning", typeof(Nullable<int>), new Type[0]);
@@ -859,7 +858,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<int>> KerningSetNullableOfInt32
             {
-                [ShimMethod("set_Kerning", 20)]
+                [ShimMethod("set_Kerning", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Kerning", typeof(void), new Type[] { typeof(Nullable<int>) });
@@ -871,7 +870,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, CultureInfo> LanguageGet
             {
-                [ShimMethod("get_Language", 20)]
+                [ShimMethod("get_Language", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // CultureInfo stays unwrapped, as in the per-instance LanguageGet.
@@ -884,7 +883,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, CultureInfo> LanguageSetCultureInfo
             {
-                [ShimMethod("set_Language", 20)]
+                [ShimMethod("set_Language", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Language", typeof(void), new Type[] { typeof(CultureInfo) });
@@ -896,7 +895,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<Misc>> MiscGet
             {
-                [ShimMethod("get_Misc", 20)]
+                [ShimMethod("get_Misc", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_Misc", typeof(Nullable<Misc>), new Type[0]);
@@ -908,7 +907,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<Misc>> MiscSetNullableOfMisc
             {
-                [ShimMethod("set_Misc", 20)]
+                [ShimMethod("set_Misc", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Misc", typeof(void), new Type[] { typeof(Nullable<Misc>) });
@@ -920,7 +919,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<int>> PercentageScaleGet
             {
-                [ShimMethod("get_PercentageScale", 20)]
+                [ShimMethod("get_PercentageScale", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_PercentageScale", typeof(Nullable<int>), new Type[0]);
@@ -932,7 +931,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<int>> PercentageScaleSetNullableOfInt32
             {
-                [ShimMethod("set_PercentageScale", 20)]
+                [ShimMethod("set_PercentageScale", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_PercentageScale", typeof(void), new Type[] { typeof(Nullable<int>) });
@@ -944,7 +943,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<int>> PositionGet
             {
-                [ShimMethod("get_Position", 20)]
+                [ShimMethod("get_Position", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_Position", typeof(Nullable<int>), new Type[0]);
@@ -956,7 +955,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<int>> PositionSetNullableOfInt32
             {
-                [ShimMethod("set_Position", 20)]
+                [ShimMethod("set_Position", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Position", typeof(void), new Type[] { typeof(Nullable<int>) });
@@ -968,7 +967,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<Script>> ScriptGet
             {
-                [ShimMethod("get_Script", 20)]
+                [ShimMethod("get_Script", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_Script", typeof(Nullable<Script>), new Type[0]);
@@ -980,7 +979,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<Script>> ScriptSetNullableOfScript
             {
-                [ShimMethod("set_Script", 20)]
+                [ShimMethod("set_Script", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Script", typeof(void), new Type[] { typeof(Nullable<Script>) });
@@ -992,7 +991,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<double>> SizeGet
             {
-                [ShimMethod("get_Size", 20)]
+                [ShimMethod("get_Size", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Nullable<double> must be used in the registration, as in the per-instance
@@ -1006,7 +1005,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<double>> SizeSetNullableOfDouble
             {
-                [ShimMethod("set_Size", 20)]
+                [ShimMethod("set_Size", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Size", typeof(void), new Type[] { typeof(Nullable<double>) });
@@ -1018,7 +1017,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<double>> SpacingGet
             {
-                [ShimMethod("get_Spacing", 20)]
+                [ShimMethod("get_Spacing", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_Spacing", typeof(Nullable<double>), new Type[0]);
@@ -1030,7 +1029,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<double>> SpacingSetNullableOfDouble
             {
-                [ShimMethod("set_Spacing", 20)]
+                [ShimMethod("set_Spacing", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_Spacing", typeof(void), new Type[] { typeof(Nullable<double>) });
@@ -1042,7 +1041,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<StrikeThrough>> StrikeThroughGet
             {
-                [ShimMethod("get_StrikeThrough", 20)]
+                [ShimMethod("get_StrikeThrough", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_StrikeThrough", typeof(Nullable<StrikeThrough>), new Type[0]);
@@ -1054,7 +1053,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<StrikeThrough>> StrikeThroughSetNullableOfStrikeThrough
             {
-                [ShimMethod("set_StrikeThrough", 20)]
+                [ShimMethod("set_StrikeThrough", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_StrikeThrough", typeof(void), new Type[] { typeof(Nullable<StrikeThrough>) });
@@ -1066,7 +1065,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<Color>> UnderlineColorGet
             {
-                [ShimMethod("get_UnderlineColor", 20)]
+                [ShimMethod("get_UnderlineColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_UnderlineColor", typeof(Nullable<Color>), new Type[0]);
@@ -1078,7 +1077,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<Color>> UnderlineColorSetNullableOfColor
             {
-                [ShimMethod("set_UnderlineColor", 20)]
+                [ShimMethod("set_UnderlineColor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_UnderlineColor", typeof(void), new Type[] { typeof(Nullable<Color>) });
@@ -1090,7 +1089,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Formatting, Nullable<UnderlineStyle>> UnderlineStyleGet
             {
-                [ShimMethod("get_UnderlineStyle", 20)]
+                [ShimMethod("get_UnderlineStyle", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "get_UnderlineStyle", typeof(Nullable<UnderlineStyle>), new Type[0]);
@@ -1102,7 +1101,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Formatting, Nullable<UnderlineStyle>> UnderlineStyleSetNullableOfUnderlineStyle
             {
-                [ShimMethod("set_UnderlineStyle", 20)]
+                [ShimMethod("set_UnderlineStyle", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Formatting), null, "set_UnderlineStyle", typeof(void), new Type[] { typeof(Nullable<UnderlineStyle>) });
@@ -1116,7 +1115,7 @@ namespace Novacode.Fakes
             {
                 // The attribute's number must keep matching the non-public registration call, as
                 // it does for the per-instance XmlGet above.
-                [ShimMethod("get_Xml", 36)]
+                [ShimMethod("get_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // This is the all-instances form of the non-public Xml getter. It passes null

@@ -8,6 +8,7 @@ namespace Novacode.Fakes
     using System.Diagnostics;
     using System.IO.Packaging;
     using System.Xml.Linq;
+    using System.Reflection;
     
     
     /// <summary>Shim for Novacode.Header.</summary>
@@ -85,7 +86,7 @@ namespace Novacode.Fakes
         {
             // Constructors are registered under the name ".ctor" with a void return type, as the
             // setter body shows.
-            [ShimMethodAttribute(".ctor", 36)]
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The instance argument is null, so this stub runs for every Header built through
@@ -102,7 +103,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to get_Images().</summary>
         public FakesDelegates.Func<List<Image>> ImagesGet
         {
-            [ShimMethodAttribute("get_Images", 20)]
+            [ShimMethodAttribute("get_Images", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify adapts the delegate, which has no Header parameter, to the shape the
@@ -115,7 +116,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertEquation(String).</summary>
         public FakesDelegates.Func<string, Paragraph> InsertEquationString
         {
-            [ShimMethodAttribute("InsertEquation", 20)]
+            [ShimMethodAttribute("InsertEquation", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Lookup uses name, return type and parameter types together. This Type array must
@@ -128,7 +129,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertParagraph().</summary>
         public FakesDelegates.Func<Paragraph> InsertParagraph
         {
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // All seven InsertParagraph setters register the same name and return type. The
@@ -141,7 +142,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertParagraph(Int32, Paragraph).</summary>
         public FakesDelegates.Func<int, Paragraph, Paragraph> InsertParagraphInt32Paragraph
         {
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Order matters. (int, Paragraph) selects a different overload from (Paragraph)
@@ -155,7 +156,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertParagraph(Int32, String, Boolean).</summary>
         public FakesDelegates.Func<int, string, bool, Paragraph> InsertParagraphInt32StringBoolean
         {
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The (int, string, bool) overload. It differs from the (string, bool) overload
@@ -170,7 +171,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertParagraph(Int32, String, Boolean, Formatting).</summary>
         public FakesDelegates.Func<int, string, bool, Formatting, Paragraph> InsertParagraphInt32StringBooleanFormatting
         {
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The four-parameter overload ending in Formatting. Stubbing it leaves the
@@ -186,7 +187,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertParagraph(Paragraph).</summary>
         public FakesDelegates.Func<Paragraph, Paragraph> InsertParagraphParagraph
         {
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The single-Paragraph overload. It is distinct from InsertParagraphString, which
@@ -199,7 +200,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertParagraph(String).</summary>
         public FakesDelegates.Func<string, Paragraph> InsertParagraphString
         {
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Same name and same single parameter count as InsertParagraphParagraph. Only
@@ -212,7 +213,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertParagraph(String, Boolean).</summary>
         public FakesDelegates.Func<string, bool, Paragraph> InsertParagraphStringBoolean
         {
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, string, bool, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -224,7 +225,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertParagraph(String, Boolean, Formatting).</summary>
         public FakesDelegates.Func<string, bool, Formatting, Paragraph> InsertParagraphStringBooleanFormatting
         {
-            [ShimMethodAttribute("InsertParagraph", 20)]
+            [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Header, string, bool, Formatting, Paragraph>(), typeof(Header), base.Instance, "InsertParagraph", typeof(Paragraph), new Type[] {
@@ -237,7 +238,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertTable(Int32, Int32).</summary>
         public FakesDelegates.Func<int, int, Table> InsertTableInt32Int32
         {
-            [ShimMethodAttribute("InsertTable", 20)]
+            [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // InsertTable overloads are told apart by parameter count and type, as with
@@ -251,7 +252,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertTable(Int32, Int32, Int32).</summary>
         public FakesDelegates.Func<int, int, int, Table> InsertTableInt32Int32Int32
         {
-            [ShimMethodAttribute("InsertTable", 20)]
+            [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Three ints. This is a separate registration from the two-int overload, so each
@@ -266,7 +267,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertTable(Int32, Table).</summary>
         public FakesDelegates.Func<int, Table, Table> InsertTableInt32Table
         {
-            [ShimMethodAttribute("InsertTable", 20)]
+            [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The (int, Table) overload. The int comes first, matching the delegate's argument
@@ -280,7 +281,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to InsertTable(Table).</summary>
         public FakesDelegates.Func<Table, Table> InsertTableTable
         {
-            [ShimMethodAttribute("InsertTable", 20)]
+            [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Replaces only the single-Table overload.
@@ -292,7 +293,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to get_PageNumbers().</summary>
         public FakesDelegates.Func<bool> PageNumbersGet
         {
-            [ShimMethodAttribute("get_PageNumbers", 20)]
+            [ShimMethodAttribute("get_PageNumbers", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The property getter is shimmed under its accessor name, get_PageNumbers.
@@ -304,7 +305,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to set_PageNumbers(Boolean).</summary>
         public FakesDelegates.Action<bool> PageNumbersSetBoolean
         {
-            [ShimMethodAttribute("set_PageNumbers", 20)]
+            [ShimMethodAttribute("set_PageNumbers", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The setter is registered with a void return type and one bool parameter. A stub
@@ -318,7 +319,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to get_Paragraphs().</summary>
         public FakesDelegates.Func<ReadOnlyCollection<Paragraph>> ParagraphsGet
         {
-            [ShimMethodAttribute("get_Paragraphs", 20)]
+            [ShimMethodAttribute("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The stub must return a ReadOnlyCollection<Paragraph>, because the runtime
@@ -330,7 +331,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to get_Tables().</summary>
         public FakesDelegates.Func<List<Table>> TablesGet
         {
-            [ShimMethodAttribute("get_Tables", 20)]
+            [ShimMethodAttribute("get_Tables", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The stub's List<Table> is handed directly to callers of Tables.
@@ -343,7 +344,7 @@ namespace Novacode.Fakes
         {
             // Registered through the non-public path, unlike the public members above. The member
             // name string must match exactly, including the angle brackets.
-            [ShimMethodAttribute("<get_Images>b__19_0", 36)]
+            [ShimMethodAttribute("<get_Images>b__19_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Non-public lookup by exact name, return type Image and a single
@@ -357,7 +358,7 @@ namespace Novacode.Fakes
         /// <summary>Assigns a stub to _get_Tables_b__17_0(Table).</summary>
         public FakesDelegates.Action<Table> _get_Tablesb__17_0Table
         {
-            [ShimMethodAttribute("<get_Tables>b__17_0", 36)]
+            [ShimMethodAttribute("<get_Tables>b__17_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Non-public, void return, one Table parameter. It is scoped to this instance
@@ -374,7 +375,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to get_Images().</summary>
             public static FakesDelegates.Func<Header, List<Image>> ImagesGet
             {
-                [ShimMethodAttribute("get_Images", 20)]
+                [ShimMethodAttribute("get_Images", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // A null instance makes this a type-wide detour for every Header. The
@@ -387,7 +388,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertEquation(String).</summary>
             public static FakesDelegates.Func<Header, string, Paragraph> InsertEquationString
             {
-                [ShimMethodAttribute("InsertEquation", 20)]
+                [ShimMethodAttribute("InsertEquation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Applies to all Headers. The Header comes first in the delegate, followed by
@@ -400,7 +401,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertParagraph().</summary>
             public static FakesDelegates.Func<Header, Paragraph> InsertParagraph
             {
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide counterpart of the per-instance InsertParagraph() stub. The empty
@@ -412,7 +413,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertParagraph(Int32, Paragraph).</summary>
             public static FakesDelegates.Func<Header, int, Paragraph, Paragraph> InsertParagraphInt32Paragraph
             {
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // After the leading Header, the delegate's parameters must line up with the
@@ -426,7 +427,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertParagraph(Int32, String, Boolean).</summary>
             public static FakesDelegates.Func<Header, int, string, bool, Paragraph> InsertParagraphInt32StringBoolean
             {
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Only the (int, string, bool) overload is replaced.
@@ -440,7 +441,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertParagraph(Int32, String, Boolean, Formatting).</summary>
             public static FakesDelegates.Func<Header, int, string, bool, Formatting, Paragraph> InsertParagraphInt32StringBooleanFormatting
             {
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Only the four-parameter overload ending in Formatting is
@@ -456,7 +457,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertParagraph(Paragraph).</summary>
             public static FakesDelegates.Func<Header, Paragraph, Paragraph> InsertParagraphParagraph
             {
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Only the single-Paragraph overload is replaced.
@@ -468,7 +469,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertParagraph(String).</summary>
             public static FakesDelegates.Func<Header, string, Paragraph> InsertParagraphString
             {
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. This registration is kept apart from InsertParagraphParagraph
@@ -481,7 +482,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertParagraph(String, Boolean).</summary>
             public static FakesDelegates.Func<Header, string, bool, Paragraph> InsertParagraphStringBoolean
             {
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Only the (string, bool) overload is replaced.
@@ -494,7 +495,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertParagraph(String, Boolean, Formatting).</summary>
             public static FakesDelegates.Func<Header, string, bool, Formatting, Paragraph> InsertParagraphStringBooleanFormatting
             {
-                [ShimMethodAttribute("InsertParagraph", 20)]
+                [ShimMethodAttribute("InsertParagraph", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Only the (string, bool, Formatting) overload is replaced.
@@ -508,7 +509,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertTable(Int32, Int32).</summary>
             public static FakesDelegates.Func<Header, int, int, Table> InsertTableInt32Int32
             {
-                [ShimMethodAttribute("InsertTable", 20)]
+                [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Two ints selects this InsertTable overload.
@@ -521,7 +522,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertTable(Int32, Int32, Int32).</summary>
             public static FakesDelegates.Func<Header, int, int, int, Table> InsertTableInt32Int32Int32
             {
-                [ShimMethodAttribute("InsertTable", 20)]
+                [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Three ints selects this InsertTable overload.
@@ -535,7 +536,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertTable(Int32, Table).</summary>
             public static FakesDelegates.Func<Header, int, Table, Table> InsertTableInt32Table
             {
-                [ShimMethodAttribute("InsertTable", 20)]
+                [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Only the (int, Table) overload is replaced.
@@ -548,7 +549,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to InsertTable(Table).</summary>
             public static FakesDelegates.Func<Header, Table, Table> InsertTableTable
             {
-                [ShimMethodAttribute("InsertTable", 20)]
+                [ShimMethodAttribute("InsertTable", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. Only the single-Table overload is replaced.
@@ -560,7 +561,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to get_PageNumbers().</summary>
             public static FakesDelegates.Func<Header, bool> PageNumbersGet
             {
-                [ShimMethodAttribute("get_PageNumbers", 20)]
+                [ShimMethodAttribute("get_PageNumbers", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide getter stub. It does not affect set_PageNumbers.
@@ -571,7 +572,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to set_PageNumbers(Boolean).</summary>
             public static FakesDelegates.Action<Header, bool> PageNumbersSetBoolean
             {
-                [ShimMethodAttribute("set_PageNumbers", 20)]
+                [ShimMethodAttribute("set_PageNumbers", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide setter stub. The Header arrives first, followed by the bool being
@@ -584,7 +585,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to get_Paragraphs().</summary>
             public static FakesDelegates.Func<Header, ReadOnlyCollection<Paragraph>> ParagraphsGet
             {
-                [ShimMethodAttribute("get_Paragraphs", 20)]
+                [ShimMethodAttribute("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. The return type must stay ReadOnlyCollection<Paragraph> to match
@@ -596,7 +597,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to get_Tables().</summary>
             public static FakesDelegates.Func<Header, List<Table>> TablesGet
             {
-                [ShimMethodAttribute("get_Tables", 20)]
+                [ShimMethodAttribute("get_Tables", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Type-wide. The List<Table> returned by the stub goes straight to callers of
@@ -608,7 +609,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to _get_Images_b__19_0(PackageRelationship).</summary>
             public static FakesDelegates.Func<Header, PackageRelationship, Image> _get_Imagesb__19_0PackageRelationship
             {
-                [ShimMethodAttribute("<get_Images>b__19_0", 36)]
+                [ShimMethodAttribute("<get_Images>b__19_0", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Non-public and type-wide. The name string is matched exactly.
@@ -620,7 +621,7 @@ namespace Novacode.Fakes
             /// <summary>Assigns a stub to _get_Tables_b__17_0(Table).</summary>
             public static FakesDelegates.Action<Header, Table> _get_Tablesb__17_0Table
             {
-                [ShimMethodAttribute("<get_Tables>b__17_0", 36)]
+                [ShimMethodAttribute("<get_Tables>b__17_0", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Non-public and type-wide, with a void return and one Table parameter after

@@ -4,6 +4,7 @@ namespace Novacode.Fakes
     using System;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
+    using System.Reflection;
 
     /// <summary>
     /// Shim type for Novacode.Headers.
@@ -62,7 +63,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Novacode.Headers> Constructor
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The null target registers the detour for every new Headers object. The empty

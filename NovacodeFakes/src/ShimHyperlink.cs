@@ -4,6 +4,7 @@ namespace Novacode.Fakes
     using System;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
+    using System.Reflection;
 
     /// <summary>
     /// Shim type for Novacode.Hyperlink.
@@ -62,7 +63,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Novacode.Hyperlink, global::Novacode.DocX, global::System.IO.Packaging.PackagePart, global::System.Xml.Linq.XElement> ConstructorDocXPackagePartXElement
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Both Hyperlink constructors are registered under the same name ".ctor". Only
@@ -78,7 +79,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Novacode.Hyperlink, global::Novacode.DocX, global::System.Xml.Linq.XElement, global::System.Collections.Generic.List<global::System.Xml.Linq.XElement>> ConstructorDocXXElementListOfXElement
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Here the third parameter is a List of XElement instead of a PackagePart. A
@@ -93,7 +94,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action Remove
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that takes the Hyperlink as
@@ -108,7 +109,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<string> TextGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Text", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Text", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The property is found by its accessor name "get_Text" as a plain string, so
@@ -123,7 +124,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<string> TextSetString
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Text", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Text", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The setter is matched as "set_Text" with a single string parameter and a void
@@ -139,7 +140,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.Uri> UriGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Uri", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Uri", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Matched by the accessor name "get_Uri" and a Uri return type. A change to either
@@ -153,7 +154,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<global::System.Uri> UriSetUri
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Uri", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Uri", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The Uri parameter must be listed so that the one-argument setter is matched.
@@ -172,7 +173,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::Novacode.Hyperlink> Remove
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // A null target applies the detour to every Hyperlink. The delegate therefore
@@ -187,7 +188,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Novacode.Hyperlink, string> TextGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Text", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Text", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // As with the per-instance form, the getter is found by the name "get_Text".
@@ -201,7 +202,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::Novacode.Hyperlink, string> TextSetString
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Text", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Text", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the Hyperlink first and the new text second. The type
@@ -217,7 +218,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Novacode.Hyperlink, global::System.Uri> UriGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Uri", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Uri", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Every Hyperlink's Uri getter goes through this delegate once it is set.
@@ -230,7 +231,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Action<global::Novacode.Hyperlink, global::System.Uri> UriSetUri
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Uri", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Uri", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Hyperlink), null, "set_Uri", typeof(void), 

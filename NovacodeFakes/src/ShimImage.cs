@@ -4,6 +4,7 @@ namespace Novacode.Fakes
     using System;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
+    using System.Reflection;
 
     /// <summary>
     /// Shim type for Novacode.Image.
@@ -62,7 +63,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<global::Novacode.Image, global::Novacode.DocX, global::System.IO.Packaging.PackageRelationship> ConstructorDocXPackageRelationship
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The type list (DocX, PackageRelationship) must match the constructor's
@@ -78,7 +79,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::Novacode.Picture> CreatePicture
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePicture", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePicture", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Both CreatePicture overloads share one name. The empty type list is what selects
@@ -92,7 +93,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<int, int, global::Novacode.Picture> CreatePictureInt32Int32
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePicture", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePicture", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The list (int, int) selects the two-argument overload. For example, a call of
@@ -108,7 +109,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<string> FileNameGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FileName", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FileName", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // FileName is found through its accessor name "get_FileName". A rename of the
@@ -122,7 +123,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<global::System.IO.FileMode, global::System.IO.FileAccess, global::System.IO.Stream> GetStreamFileModeFileAccess
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetStream", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetStream", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Both parameters are part of the signature match, FileMode first and FileAccess
@@ -138,7 +139,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<string> IdGet
         {
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Id", 20)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Id", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The Id getter is matched by name and by its string return type. Only the wrapped
@@ -157,7 +158,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Novacode.Image, global::Novacode.Picture> CreatePicture
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePicture", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePicture", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // A null target applies this to every Image. The delegate receives the Image
@@ -171,7 +172,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Novacode.Image, int, int, global::Novacode.Picture> CreatePictureInt32Int32
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePicture", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreatePicture", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // As with the per-instance shim, the (int, int) list keeps this detour apart
@@ -186,7 +187,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Novacode.Image, string> FileNameGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FileName", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FileName", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Image), null, "get_FileName", typeof(string), new global::System.Type[0]); // Instance: Novacode.Image.FileName.get()
@@ -198,7 +199,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Novacode.Image, global::System.IO.FileMode, global::System.IO.FileAccess, global::System.IO.Stream> GetStreamFileModeFileAccess
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetStream", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetStream", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Every Image's GetStream call goes through this delegate. It gets the Image,
@@ -213,7 +214,7 @@ namespace Novacode.Fakes
             /// </summary>
             public static FakesDelegates.Func<global::Novacode.Image, string> IdGet
             {
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Id", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Id", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The Id getter of every Image object is routed here once this is set.

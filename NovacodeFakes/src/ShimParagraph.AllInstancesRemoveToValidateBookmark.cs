@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
+using System.Reflection;
 
 namespace Novacode.Fakes
 {
@@ -18,14 +19,14 @@ namespace Novacode.Fakes
             /// ShimsContext.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, Boolean> RemoveBoolean {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "Remove", typeof(void), new global::System.Type[] { typeof(global::System.Boolean)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, Int32> RemoveHyperlinkInt32 {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveHyperlink", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveHyperlink", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "RemoveHyperlink", typeof(void), new global::System.Type[] { typeof(global::System.Int32)});
                     
@@ -36,10 +37,10 @@ namespace Novacode.Fakes
             /// replacement can read and assign them, and the caller sees the assigned values.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefAction<Paragraph, XElement, Int32, Int32, Boolean> RemoveHyperlinkRecursiveXElementInt32Int32RefBooleanRef {           
-                // Non-public members carry 36 and use SetShimNonPublicInstance, while public ones
-                // carry 20 and use SetShimPublicInstance. The attribute number and the setter call
-                // must stay paired.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveHyperlinkRecursive", 36)]
+                // Non-public members carry NonPublic and use SetShimNonPublicInstance, while public
+                // ones carry Public and use SetShimPublicInstance. The attribute flags and the
+                // setter call must stay paired.
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveHyperlinkRecursive", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     // The int and bool parameters are passed by reference, so their types are made
                     // by-ref here. Plain typeof(Int32) and typeof(Boolean) would describe a
@@ -50,7 +51,7 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, Int32, Boolean> RemoveTextInt32Boolean {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveText", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveText", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // RemoveText has two overloads, and only the Type array tells them apart. Its
                     // order must follow the real parameter list: Int32 then Boolean here, and
@@ -60,7 +61,7 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, Int32, Int32, Boolean> RemoveTextInt32Int32Boolean {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveText", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveText", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // A replacement set here never runs for the two-argument RemoveText, and the
                     // reverse also holds; a test that calls both overloads needs both properties
@@ -70,23 +71,23 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, String, String> ReplaceAtBookmarkStringString {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceAtBookmark", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceAtBookmark", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "ReplaceAtBookmark", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.String)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, String, XElement> ReplaceAtBookmark_AddStringXElement {           
-                // ReplaceAtBookmark_Add is non-public, so it takes 36 and the non-public setter,
-                // unlike the public ReplaceAtBookmark above.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceAtBookmark_Add", 36)]
+                // ReplaceAtBookmark_Add is non-public, so it takes NonPublic and the non-public
+                // setter, unlike the public ReplaceAtBookmark above.
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceAtBookmark_Add", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.Paragraph), null, "ReplaceAtBookmark_Add", typeof(void), new global::System.Type[] { typeof(global::System.String), typeof(global::System.Xml.Linq.XElement)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, String, Func<String, String>, Boolean, RegexOptions, Formatting, Formatting, MatchFormattingOptions> ReplaceTextStringFuncOfStringStringBooleanRegexOptionsFormattingFormattingMatchFormattingOptions {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceText", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceText", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The second parameter type, a Func from string to string rather than a
                     // String, is what separates this ReplaceText overload from the nine-parameter
@@ -96,7 +97,7 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, String, String, Boolean, RegexOptions, Formatting, Formatting, MatchFormattingOptions, Boolean, Boolean> ReplaceTextStringStringBooleanRegexOptionsFormattingFormattingMatchFormattingOptionsBooleanBoolean {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceText", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceText", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The two trailing Boolean entries are positional. Dropping or reordering
                     // either one makes the signature match no overload.
@@ -105,7 +106,7 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, Script, Paragraph> ScriptScript {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Script", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Script", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // Callers that use the returned Paragraph get whatever the replacement returns,
                     // including null.
@@ -114,7 +115,7 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, LineSpacingTypeAuto> SetLineSpacingLineSpacingTypeAuto {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetLineSpacing", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetLineSpacing", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // This SetLineSpacing overload takes only a LineSpacingTypeAuto. The one below
                     // takes a LineSpacingType and a Single, so each needs its own replacement.
@@ -123,14 +124,14 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, LineSpacingType, Single> SetLineSpacingLineSpacingTypeSingle {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetLineSpacing", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetLineSpacing", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "SetLineSpacing", typeof(void), new global::System.Type[] { typeof(global::Novacode.LineSpacingType), typeof(global::System.Single)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, Double, Paragraph> SpacingAfterDouble {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SpacingAfter", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SpacingAfter", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // Spacing, SpacingBefore and SpacingAfter share the Double-to-Paragraph shape,
                     // so only the name string tells them apart. A copied line with the wrong name
@@ -140,21 +141,21 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, Double, Paragraph> SpacingBeforeDouble {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SpacingBefore", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SpacingBefore", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "SpacingBefore", typeof(global::Novacode.Paragraph), new global::System.Type[] {typeof(global::System.Double)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, Double, Paragraph> SpacingDouble {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Spacing", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Spacing", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "Spacing", typeof(global::Novacode.Paragraph), new global::System.Type[] {typeof(global::System.Double)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, StrikeThrough, Paragraph> StrikeThroughStrikeThrough {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("StrikeThrough", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("StrikeThrough", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "StrikeThrough", typeof(global::Novacode.Paragraph), new global::System.Type[] {typeof(global::Novacode.StrikeThrough)});
                     
@@ -162,7 +163,7 @@ namespace Novacode.Fakes
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, String> StyleNameGet {
                        
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StyleName", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StyleName", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // A property getter is shimmed through its accessor name and an empty Type
                     // array, because a getter takes no arguments. The String return type is part
@@ -172,7 +173,7 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Paragraph, String> StyleNameSetString {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StyleName", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_StyleName", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The setter accessor takes the new value as its only parameter and returns
                     // void. Replacing it does not affect get_StyleName, which has its own property
@@ -183,14 +184,14 @@ namespace Novacode.Fakes
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, String> TextGet {
                        
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "get_Text", typeof(global::System.String), new global::System.Type[0]);
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, Color, Paragraph> UnderlineColorColor {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UnderlineColor", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UnderlineColor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The parameter is System.Drawing.Color, so a delegate assigned here must take
                     // that type; a Color type from another library will not match.
@@ -199,14 +200,14 @@ namespace Novacode.Fakes
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, UnderlineStyle, Paragraph> UnderlineStyleUnderlineStyle {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UnderlineStyle", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UnderlineStyle", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Novacode.Paragraph), null, "UnderlineStyle", typeof(global::Novacode.Paragraph), new global::System.Type[] {typeof(global::Novacode.UnderlineStyle)});
                     
                 }
             }
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, String, Boolean> ValidateBookmarkString {           
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateBookmark", 20)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidateBookmark", BindingFlags.Instance | BindingFlags.Public)]
                 set {
                     // The Boolean the replacement returns is exactly what callers of
                     // ValidateBookmark receive.
@@ -218,7 +219,7 @@ namespace Novacode.Fakes
                 // The member is looked up by this exact string, including the angle brackets and
                 // numeric suffix. If Novacode.Paragraph has no member with this name, an
                 // XAttribute parameter and a Bookmark return type, the shim cannot attach.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<GetBookmarks>b__106_1", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<GetBookmarks>b__106_1", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.Paragraph), null, "<GetBookmarks>b__106_1", typeof(global::Novacode.Bookmark), new global::System.Type[] {typeof(global::System.Xml.Linq.XAttribute)});
                     
@@ -227,7 +228,7 @@ namespace Novacode.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Paragraph, XElement, DocProperty> _RebuildDocPropertiesb__81_0XElement {           
                 // The same exact-name rule applies here. The XElement parameter and the
                 // DocProperty return type are also part of the match.
-                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<RebuildDocProperties>b__81_0", 36)]
+                [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("<RebuildDocProperties>b__81_0", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Novacode.Paragraph), null, "<RebuildDocProperties>b__81_0", typeof(global::Novacode.DocProperty), new global::System.Type[] {typeof(global::System.Xml.Linq.XElement)});
                     

@@ -4,6 +4,7 @@ namespace Novacode.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Xml.Linq;
+    using System.Reflection;
 
 
     /// <summary>Shim class for Paragraph.</summary>
@@ -12,10 +13,9 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.get_StyleName()</summary>
         public FakesDelegates.Func<string> StyleNameGet
         {
-            // The number 20 is BindingFlags.Instance | BindingFlags.Public (4 + 16). It has to
-            // agree with the SetShimPublicInstance call below, or the attribute and the
-            // registration will describe different members.
-            [ShimMethod("get_StyleName", 20)]
+            // The flags have to agree with the SetShimPublicInstance call below, or the attribute
+            // and the registration will describe different members.
+            [ShimMethod("get_StyleName", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that also takes the
@@ -31,7 +31,7 @@ namespace Novacode.Fakes
         {
             // Like StyleNameGet, this property is write-only: assigning a delegate installs the
             // detour, and the delegate cannot be read back through it.
-            [ShimMethod("get_Text", 20)]
+            [ShimMethod("get_Text", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Paragraph, string>(value), typeof(Paragraph), Instance, "get_Text", typeof(string), new Type[]{});
@@ -41,7 +41,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.ReplaceAtBookmark(System.String, System.String)</summary>
         public FakesDelegates.Action<string, string> ReplaceAtBookmarkStringString
         {
-            [ShimMethod("ReplaceAtBookmark", 20)]
+            [ShimMethod("ReplaceAtBookmark", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The two-string Type array is what picks this ReplaceAtBookmark overload. Its
@@ -53,10 +53,9 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.ReplaceAtBookmark_Add(System.String, System.Xml.Linq.XElement)</summary>
         public FakesDelegates.Action<string, XElement> ReplaceAtBookmark_AddStringXElement
         {
-            // The number 36 is BindingFlags.Instance | BindingFlags.NonPublic (4 + 32). It pairs
-            // with SetShimNonPublicInstance, because ReplaceAtBookmark_Add is not public on
-            // Paragraph.
-            [ShimMethod("ReplaceAtBookmark_Add", 36)]
+            // NonPublic pairs with SetShimNonPublicInstance, because ReplaceAtBookmark_Add is not
+            // public on Paragraph.
+            [ShimMethod("ReplaceAtBookmark_Add", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // A non-public member is looked up by its exact name and parameter types. Renaming
@@ -71,7 +70,7 @@ namespace Novacode.Fakes
         {
             // Two ReplaceText overloads share this name and the same flags. Only the Type arrays
             // in the two setters tell them apart.
-            [ShimMethod("ReplaceText", 20)]
+            [ShimMethod("ReplaceText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The second parameter is a Func<string, string>, which distinguishes this
@@ -86,7 +85,7 @@ namespace Novacode.Fakes
         {
             // This is the nine-parameter ReplaceText overload. The two trailing bool parameters
             // are what separate it from the overload above.
-            [ShimMethod("ReplaceText", 20)]
+            [ShimMethod("ReplaceText", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // typeof(void) is the return type because the delegate is an Action. A wrong
@@ -98,7 +97,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.Script(Novacode.Script)</summary>
         public FakesDelegates.Func<Script, Paragraph> ScriptScript
         {
-            [ShimMethod("Script", 20)]
+            [ShimMethod("Script", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Script returns a Paragraph, so the test delegate must return one too. The return
@@ -110,7 +109,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.SetLineSpacing(Novacode.LineSpacingTypeAuto)</summary>
         public FakesDelegates.Action<LineSpacingTypeAuto> SetLineSpacingLineSpacingTypeAuto
         {
-            [ShimMethod("SetLineSpacing", 20)]
+            [ShimMethod("SetLineSpacing", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This is one of two SetLineSpacing overloads. This one takes only
@@ -122,7 +121,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.SetLineSpacing(Novacode.LineSpacingType, System.Single)</summary>
         public FakesDelegates.Action<LineSpacingType, float> SetLineSpacingLineSpacingTypeSingle
         {
-            [ShimMethod("SetLineSpacing", 20)]
+            [ShimMethod("SetLineSpacing", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This is the two-argument SetLineSpacing overload. Its float parameter must stay
@@ -134,7 +133,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.set_StyleName(System.String)</summary>
         public FakesDelegates.Action<string> StyleNameSetString
         {
-            [ShimMethod("set_StyleName", 20)]
+            [ShimMethod("set_StyleName", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This is the setter half of StyleName. It is shimmed separately from
@@ -146,7 +145,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.SpacingAfter(System.Double)</summary>
         public FakesDelegates.Func<double, Paragraph> SpacingAfterDouble
         {
-            [ShimMethod("SpacingAfter", 20)]
+            [ShimMethod("SpacingAfter", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Paragraph, double, Paragraph>(value), typeof(Paragraph), Instance, "SpacingAfter", typeof(Paragraph), new Type[]{ typeof(double)});
@@ -156,7 +155,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.SpacingBefore(System.Double)</summary>
         public FakesDelegates.Func<double, Paragraph> SpacingBeforeDouble
         {
-            [ShimMethod("SpacingBefore", 20)]
+            [ShimMethod("SpacingBefore", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Paragraph, double, Paragraph>(value), typeof(Paragraph), Instance, "SpacingBefore", typeof(Paragraph), new Type[]{ typeof(double)});
@@ -166,7 +165,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.Spacing(System.Double)</summary>
         public FakesDelegates.Func<double, Paragraph> SpacingDouble
         {
-            [ShimMethod("Spacing", 20)]
+            [ShimMethod("Spacing", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Paragraph, double, Paragraph>(value), typeof(Paragraph), Instance, "Spacing", typeof(Paragraph), new Type[]{ typeof(double)});
@@ -176,7 +175,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.StrikeThrough(Novacode.StrikeThrough)</summary>
         public FakesDelegates.Func<StrikeThrough, Paragraph> StrikeThroughStrikeThrough
         {
-            [ShimMethod("StrikeThrough", 20)]
+            [ShimMethod("StrikeThrough", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Paragraph, StrikeThrough, Paragraph>(value), typeof(Paragraph), Instance, "StrikeThrough", typeof(Paragraph), new Type[]{ typeof(StrikeThrough)});
@@ -186,7 +185,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.UnderlineColor(System.Drawing.Color)</summary>
         public FakesDelegates.Func<System.Drawing.Color, Paragraph> UnderlineColorColor
         {
-            [ShimMethod("UnderlineColor", 20)]
+            [ShimMethod("UnderlineColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Paragraph, System.Drawing.Color, Paragraph>(value), typeof(Paragraph), Instance, "UnderlineColor", typeof(Paragraph), new Type[]{ typeof(System.Drawing.Color)});
@@ -196,7 +195,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.UnderlineStyle(Novacode.UnderlineStyle)</summary>
         public FakesDelegates.Func<UnderlineStyle, Paragraph> UnderlineStyleUnderlineStyle
         {
-            [ShimMethod("UnderlineStyle", 20)]
+            [ShimMethod("UnderlineStyle", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Paragraph, UnderlineStyle, Paragraph>(value), typeof(Paragraph), Instance, "UnderlineStyle", typeof(Paragraph), new Type[]{ typeof(UnderlineStyle)});
@@ -206,7 +205,7 @@ namespace Novacode.Fakes
         /// <summary>Stub definition for Novacode.Paragraph.ValidateBookmark(System.String)</summary>
         public FakesDelegates.Func<string, bool> ValidateBookmarkString
         {
-            [ShimMethod("ValidateBookmark", 20)]
+            [ShimMethod("ValidateBookmark", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Paragraph, string, bool>(value), typeof(Paragraph), Instance, "ValidateBookmark", typeof(bool), new Type[]{ typeof(string)});
@@ -218,10 +217,10 @@ namespace Novacode.Fakes
         {
             // The name keeps its angle brackets and numeric suffix exactly as the member is named
             // on Paragraph. Any change to that name breaks the lookup.
-            [ShimMethod("<GetBookmarks>b__106_1", 36)]
+            [ShimMethod("<GetBookmarks>b__106_1", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                // This member is non-public, so it uses flags 36 and SetShimNonPublicInstance, the
+                // This member is non-public, so it uses NonPublic and SetShimNonPublicInstance, the
                 // same as ReplaceAtBookmark_Add.
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Paragraph, XAttribute, Bookmark>(value), typeof(Paragraph), Instance, "<GetBookmarks>b__106_1", typeof(Bookmark), new Type[]{ typeof(XAttribute)});
             }
@@ -232,7 +231,7 @@ namespace Novacode.Fakes
         {
             // This follows the same exact-name rule as above. The suffix b__81_0 is part of the
             // member name and must match character for character.
-            [ShimMethod("<RebuildDocProperties>b__81_0", 36)]
+            [ShimMethod("<RebuildDocProperties>b__81_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Paragraph, XElement, DocProperty>(value), typeof(Paragraph), Instance, "<RebuildDocProperties>b__81_0", typeof(DocProperty), new Type[]{ typeof(XElement)});
@@ -247,7 +246,7 @@ namespace Novacode.Fakes
             {
                 // These shims apply to every Paragraph, not to one wrapped object. So each
                 // delegate takes the Paragraph explicitly as its first parameter.
-                [ShimMethod("AppendBookmark", 20)]
+                [ShimMethod("AppendBookmark", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Passing null as the instance makes the detour apply to all instances.
@@ -260,7 +259,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.AppendDocProperty(Novacode.CustomProperty, System.Boolean, Novacode.Formatting)</summary>
             public static FakesDelegates.Func<Paragraph, CustomProperty, bool, Formatting, Paragraph> AppendDocPropertyCustomPropertyBooleanFormatting
             {
-                [ShimMethod("AppendDocProperty", 20)]
+                [ShimMethod("AppendDocProperty", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "AppendDocProperty", typeof(Paragraph), new Type[]{ typeof(CustomProperty), typeof(bool), typeof(Formatting)});
@@ -270,7 +269,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.AppendEquation(System.String)</summary>
             public static FakesDelegates.Func<Paragraph, string, Paragraph> AppendEquationString
             {
-                [ShimMethod("AppendEquation", 20)]
+                [ShimMethod("AppendEquation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "AppendEquation", typeof(Paragraph), new Type[]{ typeof(string)});
@@ -280,7 +279,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.AppendHyperlink(Novacode.Hyperlink)</summary>
             public static FakesDelegates.Func<Paragraph, Hyperlink, Paragraph> AppendHyperlinkHyperlink
             {
-                [ShimMethod("AppendHyperlink", 20)]
+                [ShimMethod("AppendHyperlink", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "AppendHyperlink", typeof(Paragraph), new Type[]{ typeof(Hyperlink)});
@@ -290,7 +289,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.AppendLine()</summary>
             public static FakesDelegates.Func<Paragraph, Paragraph> AppendLine
             {
-                [ShimMethod("AppendLine", 20)]
+                [ShimMethod("AppendLine", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This is the parameterless AppendLine. The empty Type array separates it from
@@ -302,7 +301,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.AppendLine(System.String)</summary>
             public static FakesDelegates.Func<Paragraph, string, Paragraph> AppendLineString
             {
-                [ShimMethod("AppendLine", 20)]
+                [ShimMethod("AppendLine", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "AppendLine", typeof(Paragraph), new Type[]{ typeof(string)});
@@ -312,7 +311,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.AppendPageCount(Novacode.PageNumberFormat)</summary>
             public static FakesDelegates.Action<Paragraph, PageNumberFormat> AppendPageCountPageNumberFormat
             {
-                [ShimMethod("AppendPageCount", 20)]
+                [ShimMethod("AppendPageCount", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // AppendPageCount returns void, so the delegate is an Action and the
@@ -324,7 +323,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.AppendPageNumber(Novacode.PageNumberFormat)</summary>
             public static FakesDelegates.Action<Paragraph, PageNumberFormat> AppendPageNumberPageNumberFormat
             {
-                [ShimMethod("AppendPageNumber", 20)]
+                [ShimMethod("AppendPageNumber", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "AppendPageNumber", typeof(void), new Type[]{ typeof(PageNumberFormat)});
@@ -334,7 +333,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.AppendPicture(Novacode.Picture)</summary>
             public static FakesDelegates.Func<Paragraph, Picture, Paragraph> AppendPicturePicture
             {
-                [ShimMethod("AppendPicture", 20)]
+                [ShimMethod("AppendPicture", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "AppendPicture", typeof(Paragraph), new Type[]{ typeof(Picture)});
@@ -344,7 +343,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.Append(System.String)</summary>
             public static FakesDelegates.Func<Paragraph, string, Paragraph> AppendString
             {
-                [ShimMethod("Append", 20)]
+                [ShimMethod("Append", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "Append", typeof(Paragraph), new Type[]{ typeof(string)});
@@ -354,9 +353,9 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.ApplyTextFormattingProperty(System.Xml.Linq.XName, System.String, System.Object)</summary>
             public static FakesDelegates.Action<Paragraph, XName, string, object> ApplyTextFormattingPropertyXNameStringObject
             {
-                // This is a non-public member shimmed for all instances. It uses flags 36 together
+                // This is a non-public member shimmed for all instances. It uses NonPublic together
                 // with SetShimNonPublicInstance.
-                [ShimMethod("ApplyTextFormattingProperty", 36)]
+                [ShimMethod("ApplyTextFormattingProperty", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The object parameter is declared as typeof(object), so the detour matches
@@ -368,7 +367,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.Bold()</summary>
             public static FakesDelegates.Func<Paragraph, Paragraph> Bold
             {
-                [ShimMethod("Bold", 20)]
+                [ShimMethod("Bold", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "Bold", typeof(Paragraph), new Type[]{});
@@ -378,7 +377,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.get_Alignment()</summary>
             public static FakesDelegates.Func<Paragraph, Alignment> AlignmentGet
             {
-                [ShimMethod("get_Alignment", 20)]
+                [ShimMethod("get_Alignment", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This is the Alignment getter. It is registered separately from set_Alignment
@@ -390,7 +389,7 @@ namespace Novacode.Fakes
             /// <summary>Stub definition for Novacode.Paragraph.set_Alignment(Novacode.Alignment)</summary>
             public static FakesDelegates.Action<Paragraph, Alignment> AlignmentSetAlignment
             {
-                [ShimMethod("set_Alignment", 20)]
+                [ShimMethod("set_Alignment", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Paragraph), null, "set_Alignment", typeof(void), new Type[]{ typeof(Alignment)});

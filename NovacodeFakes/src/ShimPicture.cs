@@ -3,6 +3,7 @@ using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Novacode;
 using Novacode.Fakes;
+using System.Reflection;
 
 namespace Novacode.Fakes 
 {
@@ -67,10 +68,9 @@ namespace Novacode.Fakes
 		/// </summary>
 		public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::Novacode.DocX, global::System.Xml.Linq.XElement, global::System.Drawing.Image> ConstructorDocXXElementImage 
 		{
-			// 36 is Instance (4) | NonPublic (32) in BindingFlags, matching the non-public lookup
-			// below; the members marked 20 are Instance (4) | Public (16). If a flag and the
-			// lookup call disagree, they describe different members.
-			[ShimMethod(".ctor", 36)]
+			// NonPublic matches the non-public lookup below; the public members are marked
+			// Public. If a flag and the lookup call disagree, they describe different members.
+			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
 			set
 			{
 				// The instance argument is null because no Picture exists yet when a constructor
@@ -92,7 +92,7 @@ namespace Novacode.Fakes
 		/// AllInstances.DescriptionGet is also set.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.String> DescriptionGet{
-			[ShimMethod("get_Description", 20)]
+			[ShimMethod("get_Description", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				// The delegate here takes no Picture. Uncurrify adapts it to the receiver-first
@@ -111,7 +111,7 @@ namespace Novacode.Fakes
 		/// wraps.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> DescriptionSetString{
-			[ShimMethod("set_Description", 20)]
+			[ShimMethod("set_Description", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.String>(), 
@@ -127,7 +127,7 @@ namespace Novacode.Fakes
 		/// FileName has only a getter to detour, so there is no paired setter shim for it.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.String> FileNameGet{
-			[ShimMethod("get_FileName", 20)]
+			[ShimMethod("get_FileName", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.String>(), 
@@ -143,7 +143,7 @@ namespace Novacode.Fakes
 		/// Picture's own setter.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.Boolean> FlipHorizontalGet{
-			[ShimMethod("get_FlipHorizontal", 20)]
+			[ShimMethod("get_FlipHorizontal", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.Boolean>(), 
@@ -155,7 +155,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> FlipHorizontalSetBoolean{
-			[ShimMethod("set_FlipHorizontal", 20)]
+			[ShimMethod("set_FlipHorizontal", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.Boolean>(), 
@@ -168,7 +168,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.Boolean> FlipVerticalGet{
-			[ShimMethod("get_FlipVertical", 20)]
+			[ShimMethod("get_FlipVertical", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.Boolean>(), 
@@ -180,7 +180,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> FlipVerticalSetBoolean{
-			[ShimMethod("set_FlipVertical", 20)]
+			[ShimMethod("set_FlipVertical", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.Boolean>(), 
@@ -197,7 +197,7 @@ namespace Novacode.Fakes
 		/// match the real signature exactly, or no member is found to detour.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.Int32> HeightGet{
-			[ShimMethod("get_Height", 20)]
+			[ShimMethod("get_Height", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.Int32>(), 
@@ -209,7 +209,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Int32> HeightSetInt32{
-			[ShimMethod("set_Height", 20)]
+			[ShimMethod("set_Height", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.Int32>(), 
@@ -225,7 +225,7 @@ namespace Novacode.Fakes
 		/// Id is read-only on Picture, so only a getter shim is offered.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.String> IdGet{
-			[ShimMethod("get_Id", 20)]
+			[ShimMethod("get_Id", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.String>(), 
@@ -241,7 +241,7 @@ namespace Novacode.Fakes
 		/// if the test also writes the name.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.String> NameGet{
-			[ShimMethod("get_Name", 20)]
+			[ShimMethod("get_Name", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.String>(), 
@@ -253,7 +253,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> NameSetString{
-			[ShimMethod("set_Name", 20)]
+			[ShimMethod("set_Name", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.String>(), 
@@ -270,7 +270,7 @@ namespace Novacode.Fakes
 		/// stop Remove from changing the document.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Remove{
-			[ShimMethod("Remove", 20)]
+			[ShimMethod("Remove", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture>(), 
@@ -285,7 +285,7 @@ namespace Novacode.Fakes
 		/// Rotation is unsigned, so the replacement getter cannot return a negative value.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.UInt32> RotationGet{
-			[ShimMethod("get_Rotation", 20)]
+			[ShimMethod("get_Rotation", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.UInt32>(), 
@@ -301,7 +301,7 @@ namespace Novacode.Fakes
 		/// normalisation is applied before the delegate runs.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.UInt32> RotationSetUInt32{
-			[ShimMethod("set_Rotation", 20)]
+			[ShimMethod("set_Rotation", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.UInt32>(), 
@@ -318,7 +318,7 @@ namespace Novacode.Fakes
 		/// typeof(void) picks which one is detoured, so each shape family needs its own shim.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BasicShapes> SetPictureShapeBasicShapes{
-			[ShimMethod("SetPictureShape", 20)]
+			[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::Novacode.BasicShapes>(), 
@@ -331,7 +331,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.BlockArrowShapes> SetPictureShapeBlockArrowShapes{
-			[ShimMethod("SetPictureShape", 20)]
+			[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::Novacode.BlockArrowShapes>(), 
@@ -344,7 +344,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.CalloutShapes> SetPictureShapeCalloutShapes{
-			[ShimMethod("SetPictureShape", 20)]
+			[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::Novacode.CalloutShapes>(), 
@@ -357,7 +357,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.EquationShapes> SetPictureShapeEquationShapes{
-			[ShimMethod("SetPictureShape", 20)]
+			[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::Novacode.EquationShapes>(), 
@@ -370,7 +370,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.FlowchartShapes> SetPictureShapeFlowchartShapes{
-			[ShimMethod("SetPictureShape", 20)]
+			[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::Novacode.FlowchartShapes>(), 
@@ -388,7 +388,7 @@ namespace Novacode.Fakes
 		/// exact parameter type.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object> SetPictureShapeObject{
-			[ShimMethod("SetPictureShape", 36)]
+			[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.NonPublic)]
 			set
 			{
 				// The Object parameter type is what tells this overload apart from the enum-typed
@@ -404,7 +404,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.RectangleShapes> SetPictureShapeRectangleShapes{
-			[ShimMethod("SetPictureShape", 20)]
+			[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::Novacode.RectangleShapes>(), 
@@ -417,7 +417,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.StarAndBannerShapes> SetPictureShapeStarAndBannerShapes{
-			[ShimMethod("SetPictureShape", 20)]
+			[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::Novacode.StarAndBannerShapes>(), 
@@ -434,7 +434,7 @@ namespace Novacode.Fakes
 		/// read it back must keep the value itself in both delegates.
 		/// </summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::System.Int32> WidthGet{
-			[ShimMethod("get_Width", 20)]
+			[ShimMethod("get_Width", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.Int32>(), 
@@ -446,7 +446,7 @@ namespace Novacode.Fakes
 		}
 
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Int32> WidthSetInt32{
-			[ShimMethod("set_Width", 20)]
+			[ShimMethod("set_Width", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Novacode.Picture, global::System.Int32>(), 
@@ -465,7 +465,7 @@ namespace Novacode.Fakes
 		/// </summary>
 		public static class AllInstances {
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.String> DescriptionGet{
-				[ShimMethod("get_Description", 20)]
+				[ShimMethod("get_Description", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					// The delegate already takes the Picture first, so it is passed on unchanged
@@ -479,7 +479,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::System.String> DescriptionSetString{
-				[ShimMethod("set_Description", 20)]
+				[ShimMethod("set_Description", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -492,7 +492,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.String> FileNameGet{
-				[ShimMethod("get_FileName", 20)]
+				[ShimMethod("get_FileName", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -504,7 +504,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.Boolean> FlipHorizontalGet{
-				[ShimMethod("get_FlipHorizontal", 20)]
+				[ShimMethod("get_FlipHorizontal", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -516,7 +516,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::System.Boolean> FlipHorizontalSetBoolean{
-				[ShimMethod("set_FlipHorizontal", 20)]
+				[ShimMethod("set_FlipHorizontal", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -529,7 +529,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.Boolean> FlipVerticalGet{
-				[ShimMethod("get_FlipVertical", 20)]
+				[ShimMethod("get_FlipVertical", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -541,7 +541,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::System.Boolean> FlipVerticalSetBoolean{
-				[ShimMethod("set_FlipVertical", 20)]
+				[ShimMethod("set_FlipVertical", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -554,7 +554,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.Int32> HeightGet{
-				[ShimMethod("get_Height", 20)]
+				[ShimMethod("get_Height", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -566,7 +566,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::System.Int32> HeightSetInt32{
-				[ShimMethod("set_Height", 20)]
+				[ShimMethod("set_Height", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -579,7 +579,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.String> IdGet{
-				[ShimMethod("get_Id", 20)]
+				[ShimMethod("get_Id", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -591,7 +591,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.String> NameGet{
-				[ShimMethod("get_Name", 20)]
+				[ShimMethod("get_Name", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -603,7 +603,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::System.String> NameSetString{
-				[ShimMethod("set_Name", 20)]
+				[ShimMethod("set_Name", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -620,7 +620,7 @@ namespace Novacode.Fakes
 			/// this is set.
 			/// </summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture> Remove{
-				[ShimMethod("Remove", 20)]
+				[ShimMethod("Remove", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -632,7 +632,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.UInt32> RotationGet{
-				[ShimMethod("get_Rotation", 20)]
+				[ShimMethod("get_Rotation", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -644,7 +644,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::System.UInt32> RotationSetUInt32{
-				[ShimMethod("set_Rotation", 20)]
+				[ShimMethod("set_Rotation", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -657,7 +657,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::Novacode.BasicShapes> SetPictureShapeBasicShapes{
-				[ShimMethod("SetPictureShape", 20)]
+				[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -670,7 +670,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::Novacode.BlockArrowShapes> SetPictureShapeBlockArrowShapes{
-				[ShimMethod("SetPictureShape", 20)]
+				[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -683,7 +683,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::Novacode.CalloutShapes> SetPictureShapeCalloutShapes{
-				[ShimMethod("SetPictureShape", 20)]
+				[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -696,7 +696,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::Novacode.EquationShapes> SetPictureShapeEquationShapes{
-				[ShimMethod("SetPictureShape", 20)]
+				[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -709,7 +709,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::Novacode.FlowchartShapes> SetPictureShapeFlowchartShapes{
-				[ShimMethod("SetPictureShape", 20)]
+				[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -726,10 +726,10 @@ namespace Novacode.Fakes
 			/// public enum overloads need their own AllInstances shims.
 			/// </summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::System.Object> SetPictureShapeObject{
-				[ShimMethod("SetPictureShape", 36)]
+				[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set
 				{
-					// The NonPublic lookup matches the 36 flag above; using the public variant
+					// The NonPublic lookup matches the NonPublic flag above; using the public variant
 					// here would not find this member.
 					ShimRuntime.SetShimNonPublicInstance(value, 
 						typeof(global::Novacode.Picture), 
@@ -741,7 +741,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::Novacode.RectangleShapes> SetPictureShapeRectangleShapes{
-				[ShimMethod("SetPictureShape", 20)]
+				[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -754,7 +754,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::Novacode.StarAndBannerShapes> SetPictureShapeStarAndBannerShapes{
-				[ShimMethod("SetPictureShape", 20)]
+				[ShimMethod("SetPictureShape", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -767,7 +767,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func <global::Novacode.Picture, global::System.Int32> WidthGet{
-				[ShimMethod("get_Width", 20)]
+				[ShimMethod("get_Width", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 
@@ -779,7 +779,7 @@ namespace Novacode.Fakes
 			}
 	
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Novacode.Picture, global::System.Int32> WidthSetInt32{
-				[ShimMethod("set_Width", 20)]
+				[ShimMethod("set_Width", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, 

@@ -8,6 +8,7 @@ namespace Novacode.Fakes
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using System.Xml.Linq;
+    using System.Reflection;
     
     /// <summary>
     /// Each setter below swaps out one PieChart member. Detours only take effect while a
@@ -53,9 +54,8 @@ namespace Novacode.Fakes
         
         public static FakesDelegates.Action<PieChart> Constructor
         {
-            // 20 is BindingFlags.Public (16) plus Instance (4). Members tagged 36 are NonPublic
-            // (32) plus Instance (4) and must go through SetShimNonPublicInstance.
-            [ShimMethodAttribute(".ctor", 20)]
+            // Members tagged NonPublic must go through SetShimNonPublicInstance.
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The instance is null because no object exists before construction; the delegate
@@ -67,7 +67,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<System.Xml.Linq.XElement> CreateChartXml
         {
-            [ShimMethodAttribute("CreateChartXml", 36)]
+            [ShimMethodAttribute("CreateChartXml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Uncurrify adapts the parameterless delegate to take the PieChart, and
@@ -78,7 +78,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<bool> IsAxisExistGet
         {
-            [ShimMethodAttribute("get_IsAxisExist", 20)]
+            [ShimMethodAttribute("get_IsAxisExist", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<PieChart, bool>(), typeof(PieChart), base.Instance, "get_IsAxisExist", typeof(bool), new System.Type[0]);
@@ -87,7 +87,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<short> MaxSeriesCountGet
         {
-            [ShimMethodAttribute("get_MaxSeriesCount", 20)]
+            [ShimMethodAttribute("get_MaxSeriesCount", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<PieChart, short>(), typeof(PieChart), base.Instance, "get_MaxSeriesCount", typeof(short), new System.Type[0]);
@@ -99,7 +99,7 @@ namespace Novacode.Fakes
         {
             public static FakesDelegates.Func<PieChart, System.Xml.Linq.XElement> CreateChartXml
             {
-                [ShimMethodAttribute("CreateChartXml", 36)]
+                [ShimMethodAttribute("CreateChartXml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // A null instance detours CreateChartXml on every PieChart, including ones
@@ -110,7 +110,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<PieChart, bool> IsAxisExistGet
             {
-                [ShimMethodAttribute("get_IsAxisExist", 20)]
+                [ShimMethodAttribute("get_IsAxisExist", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(PieChart), null, "get_IsAxisExist", typeof(bool), new System.Type[0]);
@@ -119,7 +119,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<PieChart, short> MaxSeriesCountGet
             {
-                [ShimMethodAttribute("get_MaxSeriesCount", 20)]
+                [ShimMethodAttribute("get_MaxSeriesCount", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(PieChart), null, "get_MaxSeriesCount", typeof(short), new System.Type[0]);

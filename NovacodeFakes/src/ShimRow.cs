@@ -10,6 +10,7 @@ namespace Novacode.Fakes
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using System.Xml.Linq;
+    using System.Reflection;
     
     /// <summary>
     /// Each setter swaps out one Row member, either for the wrapped instance or, through
@@ -55,7 +56,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<bool> BreakAcrossPagesGet
         {
-            [ShimMethodAttribute("get_BreakAcrossPages", 20)]
+            [ShimMethodAttribute("get_BreakAcrossPages", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, bool>(), typeof(Row), base.Instance, "get_BreakAcrossPages", typeof(bool), new System.Type[0]);
@@ -68,7 +69,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<bool> BreakAcrossPagesSetBoolean
         {
-            [ShimMethodAttribute("set_BreakAcrossPages", 20)]
+            [ShimMethodAttribute("set_BreakAcrossPages", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, bool>(), typeof(Row), base.Instance, "set_BreakAcrossPages", typeof(void), new System.Type[] {
@@ -78,7 +79,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<System.Collections.Generic.List<Cell>> CellsGet
         {
-            [ShimMethodAttribute("get_Cells", 20)]
+            [ShimMethodAttribute("get_Cells", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, System.Collections.Generic.List<Cell>>(), typeof(Row), base.Instance, "get_Cells", typeof(System.Collections.Generic.List<Cell>), new System.Type[0]);
@@ -87,7 +88,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<int> ColumnCountGet
         {
-            [ShimMethodAttribute("get_ColumnCount", 20)]
+            [ShimMethodAttribute("get_ColumnCount", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, int>(), typeof(Row), base.Instance, "get_ColumnCount", typeof(int), new System.Type[0]);
@@ -100,7 +101,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static FakesDelegates.Action<Row, Table, DocX, System.Xml.Linq.XElement> ConstructorTableDocXXElement
         {
-            [ShimMethodAttribute(".ctor", 36)]
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value, typeof(Row), null, ".ctor", typeof(void), new System.Type[] {
@@ -116,7 +117,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<double> HeightGet
         {
-            [ShimMethodAttribute("get_Height", 20)]
+            [ShimMethodAttribute("get_Height", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, double>(), typeof(Row), base.Instance, "get_Height", typeof(double), new System.Type[0]);
@@ -125,7 +126,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Action<double> HeightSetDouble
         {
-            [ShimMethodAttribute("set_Height", 20)]
+            [ShimMethodAttribute("set_Height", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, double>(), typeof(Row), base.Instance, "set_Height", typeof(void), new System.Type[] {
@@ -139,7 +140,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<int, int> MergeCellsInt32Int32
         {
-            [ShimMethodAttribute("MergeCells", 20)]
+            [ShimMethodAttribute("MergeCells", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify with two type arguments after Row gives a delegate of Row, int, int,
@@ -152,7 +153,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<double> MinHeightGet
         {
-            [ShimMethodAttribute("get_MinHeight", 20)]
+            [ShimMethodAttribute("get_MinHeight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, double>(), typeof(Row), base.Instance, "get_MinHeight", typeof(double), new System.Type[0]);
@@ -165,7 +166,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action<double> MinHeightSetDouble
         {
-            [ShimMethodAttribute("set_MinHeight", 20)]
+            [ShimMethodAttribute("set_MinHeight", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, double>(), typeof(Row), base.Instance, "set_MinHeight", typeof(void), new System.Type[] {
@@ -175,7 +176,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<System.Collections.ObjectModel.ReadOnlyCollection<Paragraph>> ParagraphsGet
         {
-            [ShimMethodAttribute("get_Paragraphs", 20)]
+            [ShimMethodAttribute("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, System.Collections.ObjectModel.ReadOnlyCollection<Paragraph>>(), typeof(Row), base.Instance, "get_Paragraphs", typeof(System.Collections.ObjectModel.ReadOnlyCollection<Paragraph>), new System.Type[0]);
@@ -188,7 +189,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Action Remove
         {
-            [ShimMethodAttribute("Remove", 20)]
+            [ShimMethodAttribute("Remove", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row>(), typeof(Row), base.Instance, "Remove", typeof(void), new System.Type[0]);
@@ -196,12 +197,12 @@ namespace Novacode.Fakes
         }
         
         /// <summary>
-        /// SetHeight is non-public, hence 36 and SetShimNonPublicInstance. Its double and bool must
-        /// stay in that order to match the signature.
+        /// SetHeight is non-public, hence NonPublic and SetShimNonPublicInstance. Its double and
+        /// bool must stay in that order to match the signature.
         /// </summary>
         public FakesDelegates.Action<double, bool> SetHeightDoubleBoolean
         {
-            [ShimMethodAttribute("SetHeight", 36)]
+            [ShimMethodAttribute("SetHeight", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Row, double, bool>(), typeof(Row), base.Instance, "SetHeight", typeof(void), new System.Type[] {
@@ -212,7 +213,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Func<bool> TableHeaderGet
         {
-            [ShimMethodAttribute("get_TableHeader", 20)]
+            [ShimMethodAttribute("get_TableHeader", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, bool>(), typeof(Row), base.Instance, "get_TableHeader", typeof(bool), new System.Type[0]);
@@ -221,7 +222,7 @@ namespace Novacode.Fakes
         
         public FakesDelegates.Action<bool> TableHeaderSetBoolean
         {
-            [ShimMethodAttribute("set_TableHeader", 20)]
+            [ShimMethodAttribute("set_TableHeader", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Row, bool>(), typeof(Row), base.Instance, "set_TableHeader", typeof(void), new System.Type[] {
@@ -235,7 +236,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<XElement, Cell> _get_Cellsb__3_0XElement
         {
-            [ShimMethodAttribute("<get_Cells>b__3_0", 36)]
+            [ShimMethodAttribute("<get_Cells>b__3_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Row, System.Xml.Linq.XElement, Cell>(), typeof(Row), base.Instance, "<get_Cells>b__3_0", typeof(Cell), new System.Type[] {
@@ -248,7 +249,7 @@ namespace Novacode.Fakes
         /// </summary>
         public FakesDelegates.Func<XElement, Paragraph> _get_Paragraphsb__6_0XElement
         {
-            [ShimMethodAttribute("<get_Paragraphs>b__6_0", 36)]
+            [ShimMethodAttribute("<get_Paragraphs>b__6_0", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Row, System.Xml.Linq.XElement, Paragraph>(), typeof(Row), base.Instance, "<get_Paragraphs>b__6_0", typeof(Paragraph), new System.Type[] {
@@ -265,7 +266,7 @@ namespace Novacode.Fakes
         {
             public static FakesDelegates.Func<Row, bool> BreakAcrossPagesGet
             {
-                [ShimMethodAttribute("get_BreakAcrossPages", 20)]
+                [ShimMethodAttribute("get_BreakAcrossPages", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // A null instance is what widens the detour from one object to every Row.
@@ -275,7 +276,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Action<Row, bool> BreakAcrossPagesSetBoolean
             {
-                [ShimMethodAttribute("set_BreakAcrossPages", 20)]
+                [ShimMethodAttribute("set_BreakAcrossPages", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "set_BreakAcrossPages", typeof(void), new System.Type[] {
@@ -285,7 +286,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<Row, System.Collections.Generic.List<Cell>> CellsGet
             {
-                [ShimMethodAttribute("get_Cells", 20)]
+                [ShimMethodAttribute("get_Cells", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "get_Cells", typeof(System.Collections.Generic.List<Cell>), new System.Type[0]);
@@ -294,7 +295,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<Row, int> ColumnCountGet
             {
-                [ShimMethodAttribute("get_ColumnCount", 20)]
+                [ShimMethodAttribute("get_ColumnCount", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "get_ColumnCount", typeof(int), new System.Type[0]);
@@ -303,7 +304,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<Row, double> HeightGet
             {
-                [ShimMethodAttribute("get_Height", 20)]
+                [ShimMethodAttribute("get_Height", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "get_Height", typeof(double), new System.Type[0]);
@@ -312,7 +313,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Action<Row, double> HeightSetDouble
             {
-                [ShimMethodAttribute("set_Height", 20)]
+                [ShimMethodAttribute("set_Height", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "set_Height", typeof(void), new System.Type[] {
@@ -322,7 +323,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Action<Row, int, int> MergeCellsInt32Int32
             {
-                [ShimMethodAttribute("MergeCells", 20)]
+                [ShimMethodAttribute("MergeCells", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "MergeCells", typeof(void), new System.Type[] {
@@ -333,7 +334,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<Row, double> MinHeightGet
             {
-                [ShimMethodAttribute("get_MinHeight", 20)]
+                [ShimMethodAttribute("get_MinHeight", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "get_MinHeight", typeof(double), new System.Type[0]);
@@ -342,7 +343,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Action<Row, double> MinHeightSetDouble
             {
-                [ShimMethodAttribute("set_MinHeight", 20)]
+                [ShimMethodAttribute("set_MinHeight", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "set_MinHeight", typeof(void), new System.Type[] {
@@ -352,7 +353,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<Row, System.Collections.ObjectModel.ReadOnlyCollection<Paragraph>> ParagraphsGet
             {
-                [ShimMethodAttribute("get_Paragraphs", 20)]
+                [ShimMethodAttribute("get_Paragraphs", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "get_Paragraphs", typeof(System.Collections.ObjectModel.ReadOnlyCollection<Paragraph>), new System.Type[0]);
@@ -361,7 +362,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Action<Row> Remove
             {
-                [ShimMethodAttribute("Remove", 20)]
+                [ShimMethodAttribute("Remove", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "Remove", typeof(void), new System.Type[0]);
@@ -370,7 +371,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Action<Row, double, bool> SetHeightDoubleBoolean
             {
-                [ShimMethodAttribute("SetHeight", 36)]
+                [ShimMethodAttribute("SetHeight", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Same signature as the per-instance SetHeight shim, but the delegate receives
@@ -383,7 +384,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<Row, bool> TableHeaderGet
             {
-                [ShimMethodAttribute("get_TableHeader", 20)]
+                [ShimMethodAttribute("get_TableHeader", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "get_TableHeader", typeof(bool), new System.Type[0]);
@@ -392,7 +393,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Action<Row, bool> TableHeaderSetBoolean
             {
-                [ShimMethodAttribute("set_TableHeader", 20)]
+                [ShimMethodAttribute("set_TableHeader", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Row), null, "set_TableHeader", typeof(void), new System.Type[] {
@@ -402,7 +403,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<Row, System.Xml.Linq.XElement, Cell> _get_Cellsb__3_0XElement
             {
-                [ShimMethodAttribute("<get_Cells>b__3_0", 36)]
+                [ShimMethodAttribute("<get_Cells>b__3_0", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Row), null, "<get_Cells>b__3_0", typeof(Cell), new System.Type[] {
@@ -412,7 +413,7 @@ namespace Novacode.Fakes
             
             public static FakesDelegates.Func<Row, System.Xml.Linq.XElement, Paragraph> _get_Paragraphsb__6_0XElement
             {
-                [ShimMethodAttribute("<get_Paragraphs>b__6_0", 36)]
+                [ShimMethodAttribute("<get_Paragraphs>b__6_0", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Row), null, "<get_Paragraphs>b__6_0", typeof(Paragraph), new System.Type[] {

@@ -10,6 +10,7 @@ namespace Novacode.Fakes
     using System.Diagnostics;
     using System.Drawing;
     using System.Xml.Linq;
+    using System.Reflection;
     
     
     /// <summary>
@@ -63,10 +64,10 @@ namespace Novacode.Fakes
         
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Run, DocX, System.Xml.Linq.XElement, int> ConstructorDocXXElementInt32
         {
-            // The flag argument goes with the call in the setter. Throughout this file 36 pairs
-            // with SetShimNonPublicInstance and 20 with SetShimPublicInstance, so change both
-            // together or neither.
-            [ShimMethodAttribute(".ctor", 36)]
+            // The flag argument goes with the call in the setter. Throughout this file NonPublic
+            // pairs with SetShimNonPublicInstance and Public with SetShimPublicInstance, so change
+            // both together or neither.
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Constructors get a null target because there is no object yet to scope them to.
@@ -81,7 +82,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> EndIndexGet
         {
-            [ShimMethodAttribute("get_EndIndex", 20)]
+            [ShimMethodAttribute("get_EndIndex", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the per-object Func<int> into a Func<Run, int> that takes the
@@ -94,7 +95,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> StartIndexGet
         {
-            [ShimMethodAttribute("get_StartIndex", 20)]
+            [ShimMethodAttribute("get_StartIndex", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Run, int>(), typeof(Run), Instance, "get_StartIndex", typeof(int), new System.Type[0]);
@@ -103,18 +104,18 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ValueGet
         {
-            [ShimMethodAttribute("get_Value", 36)]
+            [ShimMethodAttribute("get_Value", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Value's getter and setter are non-public on Run, so they go through the
-                // non-public call with flag 36.
+                // non-public call and flag.
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Run, string>(), typeof(Run), Instance, "get_Value", typeof(string), new System.Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ValueSetString
         {
-            [ShimMethodAttribute("set_Value", 36)]
+            [ShimMethodAttribute("set_Value", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The test's delegate receives only the new value. After uncurrying, the receiver
@@ -133,7 +134,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Run, int> EndIndexGet
             {
-                [ShimMethodAttribute("get_EndIndex", 20)]
+                [ShimMethodAttribute("get_EndIndex", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Run), null, "get_EndIndex", typeof(int), new System.Type[0]);
@@ -142,7 +143,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Run, int> StartIndexGet
             {
-                [ShimMethodAttribute("get_StartIndex", 20)]
+                [ShimMethodAttribute("get_StartIndex", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Run), null, "get_StartIndex", typeof(int), new System.Type[0]);
@@ -151,7 +152,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Run, string> ValueGet
             {
-                [ShimMethodAttribute("get_Value", 36)]
+                [ShimMethodAttribute("get_Value", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Run), null, "get_Value", typeof(string), new System.Type[0]);
@@ -160,7 +161,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Run, string> ValueSetString
             {
-                [ShimMethodAttribute("set_Value", 36)]
+                [ShimMethodAttribute("set_Value", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Run), null, "set_Value", typeof(void), new System.Type[] {
@@ -218,7 +219,7 @@ namespace Novacode.Fakes
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Section, DocX, System.Xml.Linq.XElement> ConstructorDocXXElement
         {
-            [ShimMethodAttribute(".ctor", 36)]
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value, typeof(Section), null, ".ctor", typeof(void), new System.Type[] {
@@ -229,7 +230,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.List<Paragraph>> SectionParagraphsGet
         {
-            [ShimMethodAttribute("get_SectionParagraphs", 20)]
+            [ShimMethodAttribute("get_SectionParagraphs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The return type is part of how the member is looked up, so it has to track the
@@ -240,7 +241,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Generic.List<Paragraph>> SectionParagraphsSetListOfParagraph
         {
-            [ShimMethodAttribute("set_SectionParagraphs", 20)]
+            [ShimMethodAttribute("set_SectionParagraphs", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The Type array names the setter's single List<Paragraph> parameter. An empty
@@ -255,7 +256,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Section, System.Collections.Generic.List<Paragraph>> SectionParagraphsGet
             {
-                [ShimMethodAttribute("get_SectionParagraphs", 20)]
+                [ShimMethodAttribute("get_SectionParagraphs", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Section), null, "get_SectionParagraphs", typeof(List<Paragraph>), new System.Type[0]);
@@ -264,7 +265,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Section, System.Collections.Generic.List<Paragraph>> SectionParagraphsSetListOfParagraph
             {
-                [ShimMethodAttribute("set_SectionParagraphs", 20)]
+                [ShimMethodAttribute("set_SectionParagraphs", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Section), null, "set_SectionParagraphs", typeof(void), new System.Type[] {
@@ -318,7 +319,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.ICollection, string, string> BindICollectionStringString
         {
-            [ShimMethodAttribute("Bind", 20)]
+            [ShimMethodAttribute("Bind", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Both Bind overloads share the name "Bind", and only this Type array selects the
@@ -333,7 +334,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IList, System.Collections.IList> BindIListIList
         {
-            [ShimMethodAttribute("Bind", 20)]
+            [ShimMethodAttribute("Bind", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This has the same name as the shim above. The two-IList array is what keeps this
@@ -346,7 +347,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> ColorGet
         {
-            [ShimMethodAttribute("get_Color", 20)]
+            [ShimMethodAttribute("get_Color", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Color is a struct, so the getter's delegate returns a Color value rather than a
@@ -357,7 +358,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ColorSetColor
         {
-            [ShimMethodAttribute("set_Color", 20)]
+            [ShimMethodAttribute("set_Color", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, Color>(), typeof(Series), Instance, "set_Color", typeof(void), new System.Type[] {
@@ -367,11 +368,11 @@ namespace Novacode.Fakes
         
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, string> ConstructorString
         {
-            [ShimMethodAttribute(".ctor", 20)]
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Unlike the XElement constructor below, the string constructor is public, so it
-                // uses the public call and flag 20.
+                // uses the public call and flag.
                 ShimRuntime.SetShimPublicInstance(value, typeof(Series), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(string)});
             }
@@ -379,11 +380,10 @@ namespace Novacode.Fakes
         
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Xml.Linq.XElement> ConstructorXElement
         {
-            [ShimMethodAttribute(".ctor", 36)]
+            [ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                // The XElement constructor is non-public, so it takes the non-public call and flag
-                // 36.
+                // The XElement constructor is non-public, so it takes the non-public call and flag.
                 ShimRuntime.SetShimNonPublicInstance(value, typeof(Series), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(System.Xml.Linq.XElement)});
             }
@@ -391,7 +391,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Xml.Linq.XElement> XmlGet
         {
-            [ShimMethodAttribute("get_Xml", 36)]
+            [ShimMethodAttribute("get_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // Xml's getter and setter are non-public, unlike Color, and must stay on the
@@ -402,7 +402,7 @@ namespace Novacode.Fakes
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Xml.Linq.XElement> XmlSetXElement
         {
-            [ShimMethodAttribute("set_Xml", 36)]
+            [ShimMethodAttribute("set_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Series, System.Xml.Linq.XElement>(), typeof(Series), Instance, "set_Xml", typeof(void), new System.Type[] {
@@ -415,7 +415,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Collections.ICollection, string, string> BindICollectionStringString
             {
-                [ShimMethodAttribute("Bind", 20)]
+                [ShimMethodAttribute("Bind", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This is the all-instances form of the three-argument Bind. The Type array
@@ -429,7 +429,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Collections.IList, System.Collections.IList> BindIListIList
             {
-                [ShimMethodAttribute("Bind", 20)]
+                [ShimMethodAttribute("Bind", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // This applies to every Series and matches only the (IList, IList) overload.
@@ -441,7 +441,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, System.Drawing.Color> ColorGet
             {
-                [ShimMethodAttribute("get_Color", 20)]
+                [ShimMethodAttribute("get_Color", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Series), null, "get_Color", typeof(Color), new System.Type[0]);
@@ -450,7 +450,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Drawing.Color> ColorSetColor
             {
-                [ShimMethodAttribute("set_Color", 20)]
+                [ShimMethodAttribute("set_Color", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(Series), null, "set_Color", typeof(void), new System.Type[] {
@@ -460,7 +460,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, System.Xml.Linq.XElement> XmlGet
             {
-                [ShimMethodAttribute("get_Xml", 36)]
+                [ShimMethodAttribute("get_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Series), null, "get_Xml", typeof(System.Xml.Linq.XElement), new System.Type[0]);
@@ -469,7 +469,7 @@ namespace Novacode.Fakes
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series, System.Xml.Linq.XElement> XmlSetXElement
             {
-                [ShimMethodAttribute("set_Xml", 36)]
+                [ShimMethodAttribute("set_Xml", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(Series), null, "set_Xml", typeof(void), new System.Type[] {

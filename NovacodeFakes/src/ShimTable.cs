@@ -16,18 +16,17 @@ namespace Novacode.Fakes
     public class ShimTable : ShimBase<Table>
     {
         /// <summary>
-        /// This is held as an int rather than a BindingFlags value so every ShimMethod attribute
-        /// below can take it as a constant argument. Each setter must pair PublicInstance with
-        /// SetShimPublicInstance and NonPublicInstance with SetShimNonPublicInstance. Otherwise the
-        /// attribute and the registration describe different members.
+        /// Each setter must pair PublicInstance with SetShimPublicInstance and NonPublicInstance
+        /// with SetShimNonPublicInstance. Otherwise the attribute and the registration describe
+        /// different members.
         /// </summary>
-        private const int PublicInstance = (int)(BindingFlags.Instance | BindingFlags.Public);
+        private const BindingFlags PublicInstance = BindingFlags.Instance | BindingFlags.Public;
         /// <summary>
         /// This is used only where Table keeps the member non-public: the constructor,
         /// GetOrCreate_tblPr, InsertRow(List&lt;XElement&gt;, int) and &lt;get_Rows&gt;b__24_0.
         /// Static is absent from the mask, so no static member of Table can match either constant.
         /// </summary>
-        private const int NonPublicInstance = (int)(BindingFlags.Instance | BindingFlags.NonPublic);
+        private const BindingFlags NonPublicInstance = BindingFlags.Instance | BindingFlags.NonPublic;
 
         /// <summary>Initializes a new instance of the <see cref="ShimTable" /> class.</summary>
         public ShimTable() { }

@@ -2,6 +2,7 @@ namespace Novacode.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes;
+    using System.Reflection;
 
     /// <summary>Shim class for Novacode.TableLook</summary>
     [ShimClass(typeof(TableLook))]
@@ -52,7 +53,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public static FakesDelegates.Action<Novacode.TableLook> Constructor
         {
-            [ShimMethod(".ctor", 20)]
+            [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The null instance and the empty parameter list after typeof(void) select the
@@ -67,7 +68,7 @@ namespace Novacode.Fakes
         {
             // This attribute name has to agree with the accessor name passed to
             // SetShimPublicInstance below.
-            [ShimMethod("get_FirstColumn", 20)]
+            [ShimMethod("get_FirstColumn", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Uncurrify turns the parameterless delegate into one that takes the TableLook.
@@ -80,7 +81,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Action<bool> FirstColumnSetBoolean
         {
-            [ShimMethod("set_FirstColumn", 20)]
+            [ShimMethod("set_FirstColumn", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Getters are registered with their return type alone, and setters with
@@ -94,7 +95,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Func<bool> FirstRowGet
         {
-            [ShimMethod("get_FirstRow", 20)]
+            [ShimMethod("get_FirstRow", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "get_FirstRow", typeof(bool));
@@ -104,7 +105,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Action<bool> FirstRowSetBoolean
         {
-            [ShimMethod("set_FirstRow", 20)]
+            [ShimMethod("set_FirstRow", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "set_FirstRow", typeof(void), typeof(bool));
@@ -114,7 +115,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Func<bool> LastColumnGet
         {
-            [ShimMethod("get_LastColumn", 20)]
+            [ShimMethod("get_LastColumn", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "get_LastColumn", typeof(bool));
@@ -124,7 +125,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Action<bool> LastColumnSetBoolean
         {
-            [ShimMethod("set_LastColumn", 20)]
+            [ShimMethod("set_LastColumn", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "set_LastColumn", typeof(void), typeof(bool));
@@ -134,7 +135,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Func<bool> LastRowGet
         {
-            [ShimMethod("get_LastRow", 20)]
+            [ShimMethod("get_LastRow", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "get_LastRow", typeof(bool));
@@ -144,7 +145,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Action<bool> LastRowSetBoolean
         {
-            [ShimMethod("set_LastRow", 20)]
+            [ShimMethod("set_LastRow", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "set_LastRow", typeof(void), typeof(bool));
@@ -154,7 +155,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Func<bool> NoHorizontalBandingGet
         {
-            [ShimMethod("get_NoHorizontalBanding", 20)]
+            [ShimMethod("get_NoHorizontalBanding", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // Scoped to the wrapped object like FirstColumnGet. The name and bool return type
@@ -166,7 +167,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Action<bool> NoHorizontalBandingSetBoolean
         {
-            [ShimMethod("set_NoHorizontalBanding", 20)]
+            [ShimMethod("set_NoHorizontalBanding", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "set_NoHorizontalBanding", typeof(void), typeof(bool));
@@ -176,7 +177,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Func<bool> NoVerticalBandingGet
         {
-            [ShimMethod("get_NoVerticalBanding", 20)]
+            [ShimMethod("get_NoVerticalBanding", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "get_NoVerticalBanding", typeof(bool));
@@ -186,7 +187,7 @@ namespace Novacode.Fakes
         /// <summary>Gets or sets the shim implementation</summary>
         public FakesDelegates.Action<bool> NoVerticalBandingSetBoolean
         {
-            [ShimMethod("set_NoVerticalBanding", 20)]
+            [ShimMethod("set_NoVerticalBanding", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<Novacode.TableLook, bool>(), typeof(TableLook), Instance, "set_NoVerticalBanding", typeof(void), typeof(bool));
@@ -199,7 +200,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Func<Novacode.TableLook, bool> FirstColumnGet
             {
-                [ShimMethod("get_FirstColumn", 20)]
+                [ShimMethod("get_FirstColumn", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // A null instance applies the detour to every TableLook, including ones that
@@ -212,7 +213,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Action<Novacode.TableLook, bool> FirstColumnSetBoolean
             {
-                [ShimMethod("set_FirstColumn", 20)]
+                [ShimMethod("set_FirstColumn", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The delegate receives the target object first and the value being assigned
@@ -225,7 +226,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Func<Novacode.TableLook, bool> FirstRowGet
             {
-                [ShimMethod("get_FirstRow", 20)]
+                [ShimMethod("get_FirstRow", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "get_FirstRow", typeof(bool));
@@ -235,7 +236,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Action<Novacode.TableLook, bool> FirstRowSetBoolean
             {
-                [ShimMethod("set_FirstRow", 20)]
+                [ShimMethod("set_FirstRow", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "set_FirstRow", typeof(void), typeof(bool));
@@ -245,7 +246,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Func<Novacode.TableLook, bool> LastColumnGet
             {
-                [ShimMethod("get_LastColumn", 20)]
+                [ShimMethod("get_LastColumn", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "get_LastColumn", typeof(bool));
@@ -255,7 +256,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Action<Novacode.TableLook, bool> LastColumnSetBoolean
             {
-                [ShimMethod("set_LastColumn", 20)]
+                [ShimMethod("set_LastColumn", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "set_LastColumn", typeof(void), typeof(bool));
@@ -265,7 +266,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Func<Novacode.TableLook, bool> LastRowGet
             {
-                [ShimMethod("get_LastRow", 20)]
+                [ShimMethod("get_LastRow", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "get_LastRow", typeof(bool));
@@ -275,7 +276,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Action<Novacode.TableLook, bool> LastRowSetBoolean
             {
-                [ShimMethod("set_LastRow", 20)]
+                [ShimMethod("set_LastRow", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "set_LastRow", typeof(void), typeof(bool));
@@ -285,7 +286,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Func<Novacode.TableLook, bool> NoHorizontalBandingGet
             {
-                [ShimMethod("get_NoHorizontalBanding", 20)]
+                [ShimMethod("get_NoHorizontalBanding", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Scoped to every TableLook, unlike the per-instance NoHorizontalBandingGet
@@ -297,7 +298,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Action<Novacode.TableLook, bool> NoHorizontalBandingSetBoolean
             {
-                [ShimMethod("set_NoHorizontalBanding", 20)]
+                [ShimMethod("set_NoHorizontalBanding", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "set_NoHorizontalBanding", typeof(void), typeof(bool));
@@ -307,7 +308,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Func<Novacode.TableLook, bool> NoVerticalBandingGet
             {
-                [ShimMethod("get_NoVerticalBanding", 20)]
+                [ShimMethod("get_NoVerticalBanding", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "get_NoVerticalBanding", typeof(bool));
@@ -317,7 +318,7 @@ namespace Novacode.Fakes
             /// <summary>Gets or sets the shim implementation</summary>
             public static FakesDelegates.Action<Novacode.TableLook, bool> NoVerticalBandingSetBoolean
             {
-                [ShimMethod("set_NoVerticalBanding", 20)]
+                [ShimMethod("set_NoVerticalBanding", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     ShimRuntime.SetShimPublicInstance(value, typeof(TableLook), null, "set_NoVerticalBanding", typeof(void), typeof(bool));

@@ -115,9 +115,5 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         public ShimMethodAttribute(string name, BindingFlags flags)
         {
         }
-
-        public ShimMethodAttribute(string name, int flags)
-        {
-        }
     }
 }
